@@ -339,7 +339,7 @@ namespace QuikModule.Transactions
     /// File mode appends every instruction in one write under the process-wide mutex; interface
     /// mode sends them one by one, and market orders are recorded in MarketsOrder before sending.
     /// </summary>
-    public void ExecuteTransactions(TransactionData[] trData)
+    public void ExecuteTransactions(params TransactionData[] trData)
     {
       StringBuilder text = new StringBuilder();
 
@@ -369,9 +369,8 @@ namespace QuikModule.Transactions
       }
       else
       {
-        // ErrorCode is passed by ref but never checked here, so connect or send failures do not
-        // stop the loop.
-        APILIB.Connect(logID, ref ErrorCode);
+        // ErrorCode is never checked here, so connect or send failures do not stop the loop.
+        APILIB.Connect(logID, out ErrorCode);
 
         for (int i = 0; i < trData.Length; i++)
         {
@@ -380,7 +379,7 @@ namespace QuikModule.Transactions
 
           mut.WaitOne();
 
-          APILIB.SendOrderASync(GenerateTransactionString(trData[i]).ToString(), ref ErrorCode);
+          APILIB.SendOrderASync(GenerateTransactionString(trData[i]).ToString(), out ErrorCode);
 
           // Opens the file in append mode and writes nothing, so orders sent this way leave no
           // TRANS_ID for the next constructor run to pick up.
