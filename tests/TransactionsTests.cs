@@ -1,0 +1,55 @@
+using System.IO;
+using QuikModule.Logging;
+using QuikModule.Transactions;
+using Xunit;
+
+namespace Tests
+{
+  public class TransactionsTests
+  {
+    static string[] Lines(WorkDir w) { return File.ReadAllLines(w.Tri); }
+
+    [Fact]
+    public void FileModeWritesNewOrderKillAndStopOrder()
+    {
+      using (var w = new WorkDir())
+      {
+        var m = new ClientTransactionManager(false, new Log(), "", w.Tri, "L01", "GAZP", "C7");
+        var buy = m.CreateBuyingTransaction(150.25, 3, "TQBR");
+        m.ExecuteTransactions(buy);
+        buy.OrderKey = 4711;
+        m.ExecuteTransactions(m.CreateKilledTransaction(buy, "TQBR"));
+        m.ExecuteTransactions(m.CreateSellingStopTransaction(149, 2, "TQBR", 149.5));
+
+        string[] l = Lines(w);
+        Assert.Equal(3, l.Length);
+        Assert.Equal("ACCOUNT=L01; CLIENT_CODE=C7; TYPE=L; TRANS_ID=" + buy.TrID + "; CLASSCODE=TQBR; SECCODE=GAZP; "
+          + "ACTION=NEW_ORDER; OPERATION=B; PRICE=150.25; QUANTITY=3; ", l[0]);
+        Assert.Equal("CLASSCODE=TQBR; SECCODE=GAZP; TRANS_ID=" + (buy.TrID + 1) + "; ACTION=KILL_ORDER; ORDER_KEY=4711; ", l[1]);
+        Assert.Equal("ACTION=NEW_STOP_ORDER; ACCOUNT=L01; TRANS_ID=" + (buy.TrID + 2) + "; CLASSCODE=TQBR; SECCODE=GAZP; "
+          + "OPERATION=S; QUANTITY=2; CLIENT_CODE=C7; STOPPRICE=149.5; PRICE=149; EXPIRY_DATE=GTC; ", l[2]);
+      }
+    }
+
+    [Fact]
+    public void TransIdsContinueAfterTheHighestInTheTriFile()
+    {
+      using (var w = new WorkDir())
+      {
+        File.WriteAllText(w.Tri, "ACTION=KILL_ALL_ORDERS; TRANS_ID=990001; \nno id here\nTRANS_ID=990007; SECCODE=X; \n");
+        var m = new ClientTransactionManager(false, new Log(), "", w.Tri, "L01", "GAZP", "C7");
+        Assert.Equal(990008, m.CreateSellingTransaction(1, 1, "TQBR").TrID);
+      }
+    }
+
+    [Fact]
+    public void MissingTriFileStopsTheManager()
+    {
+      using (var w = new WorkDir())
+      {
+        Assert.Throws<FileNotFoundException>(() =>
+          new ClientTransactionManager(false, new Log(), "", Path.Combine(w.Path, "none.tri"), "L01", "GAZP", "C7"));
+      }
+    }
+  }
+}
