@@ -6,15 +6,6 @@ using System.Windows.Forms;
 
 namespace ChartsFrameSet
 {
-	public interface IChartAreaCallBack
-	{
-		void Draw(object sender, System.Windows.Forms.PaintEventArgs e);
-		void DrawFastLayer(object sender, PaintEventArgs e);
-		void MouseUp(object sender, System.Windows.Forms.MouseEventArgs e);
-		void MouseDown(object sender, System.Windows.Forms.MouseEventArgs e);
-		void MouseMove(object sender, System.Windows.Forms.MouseEventArgs e);
-	}
-
 	/// <summary>
 	/// The plot surface. Main content and a fast overlay layer, which holds the crosshair, are
 	/// drawn through an offscreen buffer, and refresh requests are routed through a pump buffer

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using CommonUtils;
-using Plotter;
 using Border_W1 = ChartsFrameSet.Border_W1;
 
 

@@ -108,11 +108,11 @@ namespace ChartsFrameSet
 		{
 			int w = _ChartArea.Width;
 			// Passes the 20-pixel minimum step so that grid lines are not packed too closely.
-			ArrayList YMarks = PlotterDrawing.YMarks.CalculateMarks(_YToScreen, _MinYStepInPixels);
+			ArrayList YMarks = ChartsFrameSet.YMarks.CalculateMarks(_YToScreen, _MinYStepInPixels);
 			
-			foreach (PlotterDrawing.YMark m in YMarks)
+			foreach (YMark m in YMarks)
 			{
-				if (m.Type != PlotterDrawing.YMarkType.None)
+				if (m.Type != 0)
 				{
 					// Stops one pixel short of each side to keep the area's border pixels clear.
 					g.DrawLine(_YGridPen, 1, m.Y, w - 2, m.Y);
@@ -129,11 +129,11 @@ namespace ChartsFrameSet
 			// There are two mark formats. If the first element is a Mark, only Full marks get
 			// lines; otherwise the XAxisMark grid list is drawn. An empty marks list also takes
 			// the second path.
-			if (marks.Count > 0 && marks[0].GetType() == typeof(PlotterDrawing.Mark))
+			if (marks.Count > 0 && marks[0].GetType() == typeof(Mark))
 			{
-				foreach (PlotterDrawing.Mark m in marks)
+				foreach (Mark m in marks)
 				{
-					if (m.Type == PlotterDrawing.MarkType.Full)
+					if (m.Type == 2)
 					{
 						// Spans from y = 1 to h - 2, clear of the top and bottom border pixels.
 						g.DrawLine(_TimeGridPen, m.Val, 1, m.Val, h - 2);

@@ -1,3 +1,9 @@
 namespace ChartsFrameSet
 {
+	/// <summary>
+	/// The frame as the component itself uses it.
+	/// </summary>
+	internal interface IFrameInternal : IFrame
+	{
+	}
 }

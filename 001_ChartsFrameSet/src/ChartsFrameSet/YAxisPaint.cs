@@ -31,7 +31,7 @@ namespace ChartsFrameSet
 				// The gradient rectangle reaches 5 pixels past the top and bottom, so the edge
 				// colors are not drawn right at the border.
 				Rectangle rSplit=new Rectangle(rect.X, rect.Y-5, rect.Width, rect.Height+10);
-				gr=new LinearGradientBrush(rSplit, _Style.Colors.Back1, _Style.Colors.Back2 , 0);
+				gr=new LinearGradientBrush(rSplit, _Style.Colors.Back1, _Style.Colors.Back2 , 0f);
 			} else 
 			{
 				gr=new SolidBrush(_Style.Colors.Back1);

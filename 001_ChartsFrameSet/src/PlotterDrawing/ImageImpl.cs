@@ -56,7 +56,7 @@ namespace PlotterDrawing
 		}
 		protected override void OnDrawSelection()
 		{
-			Graphics2.MarkType mark = IsEdited? Graphics2.MarkType.Edited : Graphics2.MarkType.Selection;
+			Graphics2.MarkType mark = IsEdited? Graphics2.MarkType.Dragging : Graphics2.MarkType.Normal;
 
 			Rectangle rect = this.Rect;
 			Gr2.DrawSelectionMark(

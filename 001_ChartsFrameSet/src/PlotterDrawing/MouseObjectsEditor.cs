@@ -98,7 +98,7 @@ namespace PlotterDrawing
 						HitTestResult htr = o.HitTest(new Point(e.X, e.Y));
 						if (o != null && htr != HitTestResult.None)
 						{
-							if (htr == HitTestResult.Intern)
+							if (htr == HitTestResult.All)
 								cursor = ResourceManager.MoveCursor;
 							if (htr == HitTestResult.Point)
 								cursor = ResourceManager.Move2Cursor;

@@ -21,7 +21,7 @@ namespace PlotterDrawing
 				if (Data.LockType == ChartDrawing.LockTypeEnum.None)
 				{
 					bool IsHit = IsEdited && (_HitTestResult == HitTestResult.All || (_HitTestResult == HitTestResult.Point && (_HitPointNumber == i)));
-					mt = IsHit ? Graphics2.MarkType.MHit : Graphics2.MarkType.Normal;
+					mt = IsHit ? Graphics2.MarkType.Dragging : Graphics2.MarkType.Normal;
 				}
 				Gr2.DrawSelectionMark(pts[i], mt);
 			}

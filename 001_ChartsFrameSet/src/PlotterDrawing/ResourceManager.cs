@@ -115,7 +115,7 @@ namespace PlotterDrawing
 			// An enum value not listed here leaves -1, and the array access below throws
 			// IndexOutOfRangeException.
 			int idxType = -1;
-			if (type == ArrowDrawing.ArrowTypeEnum.UP)
+			if (type == ArrowDrawing.ArrowTypeEnum.Arrow)
 				idxType = 0;
 			else if (type == ArrowDrawing.ArrowTypeEnum.Close)
 				idxType = 1;

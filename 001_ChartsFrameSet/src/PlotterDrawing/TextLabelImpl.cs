@@ -167,7 +167,7 @@ namespace PlotterDrawing
 			{
 				Graphics2.MarkType mt=Graphics2.MarkType.Dragging;
 				if(RotatedPointsVisible!=null)
-					mt=RotatedPointsVisible[i]?Graphics2.MarkType.Visible:Graphics2.MarkType.Dragged;
+					mt=RotatedPointsVisible[i]?Graphics2.MarkType.Special:Graphics2.MarkType.Normal;
 
 				Gr2.DrawSelectionMark(_CornerPoints[i], mt);
 			}
