@@ -28,6 +28,7 @@ namespace EvnoLix
         public Int32 O_CLP_part;
         public Boolean O_CLS_CANOR;
         public Boolean O_PR_IsEnabled;
+        public Boolean O_MNT_ACT;
         public Boolean K_IsBackspace_A3;
         /// <summary>
         /// Fields with no initializer start as false, 0, Keys.None or null; Account and ClientCode
