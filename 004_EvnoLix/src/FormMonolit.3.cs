@@ -2,11 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Threading;
 using QuikModule.Transactions;
-using QuikModule.API;
-using QuikModule.ODS;
-using QuikModule.ODS.TableUpdateProvider;
-using QuikModule.Transactions.ClientTransactionData;
-using POP;
 using Timer = System.Timers.Timer;
 
 namespace EvnoLix

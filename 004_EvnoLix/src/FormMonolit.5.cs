@@ -5,12 +5,6 @@ using System.Data.SqlClient;
 using System.Threading;
 using QuikModule;
 using QuikModule.Transactions;
-using QuikModule.Feed;
-using QuikModule.CandlesFeed;
-using Rlab.Api;
-using Rlab.Api.Utility.Helper;
-using QuikModule.Server;
-using TableManager;
 
 namespace EvnoLix
 {

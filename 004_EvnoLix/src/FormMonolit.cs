@@ -1,16 +1,7 @@
 using System.Data;
 using System.Threading;
 using System.Windows.Forms;
-using agSQLkit;
-using ModuleORT;
 using QuikModule.Transactions;
-using RobotLots;
-using Transaq.DataContracts;
-using TRANSAQ;
-using TS2Module;
-using zzzTerminalAPI;
-using stc = TRANSAQ.money.table_names;
-using me = Api.Terminal.Misc.Event;
 
 namespace EvnoLix
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Security.Cryptography;
 using System.Drawing.Drawing2D;
 using Api;
-using POPclient;
 namespace EvnoLix
 {
     /// <summary>

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using System.Threading;
-using ApiNLBFix;
 using PlotterDrawing;
 
 namespace EvnoLix

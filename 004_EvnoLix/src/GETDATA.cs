@@ -1057,6 +1057,36 @@ namespace EvnoLix
                 }
             }
         }
+        private static ArrayList ENID = new ArrayList();//Список использованных инструментов
+        public void ENID_SET(ArrayList list)
+        {
+            ENID.Clear();
+            if (list != null) { foreach (object o in list) { ENID_ADD((string)o); } }
+        }
+        public ArrayList ENID_GET()
+        {
+            return new ArrayList(ENID);
+        }
+        public void ENID_ADD(string ID)
+        {
+            if (ID != null && !ENID.Contains(ID)) { ENID.Add(ID); }
+        }
+        public double TabTrades_GetLstRR(IDbConnection connection, string ID, int stepPoint)
+        {
+            //Цена последней сделки по инструменту
+            double last = 0;
+            try
+            {
+                using (OdbcCommand cmdSelect = new OdbcCommand("select цена from сделки where код_бумаги = ? order by id desc", (OdbcConnection)connection))
+                {
+                    cmdSelect.Parameters.AddWithValue("@id", ID);
+                    object o = cmdSelect.ExecuteScalar();
+                    if (o != null && o != DBNull.Value) { last = Math.Round(Convert.ToDouble(o), stepPoint); }
+                }
+            }
+            catch { }
+            return last;
+        }
         public bool SYS_IsRTS(string cc)
         {
             bool res = false;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using System.Threading;
-using PROGUA;
 using EvnoLix;
 using System.Diagnostics;
 using System.Xml.Serialization;
@@ -476,6 +475,16 @@ namespace EvnoLix
     }
 
     /// <summary>
+    /// KugelBlitz settings of one instrument: the BLITZ set plus its own four.
+    /// </summary>
+    public class CompanyDataNUK : CompanyDataBLZ
+    {
+        public bool STOP_GET_LTR;//стартовый стоп от цены последней сделки
+        public bool STOP_REVERSE;//переворот по стопу
+        public int SYS_GLOB_TabNum;//номер вкладки
+    }
+
+    /// <summary>
     /// This control watches one instrument's position on a background loop and keeps a trailing
     /// stop for it. The stop is either simulated internally, with a market order sent on trigger,
     /// or placed as an exchange stop order.
@@ -647,11 +656,11 @@ namespace EvnoLix
                 //1. ѕолучение позиции продавца на момент ко-ла
                 if (!GD.SYS_IsRTS(cc))
                 {
-                    RES_WORK_LOTS = GD.POS(connection, NUK.TableLimit, NUK.ID, NUK.SET_LFK);
+                    RES_WORK_LOTS = GD.POS(connection, NUK.TableLimit, NUK.ID);
                 }
                 else
                 {
-                    RES_WORK_LOTS = GD.POS(connection, NUK.TableLimitF, NUK.ID, NUK.SET_LFK);
+                    RES_WORK_LOTS = GD.POS(connection, NUK.TableLimitF, NUK.ID);
                 }
                 //если нужно выр-ть нул поз
                 RES_WORK_LOTS -= NUK.Null_Point;
@@ -1008,11 +1017,11 @@ namespace EvnoLix
             //1. ѕолучение позиции продавца на момент ко-ла
             if (!GD.SYS_IsRTS(cc))
             {
-                RES_WORK_LOTS = GD.POS(connection, NUK.TableLimit, NUK.ID, NUK.SET_LFK);
+                RES_WORK_LOTS = GD.POS(connection, NUK.TableLimit, NUK.ID);
             }
             else
             {
-                RES_WORK_LOTS = GD.POS(connection, NUK.TableLimitF, NUK.ID, NUK.SET_LFK);
+                RES_WORK_LOTS = GD.POS(connection, NUK.TableLimitF, NUK.ID);
             }
             // The same Null_Point baseline as in MAIN is kept out of the close.
             RES_WORK_LOTS -= NUK.Null_Point;

@@ -297,6 +297,30 @@ namespace EvnoLix
         }
 
     }
+    public class EVENT_MNT_IsActive
+    {
+        public event ChangeLotEventHandler ChLtEvent;
+        public delegate void ChangeLotEventHandler(object Sender, string ID, bool IsActive);
+
+        public void OnLot(object tis, string ID, bool IsActive)
+        {
+            if (ChLtEvent != null)
+                ChLtEvent(this, ID, IsActive);
+        }
+
+    }
+    public class EVENT_SEND_DOUBLE
+    {
+        public event ChangeLotEventHandler ChLtEvent;
+        public delegate void ChangeLotEventHandler(object Sender, int tabNum, double value);
+
+        public void OnLot(object tis, int tabNum, double value)
+        {
+            if (ChLtEvent != null)
+                ChLtEvent(this, tabNum, value);
+        }
+
+    }
     public class AllForEvents
     {
         public event ChangeLotEventHandler ChLtEvent;
