@@ -31,6 +31,22 @@ namespace EvnoLix
         public byte View_CLR_B = 255;
         public byte View_Width;
         public bool Test;
+        // окно уровня: значения по умолчанию как у SettingsLVL
+        public string Base_ID = "GAZP";
+        public int Base_FormOpacity = 30;
+        public int Base_TimeRefresh = 1;
+        public int Pred_RoundPr = 10;
+        public double Pred_VolMin = 0;
+        public double Pred_VolMax = 10000000;
+        public bool ORT_HZT = true;
+        public bool ORT_VRT;
+        public bool SRC_ALL = true;
+        public bool SRC_SDE;
+        public bool SRC_VOL;
+        public bool VIS_BAR = true;
+        public bool VIS_LIN;
+        public bool SYS_FRM_TOPMOST;
+        public bool SYS_MULTY;
     }
     /// <summary>
     /// Настройки Уровней лимитов

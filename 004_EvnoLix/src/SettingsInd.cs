@@ -245,6 +245,100 @@ namespace EvnoLix
     }
 
     /// <summary>
+    /// One Настроение единое V2 slot: the TWOSV block of IndData (configInd.xml, FundsV2).
+    /// </summary>
+    public class INDDT_V2
+    {
+        public string ID1 = "GAZP";
+        public string ID2 = "GAZP";
+        public string ID3 = "GAZP";
+        public string ID4 = "GAZP";
+        public string ID5 = "GAZP";
+        public string ID6 = "GAZP";
+        public string ID7 = "GAZP";
+        public string ID8 = "GAZP";
+        public string ID9 = "GAZP";
+        public string ID10 = "GAZP";
+        public bool IdEnab1 = true;
+        public bool IdEnab2 = true;
+        public bool IdEnab3 = true;
+        public bool IdEnab4 = true;
+        public bool IdEnab5 = true;
+        public bool IdEnab6 = false;
+        public bool IdEnab7 = false;
+        public bool IdEnab8 = false;
+        public bool IdEnab9 = false;
+        public bool IdEnab10 = false;
+        public int Percent1 = 1;
+        public int Percent2 = 1;
+        public int Percent3 = 1;
+        public int Percent4 = 1;
+        public int Percent5 = 1;
+        public int Percent6 = 1;
+        public int Percent7 = 1;
+        public int Percent8 = 1;
+        public int Percent9 = 1;
+        public int Percent10 = 1;
+        public int TWOSVTime = 60;
+        public int TWOSVTime2 = 120;
+        public int TWOSVTime3 = 300;
+        public int TWOSVTimeRefresh = 60;
+        public int TWOSVOpacity = 1;
+        public int TWOSVnastrTimeToScroll = 5;
+        public bool TWOSVZeroLine = true;
+        public bool TWOSVLC2 = true;
+        public bool TWOSVLC3 = true;
+        public bool TWOSVCol1_Black = true;
+        public bool TWOSVCol1_Red = false;
+        public bool TWOSVCol1_Blue = false;
+        public bool TWOSVCol1_Green = false;
+        public bool TWOSVCol1_Orange = false;
+        public bool TWOSVCol1_Brown = false;
+        public bool TWOSVCol2_Black = false;
+        public bool TWOSVCol2_Red = true;
+        public bool TWOSVCol2_Blue = false;
+        public bool TWOSVCol2_Green = false;
+        public bool TWOSVCol2_Orange = false;
+        public bool TWOSVCol2_Brown = false;
+        public bool TWOSVCol3_Black = false;
+        public bool TWOSVCol3_Red = false;
+        public bool TWOSVCol3_Blue = true;
+        public bool TWOSVCol3_Green = false;
+        public bool TWOSVCol3_Orange = false;
+        public bool TWOSVCol3_Brown = false;
+        public int TWOSVXpoint = 100;
+        public int TWOSVYpoint = 100;
+        public int TWOSVXsize = 521;
+        public int TWOSVYsize = 340;
+        public bool SYS_FRM_TOPMOST;
+    }
+
+    /// <summary>
+    /// One Chart Mix slot: the CMX block of IndData (configInd.xml, FundsCMX).
+    /// </summary>
+    public class INDDT_CMX
+    {
+        public string ID1 = "GAZP";
+        public string ID2 = "GAZP";
+        public double CMXMulty1 = 1;
+        public double CMXMulty2 = 2;
+        public int CMXTimeToScroll = 5;
+        public int CMXOpacity = 1;
+        public int CMXRefresh = 1;
+        public int CMXXpoint = 100;
+        public int CMXYpoint = 100;
+        public int CMXXsize = 521;
+        public int CMXYsize = 340;
+        public bool PR_ID1_ASK;
+        public bool PR_ID1_BID;
+        public bool PR_ID1_MID = true;
+        public bool PR_ID2_ASK;
+        public bool PR_ID2_BID;
+        public bool PR_ID2_MID = true;
+        public bool SYS_FRM_TOPMOST;
+    }
+
+    /// <summary>
     /// XmlSerializer ignores [Serializable]; what matters is the public parameterless constructor
     /// and the public read/write members.
     /// </summary>
@@ -269,6 +363,16 @@ namespace EvnoLix
             {
                 funds = new List<IndData>(value);
             }
+        }
+        public INDDT_V2[] FundsV2
+        {
+            get { return fundsV2.ToArray(); }
+            set { fundsV2 = new List<INDDT_V2>(value); }
+        }
+        public INDDT_CMX[] FundsCMX
+        {
+            get { return fundsCMX.ToArray(); }
+            set { fundsCMX = new List<INDDT_CMX>(value); }
         }
         //----------------------------
         public string TableSdelki
@@ -298,6 +402,8 @@ namespace EvnoLix
         /// with one entry.
         /// </summary>
         private List<IndData> funds = new List<IndData>() { new IndData() };
+        private List<INDDT_V2> fundsV2 = new List<INDDT_V2>() { new INDDT_V2() };
+        private List<INDDT_CMX> fundsCMX = new List<INDDT_CMX>() { new INDDT_CMX() };
 
         private string tableSdelki = "сделки";
         private string connectionString = "Dsn=kurzinfo";
@@ -348,6 +454,14 @@ namespace EvnoLix
         public List<IndData> GetFundsList()
         {
             return funds;
+        }
+        public List<INDDT_V2> GetFundsListV2()
+        {
+            return fundsV2;
+        }
+        public List<INDDT_CMX> GetFundsListCMX()
+        {
+            return fundsCMX;
         }
     }
 
