@@ -1,0 +1,139 @@
+using System;
+using System.Data.Odbc;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using EvnoLix;
+using Xunit;
+
+namespace Tests
+{
+  /// <summary>
+  /// Прибор (FormSAWmain) on instrument PRBZ: эмитенты offer 101.5 / demand 101.0, step 0.1;
+  /// the order book holds offers 101.6, 101.4 and demands 101.1, 100.9.
+  /// </summary>
+  public class PriborTests
+  {
+    static void Sql(string sql, params object[] args)
+    {
+      using (var c = new OdbcConnection("DSN=privodkurz"))
+      {
+        c.Open();
+        using (var cmd = new OdbcCommand(sql, c))
+        {
+          foreach (object a in args) cmd.Parameters.AddWithValue("?", a);
+          cmd.ExecuteNonQuery();
+        }
+      }
+    }
+
+    static void Clean()
+    {
+      Sql("delete from эмитенты where код_бумаги = ?", "PRBZ");
+      Sql("delete from стакан where инструмент = ?", "PRBZ");
+      Sql("delete from заявки where код_бумаги = ?", "PRBZ");
+      Sql("delete from лимиты where код_бумаги = ?", "PRBZ");
+    }
+
+    static object Call(FormSAWmain f, string name, params object[] args)
+    {
+      return typeof(FormSAWmain).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, args);
+    }
+
+    static void Key(FormSAWmain f, Keys k)
+    {
+      Call(f, "FormSAWmain_KeyDown", f, new KeyEventArgs(k));
+    }
+
+    /// <summary>
+    /// Writes config.xml (TRI file, main DSNs) and configSAW.xml with the keys, then opens
+    /// Прибор as SAW_START does, shows it and presses Старт.
+    /// </summary>
+    static FormSAWmain Open(WorkDir w, Action<CompanyDataSAW> sets)
+    {
+      Settings s = Settings.Load();
+      s.TRIFileNameQ1 = w.Tri;
+      Settings.Save(s);
+      SettingsSAW MSAW = SettingsSAW.Load();
+      CompanyDataSAW d = MSAW.Funds[0];
+      d.ID = "PRBZ";
+      d.K_Buy_F1 = Keys.F5; d.K_Sell_F1 = Keys.F6; d.Otstup1 = 2;
+      d.K_Cancel = Keys.Escape; d.K_CLS = Keys.C; d.K_CLR = Keys.R; d.K_Pre3 = Keys.D3;
+      sets(d);
+      MSAW.Locat_X = 40;
+      SettingsSAW.Save(MSAW);
+
+      var f = new FormSAWmain();
+      f.AccountMMVB = "ACC1";
+      f.clientCodeMMVB = "CL1";
+      f.StartPosition = FormStartPosition.Manual;
+      f.Location = new Point(MSAW.Locat_X, MSAW.Locat_Y);
+      f.TopMost = MSAW.Funds[0].O_TopMost;
+      f.Demo = false;
+      f.Show();
+      Call(f, "buttonStart_Click", f, EventArgs.Empty);
+      return f;
+    }
+
+    static string[] Tri(WorkDir w)
+    {
+      return File.ReadAllLines(w.Tri);
+    }
+
+    static int TrId(string line)
+    {
+      return QuikModule.Transactions.ClientTransactionManager.SearchValue("TRANS_ID", line);
+    }
+
+    static void Seed()
+    {
+      Clean();
+      Sql("insert into эмитенты (id, предложение, спрос, код_бумаги, код_класса, шаг_цены) values (?, ?, ?, ?, ?, ?)", 9101, 101.5, 101.0, "PRBZ", "TQBR", "0.1");
+      foreach (var r in new[] { new object[] { 101.6, 0, 4 }, new object[] { 101.4, 0, 2 }, new object[] { 101.1, 3, 0 }, new object[] { 100.9, 5, 0 } })
+        Sql("insert into стакан (цена, покупка, продажа, инструмент) values (?, ?, ?, ?)", r[0], r[1], r[2], "PRBZ");
+    }
+
+    // The job: a buy key sends NEW_ORDER at the best offer plus Otstup1 steps, cancel-last
+    // kills it once QUIK has given it a number, a preset reaches LotEvent's subscriber, keys do
+    // nothing while Монолит holds them, and closing saves the settings and returns OK.
+    [Fact]
+    public void HotKeysTradeCancelShareLotsAndHoldForMonolit()
+    {
+      using (var w = new WorkDir())
+      {
+        Seed();
+        try
+        {
+          FormSAWmain f = Open(w, d => d.O_MNT_ACT = true);
+          int lot = 0;
+          f.LotEvent.ChLtEvent += (s, l, b) => lot = l;
+
+          Key(f, Keys.F5);
+          Assert.Contains("ACTION=NEW_ORDER; OPERATION=B; PRICE=101.7; QUANTITY=1; ", Tri(w).Single());
+
+          Sql("insert into заявки (id, номер_заявки, состояние, код_бумаги, ID_транзакции, количество, остаток, операция, цена) values (?, ?, ?, ?, ?, ?, ?, ?, ?)",
+              9101, 555001, "Активна", "PRBZ", TrId(Tri(w)[0]), 1, 1, "Купля", 101.7);
+          Key(f, Keys.Escape);
+          Assert.EndsWith("ACTION=KILL_ORDER; ORDER_KEY=555001; ", Tri(w)[1]);
+
+          Key(f, Keys.D3);
+          Assert.Equal(3, lot);
+
+          f.IsMNT(true);
+          Key(f, Keys.F5);
+          Assert.Equal(2, Tri(w).Length);
+
+          f.Close();
+          Assert.Equal(DialogResult.OK, f.DialogResult);
+          SettingsSAW saved = SettingsSAW.Load();
+          Assert.Equal(40, saved.Locat_X);
+          Assert.Equal(3, saved.Funds[0].Lots);
+          Assert.True(saved.Funds[0].O_MNT_ACT);
+        }
+        finally { Clean(); }
+      }
+    }
+  }
+}
