@@ -90,7 +90,7 @@ namespace Tests
     static void Seed()
     {
       Clean();
-      Sql("insert into эмитенты (id, предложение, спрос, код_бумаги, код_класса, шаг_цены) values (?, ?, ?, ?, ?, ?)", 9101, 101.5, 101.0, "PRBZ", "TQBR", "0.1");
+      Sql("insert into эмитенты (id, предложение, спрос, код_бумаги, код_класса, шаг_цены) values (?, ?, ?, ?, ?, ?)", 48217, 101.5, 101.0, "PRBZ", "TQBR", "0.1");
       foreach (var r in new[] { new object[] { 101.6, 0, 4 }, new object[] { 101.4, 0, 2 }, new object[] { 101.1, 3, 0 }, new object[] { 100.9, 5, 0 } })
         Sql("insert into стакан (цена, покупка, продажа, инструмент) values (?, ?, ?, ?)", r[0], r[1], r[2], "PRBZ");
     }
@@ -114,7 +114,7 @@ namespace Tests
           Assert.Contains("ACTION=NEW_ORDER; OPERATION=B; PRICE=101.7; QUANTITY=1; ", Tri(w).Single());
 
           Sql("insert into заявки (id, номер_заявки, состояние, код_бумаги, ID_транзакции, количество, остаток, операция, цена) values (?, ?, ?, ?, ?, ?, ?, ?, ?)",
-              9101, 555001, "Активна", "PRBZ", TrId(Tri(w)[0]), 1, 1, "Купля", 101.7);
+              48217, 555001, "Активна", "PRBZ", TrId(Tri(w)[0]), 1, 1, "Купля", 101.7);
           Key(f, Keys.Escape);
           Assert.EndsWith("ACTION=KILL_ORDER; ORDER_KEY=555001; ", Tri(w)[1]);
 
@@ -133,6 +133,106 @@ namespace Tests
           Assert.True(saved.Funds[0].O_MNT_ACT);
         }
         finally { Clean(); }
+      }
+    }
+    // Best prices come from the order book when O_PRMW_Glass is chosen: best offer 101.4 and
+    // best demand 101.1, not the outer levels.
+    [Fact]
+    public void GlassModeOffsetsFromBestBookPrices()
+    {
+      using (var w = new WorkDir())
+      {
+        Seed();
+        try
+        {
+          FormSAWmain f = Open(w, d => { d.O_PRMW_Table = false; d.O_PRMW_Glass = true; });
+          Key(f, Keys.F5);
+          Key(f, Keys.F6);
+          Assert.Contains("OPERATION=B; PRICE=101.6; ", Tri(w)[0]);
+          Assert.Contains("OPERATION=S; PRICE=100.9; ", Tri(w)[1]);
+          f.Close();
+        }
+        finally { Clean(); }
+      }
+    }
+
+    // Cancel-last waits for QUIK's order number: with none yet nothing is sent and the order
+    // stays; an order Монолит pushed into transactions is killed the same way.
+    [Fact]
+    public void CancelLastWaitsForOrderNumberAndKillsMonolitOrders()
+    {
+      using (var w = new WorkDir())
+      {
+        Seed();
+        try
+        {
+          FormSAWmain f = Open(w, d => { });
+          var mon = new QuikModule.Transactions.ClientTransactionManager(false, new QuikModule.Logging.Log(), "", w.Tri, "ACC1", "PRBZ", "CL1");
+          var tr = mon.CreateSellingTransaction(101.9, 2, "TQBR");
+          f.transactions.AddLast(tr);
+
+          Key(f, Keys.Escape);
+          Assert.Empty(Tri(w));
+          Assert.Single(f.transactions);
+
+          Sql("insert into заявки (id, номер_заявки, состояние, код_бумаги, ID_транзакции, количество, остаток, операция, цена) values (?, ?, ?, ?, ?, ?, ?, ?, ?)",
+              48218, 555002, "Активна", "PRBZ", tr.TrID, 2, 2, "Продажа", 101.9);
+          Key(f, Keys.Escape);
+          Assert.EndsWith("ACTION=KILL_ORDER; ORDER_KEY=555002; ", Tri(w).Single());
+          Assert.Empty(f.transactions);
+          f.Close();
+        }
+        finally { Clean(); }
+      }
+    }
+
+    // Close sends the position against itself O_CLSR_otstup steps past the best price, reverse
+    // twice the position; in Demo neither sends anything.
+    [Fact]
+    public void CloseAndReverseFollowThePosition()
+    {
+      using (var w = new WorkDir())
+      {
+        Seed();
+        try
+        {
+          Sql("insert into лимиты (код_бумаги, количество) values (?, ?)", "PRBZ", 4);
+          FormSAWmain f = Open(w, d => d.O_CLSR_otstup = 1);
+          Key(f, Keys.R);
+          Sql("update лимиты set количество = ? where код_бумаги = ?", -3, "PRBZ");
+          Key(f, Keys.C);
+          Assert.Contains("OPERATION=S; PRICE=100.9; QUANTITY=8; ", Tri(w)[0]);
+          Assert.Contains("OPERATION=B; PRICE=101.6; QUANTITY=3; ", Tri(w)[1]);
+          f.Demo = true;
+          Key(f, Keys.C);
+          Assert.Equal(2, Tri(w).Length);
+          f.Close();
+        }
+        finally { Clean(); }
+      }
+    }
+
+    // The launcher sets Lots before ShowDialog; Load keeps them, except in Demo, which trades
+    // one lot and ignores presets.
+    [Fact]
+    public void LauncherLotsSurviveLoadButDemoTradesOneLot()
+    {
+      using (var w = new WorkDir())
+      {
+        var f = new FormSAWmain();
+        f.Lots = 7;
+        f.Show();
+        Assert.Equal(7, f.Lots);
+        f.Close();
+
+        f = new FormSAWmain();
+        f.Lots = 7;
+        f.Demo = true;
+        f.Show();
+        Assert.Equal(1, f.Lots);
+        Call(f, "SYS_PRE", 5);
+        Assert.Equal(1, f.Lots);
+        f.Close();
       }
     }
   }
