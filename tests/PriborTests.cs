@@ -136,7 +136,8 @@ namespace Tests
       }
     }
     // Best prices come from the order book when O_PRMW_Glass is chosen: best offer 101.4 and
-    // best demand 101.1, not the outer levels.
+    // best demand 101.1, not the outer levels. Each key set has its own offset, and an offset
+    // edited on the window is the one used.
     [Fact]
     public void GlassModeOffsetsFromBestBookPrices()
     {
@@ -145,11 +146,12 @@ namespace Tests
         Seed();
         try
         {
-          FormSAWmain f = Open(w, d => { d.O_PRMW_Table = false; d.O_PRMW_Glass = true; });
+          FormSAWmain f = Open(w, d => { d.O_PRMW_Table = false; d.O_PRMW_Glass = true; d.K_Sell_F2 = Keys.F7; d.Otstup2 = 3; });
+          ((NumericUpDown)typeof(FormSAWmain).GetField("numericUpDownOts1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Value = 1;
           Key(f, Keys.F5);
-          Key(f, Keys.F6);
-          Assert.Contains("OPERATION=B; PRICE=101.6; ", Tri(w)[0]);
-          Assert.Contains("OPERATION=S; PRICE=100.9; ", Tri(w)[1]);
+          Key(f, Keys.F7);
+          Assert.Contains("OPERATION=B; PRICE=101.5; ", Tri(w)[0]);
+          Assert.Contains("OPERATION=S; PRICE=100.8; ", Tri(w)[1]);
           f.Close();
         }
         finally { Clean(); }

@@ -126,6 +126,7 @@ namespace EvnoLix
             this.numericUpDownOts1.Name = "numericUpDownOts1";
             this.numericUpDownOts1.Size = new System.Drawing.Size(50, 20);
             this.numericUpDownOts1.TabIndex = 8;
+            this.numericUpDownOts1.ValueChanged += new System.EventHandler(this.numericUpDownOts_ValueChanged);
             // 
             // labelOts2
             // 
@@ -143,6 +144,7 @@ namespace EvnoLix
             this.numericUpDownOts2.Name = "numericUpDownOts2";
             this.numericUpDownOts2.Size = new System.Drawing.Size(50, 20);
             this.numericUpDownOts2.TabIndex = 10;
+            this.numericUpDownOts2.ValueChanged += new System.EventHandler(this.numericUpDownOts_ValueChanged);
             // 
             // labelOts3
             // 
@@ -160,6 +162,7 @@ namespace EvnoLix
             this.numericUpDownOts3.Name = "numericUpDownOts3";
             this.numericUpDownOts3.Size = new System.Drawing.Size(50, 20);
             this.numericUpDownOts3.TabIndex = 12;
+            this.numericUpDownOts3.ValueChanged += new System.EventHandler(this.numericUpDownOts_ValueChanged);
             // 
             // labelOts4
             // 
@@ -177,6 +180,7 @@ namespace EvnoLix
             this.numericUpDownOts4.Name = "numericUpDownOts4";
             this.numericUpDownOts4.Size = new System.Drawing.Size(50, 20);
             this.numericUpDownOts4.TabIndex = 14;
+            this.numericUpDownOts4.ValueChanged += new System.EventHandler(this.numericUpDownOts_ValueChanged);
             // 
             // contextMenuStripSets
             // 

@@ -96,10 +96,6 @@ namespace EvnoLix
         {
             SAW.ID = this.ID;
             SAW.Lots = this.Lots;
-            SAW.Otstup1 = (int)numericUpDownOts1.Value;
-            SAW.Otstup2 = (int)numericUpDownOts2.Value;
-            SAW.Otstup3 = (int)numericUpDownOts3.Value;
-            SAW.Otstup4 = (int)numericUpDownOts4.Value;
 
             SettingsSAW sets = SettingsSAW.Load();
             sets.Locat_X = this.Location.X;
@@ -112,10 +108,12 @@ namespace EvnoLix
         private void FormSAWmain_Load(object sender, EventArgs e)
         {
             this.ID = SAW.ID;
-            numericUpDownOts1.Value = SAW.Otstup1;
-            numericUpDownOts2.Value = SAW.Otstup2;
-            numericUpDownOts3.Value = SAW.Otstup3;
-            numericUpDownOts4.Value = SAW.Otstup4;
+            // Copied first: each ValueChanged writes all four offsets back into SAW.
+            int[] ots = { SAW.Otstup1, SAW.Otstup2, SAW.Otstup3, SAW.Otstup4 };
+            numericUpDownOts1.Value = ots[0];
+            numericUpDownOts2.Value = ots[1];
+            numericUpDownOts3.Value = ots[2];
+            numericUpDownOts4.Value = ots[3];
             mntToolStripMenuItem.Checked = SAW.O_MNT_ACT;
 
             #region Демо ограничения
@@ -138,6 +136,14 @@ namespace EvnoLix
         {
             SAW.Lots = Lots;
             LotEvent.OnLot(this, Lots, true);
+        }
+
+        private void numericUpDownOts_ValueChanged(object sender, EventArgs e)
+        {
+            SAW.Otstup1 = (int)numericUpDownOts1.Value;
+            SAW.Otstup2 = (int)numericUpDownOts2.Value;
+            SAW.Otstup3 = (int)numericUpDownOts3.Value;
+            SAW.Otstup4 = (int)numericUpDownOts4.Value;
         }
 
         private void buttonStart_Click(object sender, EventArgs e)
