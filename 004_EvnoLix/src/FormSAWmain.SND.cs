@@ -14,7 +14,6 @@ namespace EvnoLix
             o.SND_CANCEL = SAW.SND_CANCEL;
             o.SND_ORDERS = SAW.SND_ORDERS;
             o.SND_OTHERS = SAW.SND_OTHERS;
-            o.TYPE = 2;
             if (o.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 SAW.SND_CN_ENABLED = o.SND_CN_ENABLED;
