@@ -60,7 +60,7 @@ namespace Tests
       CompanyDataSAW d = MSAW.Funds[0];
       d.ID = "PRBZ";
       d.K_Buy_F1 = Keys.F5; d.K_Sell_F1 = Keys.F6; d.Otstup1 = 2;
-      d.K_Cancel = Keys.Escape; d.K_CLS = Keys.C; d.K_CLR = Keys.R; d.K_Pre3 = Keys.D3;
+      d.K_Cancel = Keys.Escape; d.K_CanALL = Keys.Delete; d.K_CLS = Keys.C; d.K_CLR = Keys.R; d.K_Pre3 = Keys.D3;
       sets(d);
       MSAW.Locat_X = 40;
       SettingsSAW.Save(MSAW);
@@ -96,8 +96,9 @@ namespace Tests
     }
 
     // The job: a buy key sends NEW_ORDER at the best offer plus Otstup1 steps, cancel-last
-    // kills it once QUIK has given it a number, a preset reaches LotEvent's subscriber, keys do
-    // nothing while Монолит holds them, and closing saves the settings and returns OK.
+    // kills it once QUIK has given it a number, cancel-all kills the rest, a preset reaches
+    // LotEvent's subscriber, keys do nothing while Монолит holds them, and closing saves the
+    // settings and returns OK.
     [Fact]
     public void HotKeysTradeCancelShareLotsAndHoldForMonolit()
     {
@@ -117,13 +118,15 @@ namespace Tests
               48217, 555001, "Активна", "PRBZ", TrId(Tri(w)[0]), 1, 1, "Купля", 101.7);
           Key(f, Keys.Escape);
           Assert.EndsWith("ACTION=KILL_ORDER; ORDER_KEY=555001; ", Tri(w)[1]);
+          Key(f, Keys.Delete);
+          Assert.EndsWith("ACTION=KILL_ALL_ORDERS; ", Tri(w)[2]);
 
           Key(f, Keys.D3);
           Assert.Equal(3, lot);
 
           f.IsMNT(true);
           Key(f, Keys.F5);
-          Assert.Equal(2, Tri(w).Length);
+          Assert.Equal(3, Tri(w).Length);
 
           f.Close();
           Assert.Equal(DialogResult.OK, f.DialogResult);
