@@ -994,16 +994,16 @@ namespace EvnoLix
                     threadDelegateCLS = new ThreadStart(CLS);
                     threadCLS = new Thread(threadDelegateCLS);
                     threadCLS.IsBackground = true;
-                    threadCLS.Start();
                     CC_MODE = 0;
+                    threadCLS.Start();
                 }
                 else
                 {
                     threadDelegateCLS = new ThreadStart(CLS);
                     threadCLS = new Thread(threadDelegateCLS);
                     threadCLS.IsBackground = true;
-                    threadCLS.Start();
                     CC_MODE = 1;
+                    threadCLS.Start();
                 }
             }
         }
