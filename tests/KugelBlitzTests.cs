@@ -1,0 +1,113 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Odbc;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using EvnoLix;
+using Xunit;
+
+namespace Tests
+{
+  // KugelBlitz (FormNUK, UserControlNUKE) in file mode against the database; instruments NUKA..NUKC.
+  public class KugelBlitzTests
+  {
+    static void Sql(string sql, params object[] args)
+    {
+      using (var c = new OdbcConnection("DSN=privodkurz"))
+      {
+        c.Open();
+        var cmd = new OdbcCommand(sql, c);
+        foreach (object a in args) cmd.Parameters.AddWithValue("@p", a);
+        cmd.ExecuteNonQuery();
+      }
+    }
+
+    // One instrument of class TQBR, step 0.01, with its book, its position and (if last > 0) a trade.
+    static void Instrument(int id, string code, double ask, double bid, int lots, double last)
+    {
+      Clean(code);
+      Sql("insert into эмитенты (id, предложение, спрос, код_бумаги, код_класса, шаг_цены) values (?, ?, ?, ?, 'TQBR', '0.01')", id, ask, bid, code);
+      Sql("insert into лимиты (код_бумаги, количество) values (?, ?)", code, lots);
+      if (last > 0) Sql("insert into сделки values (?, now(), 1, ?, ?, 'Купля', ?)", id, last, last, code);
+    }
+
+    static void Clean(string code)
+    {
+      foreach (string t in new[] { "эмитенты", "лимиты", "сделки", "стоп_заявки", "заявки" })
+        Sql("delete from " + t + " where код_бумаги = ?", code);
+    }
+
+    static void Config(WorkDir w, params CompanyDataNUK[] nuk)
+    {
+      var s = Settings.Load();
+      s.TRIFileNameQ1 = w.Tri;
+      s.ConnectionStringQ1 = "DSN=privodkurz";
+      s.STr_API = false;
+      Settings.Save(s);
+      SettingsNUK.Save(new SettingsNUK { Funds = nuk });
+    }
+
+    // Waits (bounded) for a TRI line holding all parts; returns it or fails.
+    static string Line(WorkDir w, params string[] parts)
+    {
+      for (int i = 0; i < 100; i++)
+      {
+        Application.DoEvents();
+        string l = File.ReadAllLines(w.Tri).FirstOrDefault(x => parts.All(x.Contains));
+        if (l != null) return l;
+        Thread.Sleep(50);
+      }
+      throw new Xunit.Sdk.XunitException("no TRI line with " + string.Join(", ", parts) + " in:\n" + File.ReadAllText(w.Tri));
+    }
+
+    static int TransId(string line)
+    {
+      return int.Parse(line.Split(new[] { "TRANS_ID=" }, StringSplitOptions.None)[1].Split(';')[0]);
+    }
+
+    static Control On(TabPage tab, string text)
+    {
+      return tab.Controls.Cast<Control>().First(c => c.Text == text);
+    }
+
+    // As NUKE_START creates it: a started tab places its exchange stop at last trade − STOP_Level
+    // points for the whole long, shows that price, Close sells the position, closing the window
+    // withdraws the stop and answers OK.
+    [Fact]
+    public void TabPlacesStopShowsItAndClosesThePosition()
+    {
+      using (var w = new WorkDir())
+      {
+        Instrument(9201, "NUKA", 100.50, 100.40, 3, 100.37);
+        Config(w, new CompanyDataNUK { ID = "NUKA", STOP_GET_LTR = true });
+        var f = new FormNUK { Demo = false, AccountMMVB = "L01", clientCodeMMVB = "C7", AccountRTS = "R01", clientCodeRTS = "C8" };
+        f.Show();
+        TabPage tab = f.Controls.OfType<TabControl>().Single().TabPages[0];
+        try
+        {
+          ((Button)On(tab, "Start")).PerformClick();
+          string stop = Line(w, "NEW_STOP_ORDER", "SECCODE=NUKA");
+          Assert.Contains("ACCOUNT=L01;", stop);
+          Assert.Contains("OPERATION=S; QUANTITY=3; CLIENT_CODE=C7; STOPPRICE=100.27; PRICE=99.77;", stop);
+          Sql("insert into стоп_заявки values (9201, 77001, 'Активна', 'NUKA', ?, 3, 'Продажа', 100.27)", TransId(stop));
+          Line(w, "STOPPRICE=100.27");
+          for (int i = 0; i < 40 && tab.Controls.OfType<Label>().Single().Text != "100.27"; i++) { Application.DoEvents(); Thread.Sleep(50); }
+          Assert.Equal("100.27", tab.Controls.OfType<Label>().Single().Text);
+          Assert.Equal("Stop", On(tab, "Stop").Text);
+
+          ((Button)On(tab, "Close")).PerformClick();
+          string close = Line(w, "ACTION=NEW_ORDER", "SECCODE=NUKA");
+          Assert.Contains("OPERATION=S; PRICE=100; QUANTITY=3;", close);
+          Sql("insert into заявки values (9201, 77002, 'Исполнена', 'NUKA', 'TQBR', ?, 3, 0, 300, 'Продажа', 100)", TransId(close));
+        }
+        finally { f.Close(); }
+        Assert.Equal(DialogResult.OK, f.DialogResult);
+        Line(w, "KILL_STOP_ORDER", "STOP_ORDER_KEY=77001");
+        Assert.Equal("NUKA", SettingsNUK.Load().Funds[0].ID);
+        Clean("NUKA");
+      }
+    }
+  }
+}
