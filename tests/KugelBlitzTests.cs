@@ -109,5 +109,66 @@ namespace Tests
         Clean("NUKA");
       }
     }
+
+    // Internal stop, long 3 less Null_Point 1: no trade to start from, so the ask less STOP_Level
+    // points; it trails only past STOP_Level points; on a touch it sells at market, twice the
+    // position when STOP_REVERSE; EV_D carries the tab number.
+    [Fact]
+    public void InternalStopTrailsAndReversesOnTouch()
+    {
+      using (var w = new WorkDir())
+      {
+        Instrument(9202, "NUKB", 100.00, 99.90, 3, 0);
+        var uc = new UserControlNUKE { AccountMMVB = "L01", clientCodeMMVB = "C7", NUK = new CompanyDataNUK {
+          ID = "NUKB", MODE_INT = true, MODE_EXT = false, PRICE_MID = false, STOP_TrailStat = true, STOP_REVERSE = true,
+          STOP_GET_LTR = true, Null_Point = 1, SYS_GLOB_TabNum = 2, ConnectionString = "DSN=privodkurz", TRIFileName = w.Tri } };
+        var seen = new List<string>();
+        uc.EV_D.ChLtEvent += (s, tab, v) => { lock (seen) seen.Add(tab + ":" + v); };
+        Func<string, bool> saw = x => { for (int i = 0; i < 60; i++) { lock (seen) if (seen.Contains(x)) return true; Thread.Sleep(50); } return false; };
+        try
+        {
+          uc.START();
+          Assert.True(saw("2:99.9"));
+          Sql("update эмитенты set предложение = 99.98 where id = 9202");
+          Thread.Sleep(300);
+          lock (seen) Assert.All(seen, x => Assert.Equal("2:99.9", x));
+          Sql("update эмитенты set предложение = 100.25 where id = 9202");
+          Assert.True(saw("2:100.15"));
+          Assert.Equal("", File.ReadAllText(w.Tri));
+          Sql("update эмитенты set предложение = 100.10 where id = 9202");
+          Assert.Contains("OPERATION=S; PRICE=99.6; QUANTITY=4;", Line(w, "ACTION=NEW_ORDER", "SECCODE=NUKB"));
+        }
+        finally { uc.START(); }
+        Assert.False(uc.FLG_IsStart);
+        Clean("NUKB");
+      }
+    }
+
+    // Demo, as the launcher sets it: one lot whatever the position, reverse off even when the
+    // settings ask for it, and Close sends nothing.
+    [Fact]
+    public void DemoStopsOneLotAndKeepsReverseOff()
+    {
+      using (var w = new WorkDir())
+      {
+        Instrument(9203, "NUKC", 50.10, 50.00, -4, 0);
+        Config(w, new CompanyDataNUK { ID = "NUKC", STOP_REVERSE = true });
+        var f = new FormNUK { Demo = true, AccountMMVB = "L01", clientCodeMMVB = "C7" };
+        f.Show();
+        TabPage tab = f.Controls.OfType<TabControl>().Single().TabPages[0];
+        try
+        {
+          Assert.False(On(tab, "Reverse").Enabled);
+          ((Button)On(tab, "Start")).PerformClick();
+          Assert.Contains("OPERATION=B; QUANTITY=1; CLIENT_CODE=C7; STOPPRICE=50.15; PRICE=50.65;", Line(w, "NEW_STOP_ORDER", "SECCODE=NUKC"));
+          ((Button)On(tab, "Close")).PerformClick();
+          Thread.Sleep(300);
+          Assert.DoesNotContain("ACTION=NEW_ORDER", File.ReadAllText(w.Tri));
+        }
+        finally { f.Close(); }
+        Assert.False(SettingsNUK.Load().Funds[0].STOP_REVERSE);
+        Clean("NUKC");
+      }
+    }
   }
 }
