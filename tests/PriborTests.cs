@@ -16,7 +16,7 @@ namespace Tests
   /// </summary>
   public class PriborTests
   {
-    static void Sql(string sql, params object[] args)
+    internal static void Sql(string sql, params object[] args)
     {
       using (var c = new OdbcConnection("DSN=privodkurz"))
       {
