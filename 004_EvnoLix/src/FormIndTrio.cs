@@ -127,7 +127,7 @@ namespace EvnoLix
 			// Demo replaces the three window lengths from the dialog with fixed ones further down.
 			Demo = si.Funds[0].Test;
 			// Настройка
-			FormNastrSetTrio Dialog = new FormNastrSetTrio();
+			FormNastrSet Dialog = new FormNastrSet();
 			Dialog.ID = si.Funds[0].TrioID;
 			Dialog.NastOpacity = si.Funds[0].TrioOpacity;
 			Dialog.TrioTime1 = si.Funds[0].TrioTime1;

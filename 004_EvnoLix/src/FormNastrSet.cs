@@ -33,6 +33,9 @@ namespace EvnoLix
         private Label label6;
         private Button buttonHLP;
         private Label labelALM;
+        private Label labelTime23;
+        public NumericUpDown numericUpDownTime2;
+        public NumericUpDown numericUpDownTime3;
 
         //----------------------------------------------------------------------
 
@@ -80,6 +83,9 @@ namespace EvnoLix
             this.label6 = new Label();
             this.buttonHLP = new Button();
             this.labelALM = new Label();
+            this.labelTime23 = new Label();
+            this.numericUpDownTime2 = new NumericUpDown();
+            this.numericUpDownTime3 = new NumericUpDown();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownTime)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.trackBarOpac)).BeginInit();
             this.groupBox1.SuspendLayout();
@@ -89,6 +95,8 @@ namespace EvnoLix
             this.groupBox4.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownOtsekatBig)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownRefresh)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownTime2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownTime3)).BeginInit();
             this.SuspendLayout();
             // 
             // textBoxID
@@ -377,12 +385,42 @@ namespace EvnoLix
             this.labelALM.TabIndex = 128;
             this.labelALM.Text = " *Только для ММВБ";
             // 
+            // labelTime23 (Trio only: the second and third window, shown by TrioTime2/TrioTime3)
+            // 
+            this.labelTime23.AutoSize = true;
+            this.labelTime23.Location = new Point(3, 278);
+            this.labelTime23.Name = "labelTime23";
+            this.labelTime23.Size = new Size(90, 13);
+            this.labelTime23.Text = "Время 2 и 3, с";
+            this.labelTime23.Visible = false;
+            // 
+            // numericUpDownTime2
+            // 
+            this.numericUpDownTime2.Location = new Point(113, 275);
+            this.numericUpDownTime2.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
+            this.numericUpDownTime2.Name = "numericUpDownTime2";
+            this.numericUpDownTime2.Size = new Size(71, 20);
+            this.numericUpDownTime2.TabStop = false;
+            this.numericUpDownTime2.Visible = false;
+            // 
+            // numericUpDownTime3
+            // 
+            this.numericUpDownTime3.Location = new Point(189, 275);
+            this.numericUpDownTime3.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
+            this.numericUpDownTime3.Name = "numericUpDownTime3";
+            this.numericUpDownTime3.Size = new Size(71, 20);
+            this.numericUpDownTime3.TabStop = false;
+            this.numericUpDownTime3.Visible = false;
+            // 
             // FormNastrSet
             // 
             this.AutoScaleMode = AutoScaleMode.None;
             this.ClientSize = new Size(268, 305);
             this.ControlBox = false;
             this.Controls.Add(this.labelALM);
+            this.Controls.Add(this.labelTime23);
+            this.Controls.Add(this.numericUpDownTime2);
+            this.Controls.Add(this.numericUpDownTime3);
             this.Controls.Add(this.buttonHLP);
             this.Controls.Add(this.numericUpDownRefresh);
             this.Controls.Add(this.label6);
@@ -417,6 +455,8 @@ namespace EvnoLix
             this.groupBox4.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownOtsekatBig)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownRefresh)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownTime2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownTime3)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -547,6 +587,41 @@ namespace EvnoLix
             // The help file path is absolute and the topic is "501". If the file is missing there,
             // the help call fails without any check in this form.
             Help.ShowHelp(this, @"c:\PrivodKurz\manual.chm", HelpNavigator.TopicId, "501");
+        }
+
+        //----------------------------------------------------------------------
+        // Trio (FormIndTrio): the first window and the trade filter are the ones above; the
+        // second and third windows get their own row, shown once Trio sets them.
+        public int TrioTime1
+        {
+            get { return NastTime; }
+            set { NastTime = value; }
+        }
+
+        public int TrioTime2
+        {
+            get { return (int)this.numericUpDownTime2.Value; }
+            set { ShowTrio(); this.numericUpDownTime2.Value = value; }
+        }
+
+        public int TrioTime3
+        {
+            get { return (int)this.numericUpDownTime3.Value; }
+            set { ShowTrio(); this.numericUpDownTime3.Value = value; }
+        }
+
+        public int TrioOtsekat
+        {
+            get { return NastOtsekat; }
+            set { NastOtsekat = value; }
+        }
+
+        private void ShowTrio()
+        {
+            if (this.labelTime23.Visible) return;
+            this.labelTime23.Visible = this.numericUpDownTime2.Visible = this.numericUpDownTime3.Visible = true;
+            // The bottom-anchored buttons move down below the new row.
+            this.ClientSize = new Size(this.ClientSize.Width, this.ClientSize.Height + 25);
         }
 
  
