@@ -122,6 +122,8 @@ namespace EvnoLix
         private Color L2Col;
         private Color L3Col;
         public bool Demo;
+        public INDDT_V2 V2;
+        public int V2_ENUM;
         private string Captio;
        
         private AllforChartSV ChartEv = new AllforChartSV();
@@ -149,69 +151,77 @@ namespace EvnoLix
 
             InitializeComponent();
 
-            // All settings come from the first entry of Funds only.
             Demo = si.Funds[0].Test;
+        }
+
+        /// <summary>
+        /// The launcher sets Demo, V2_ENUM and the slot V2 after the constructor, so the window
+        /// reads them when it loads.
+        /// </summary>
+        private void Form2VOLSV_Load(object sender, EventArgs args)
+        {
+            TopMost = V2.SYS_FRM_TOPMOST;
 
             // The setting is a percent, so 40 becomes 0.4. The form's opacity is then 0.5 + 0.4 =
             // 0.9.
-            Opas = si.Funds[0].TWOSVOpacity * 0.01;
-            refrChart = si.Funds[0].TWOSVTimeRefresh;
+            Opas = V2.TWOSVOpacity * 0.01;
+            refrChart = V2.TWOSVTimeRefresh;
             // The setting is in minutes and stored as seconds, so 5 becomes 300. It sets how much
             // time the X axis shows.
-            TTS = si.Funds[0].TWOSVnastrTimeToScroll * 60;
+            TTS = V2.TWOSVnastrTimeToScroll * 60;
 
-            ZeroLine = si.Funds[0].TWOSVZeroLine;
+            ZeroLine = V2.TWOSVZeroLine;
 
-            timePeriod2 = si.Funds[0].TWOSVTime2;
-            timePeriod3 = si.Funds[0].TWOSVTime3;
-            Line2 = si.Funds[0].TWOSVLC2;
-            Line3 = si.Funds[0].TWOSVLC3;
+            timePeriod2 = V2.TWOSVTime2;
+            timePeriod3 = V2.TWOSVTime3;
+            Line2 = V2.TWOSVLC2;
+            Line3 = V2.TWOSVLC3;
             exit = false;
 
   
-            ID1 = si.Funds[0].TWOSVID1; ID2 = si.Funds[0].TWOSVID2; ID3 = si.Funds[0].TWOSVID3; ID4 = si.Funds[0].TWOSVID4; ID5 = si.Funds[0].TWOSVID5;
-            ID6 = si.Funds[0].TWOSVID6; ID7 = si.Funds[0].TWOSVID7; ID8 = si.Funds[0].TWOSVID8; ID9 = si.Funds[0].TWOSVID9; ID10 = si.Funds[0].TWOSVID10;
+            ID1 = V2.ID1; ID2 = V2.ID2; ID3 = V2.ID3; ID4 = V2.ID4; ID5 = V2.ID5;
+            ID6 = V2.ID6; ID7 = V2.ID7; ID8 = V2.ID8; ID9 = V2.ID9; ID10 = V2.ID10;
             
-            IdEnab1 = si.Funds[0].TWOSVIdEnab1; IdEnab2 = si.Funds[0].TWOSVIdEnab2; IdEnab3 = si.Funds[0].TWOSVIdEnab3; IdEnab4 = si.Funds[0].TWOSVIdEnab4; IdEnab5 = si.Funds[0].TWOSVIdEnab5;
-            IdEnab6 = si.Funds[0].TWOSVIdEnab6; IdEnab7 = si.Funds[0].TWOSVIdEnab7; IdEnab8 = si.Funds[0].TWOSVIdEnab8; IdEnab9 = si.Funds[0].TWOSVIdEnab9; IdEnab10 = si.Funds[0].TWOSVIdEnab10;
+            IdEnab1 = V2.IdEnab1; IdEnab2 = V2.IdEnab2; IdEnab3 = V2.IdEnab3; IdEnab4 = V2.IdEnab4; IdEnab5 = V2.IdEnab5;
+            IdEnab6 = V2.IdEnab6; IdEnab7 = V2.IdEnab7; IdEnab8 = V2.IdEnab8; IdEnab9 = V2.IdEnab9; IdEnab10 = V2.IdEnab10;
             
-            Percent1 = si.Funds[0].TWOSVPercent1; Percent2 = si.Funds[0].TWOSVPercent2; Percent3 = si.Funds[0].TWOSVPercent3; Percent4 = si.Funds[0].TWOSVPercent4; Percent5 = si.Funds[0].TWOSVPercent5;
-            Percent6 = si.Funds[0].TWOSVPercent6; Percent7 = si.Funds[0].TWOSVPercent7; Percent8 = si.Funds[0].TWOSVPercent8; Percent9 = si.Funds[0].TWOSVPercent9; Percent10 = si.Funds[0].TWOSVPercent10;
+            Percent1 = V2.Percent1; Percent2 = V2.Percent2; Percent3 = V2.Percent3; Percent4 = V2.Percent4; Percent5 = V2.Percent5;
+            Percent6 = V2.Percent6; Percent7 = V2.Percent7; Percent8 = V2.Percent8; Percent9 = V2.Percent9; Percent10 = V2.Percent10;
             
 
             // In test mode the first window is fixed at 25 seconds, whatever is configured.
-            if (si.Funds[0].Test == true)
+            if (Demo)
             {
                 timePeriod = 25;
             }
             else
             {
-                timePeriod = si.Funds[0].TWOSVTime;
+                timePeriod = V2.TWOSVTime;
             }
 
 
             // Only the first matching colour flag counts for each line. If no flag is set, the
             // line keeps the default Color and adds nothing to the caption.
-            if (si.Funds[0].TWOSVCol1_Black == true) { L1Col = Color.Black; Captio = Captio + timePeriod + " с черн"+"ый"+" "; }
-            else if (si.Funds[0].TWOSVCol1_Red == true) { L1Col = Color.Red; Captio = Captio + timePeriod + " с крас"+"ный"+" "; }
-            else if (si.Funds[0].TWOSVCol1_Blue == true) { L1Col = Color.Blue; Captio = Captio + timePeriod + " с син"+"ий"+" "; }
-            else if (si.Funds[0].TWOSVCol1_Green == true) { L1Col = Color.Green; Captio = Captio + timePeriod + " с зеле"+"ный"+" "; }
-            else if (si.Funds[0].TWOSVCol1_Orange == true) { L1Col = Color.Orange; Captio = Captio + timePeriod + " с оранже"+"вый"+" "; }
-            else if (si.Funds[0].TWOSVCol1_Brown == true) { L1Col = Color.Brown; Captio = Captio + timePeriod + " с корич"+"невый"+" "; }
+            if (V2.TWOSVCol1_Black == true) { L1Col = Color.Black; Captio = Captio + timePeriod + " с черн"+"ый"+" "; }
+            else if (V2.TWOSVCol1_Red == true) { L1Col = Color.Red; Captio = Captio + timePeriod + " с крас"+"ный"+" "; }
+            else if (V2.TWOSVCol1_Blue == true) { L1Col = Color.Blue; Captio = Captio + timePeriod + " с син"+"ий"+" "; }
+            else if (V2.TWOSVCol1_Green == true) { L1Col = Color.Green; Captio = Captio + timePeriod + " с зеле"+"ный"+" "; }
+            else if (V2.TWOSVCol1_Orange == true) { L1Col = Color.Orange; Captio = Captio + timePeriod + " с оранже"+"вый"+" "; }
+            else if (V2.TWOSVCol1_Brown == true) { L1Col = Color.Brown; Captio = Captio + timePeriod + " с корич"+"невый"+" "; }
 
-            if (si.Funds[0].TWOSVCol2_Black == true) { L2Col = Color.Black; Captio = Captio + timePeriod2 + " с черн"+"ый"+" "; }
-            else if (si.Funds[0].TWOSVCol2_Red == true) { L2Col = Color.Red; Captio = Captio + timePeriod2 + " с крас"+"ный"+" "; }
-            else if (si.Funds[0].TWOSVCol2_Blue == true) { L2Col = Color.Blue; Captio = Captio + timePeriod2 + " с син"+"ий"+" "; }
-            else if (si.Funds[0].TWOSVCol2_Green == true) { L2Col = Color.Green; Captio = Captio + timePeriod2 + " с зеле"+"ный"+" "; }
-            else if (si.Funds[0].TWOSVCol2_Orange == true) { L2Col = Color.Orange; Captio = Captio + timePeriod2 + " с оранже"+"вый"+" "; }
-            else if (si.Funds[0].TWOSVCol2_Brown == true) { L2Col = Color.Brown; Captio = Captio + timePeriod2 + " с корич"+"невый"+" "; }
+            if (V2.TWOSVCol2_Black == true) { L2Col = Color.Black; Captio = Captio + timePeriod2 + " с черн"+"ый"+" "; }
+            else if (V2.TWOSVCol2_Red == true) { L2Col = Color.Red; Captio = Captio + timePeriod2 + " с крас"+"ный"+" "; }
+            else if (V2.TWOSVCol2_Blue == true) { L2Col = Color.Blue; Captio = Captio + timePeriod2 + " с син"+"ий"+" "; }
+            else if (V2.TWOSVCol2_Green == true) { L2Col = Color.Green; Captio = Captio + timePeriod2 + " с зеле"+"ный"+" "; }
+            else if (V2.TWOSVCol2_Orange == true) { L2Col = Color.Orange; Captio = Captio + timePeriod2 + " с оранже"+"вый"+" "; }
+            else if (V2.TWOSVCol2_Brown == true) { L2Col = Color.Brown; Captio = Captio + timePeriod2 + " с корич"+"невый"+" "; }
 
-            if (si.Funds[0].TWOSVCol3_Black == true) { L3Col = Color.Black; Captio = Captio + timePeriod3 + " с черн"+"ый"+" "; }
-            else if (si.Funds[0].TWOSVCol3_Red == true) { L3Col = Color.Red; Captio = Captio + timePeriod3 + " с крас"+"ный"+" "; }
-            else if (si.Funds[0].TWOSVCol3_Blue == true) { L3Col = Color.Blue; Captio = Captio + timePeriod3 + " с син"+"ий"+" "; }
-            else if (si.Funds[0].TWOSVCol3_Green == true) { L3Col = Color.Green; Captio = Captio + timePeriod3 + " с зеле"+"ный"+" "; }
-            else if (si.Funds[0].TWOSVCol3_Orange == true) { L3Col = Color.Orange; Captio = Captio + timePeriod3 + " с оранже"+"вый"+" "; }
-            else if (si.Funds[0].TWOSVCol3_Brown == true) { L3Col = Color.Brown; Captio = Captio + timePeriod3 + " с корич"+"невый"+" "; }
+            if (V2.TWOSVCol3_Black == true) { L3Col = Color.Black; Captio = Captio + timePeriod3 + " с черн"+"ый"+" "; }
+            else if (V2.TWOSVCol3_Red == true) { L3Col = Color.Red; Captio = Captio + timePeriod3 + " с крас"+"ный"+" "; }
+            else if (V2.TWOSVCol3_Blue == true) { L3Col = Color.Blue; Captio = Captio + timePeriod3 + " с син"+"ий"+" "; }
+            else if (V2.TWOSVCol3_Green == true) { L3Col = Color.Green; Captio = Captio + timePeriod3 + " с зеле"+"ный"+" "; }
+            else if (V2.TWOSVCol3_Orange == true) { L3Col = Color.Orange; Captio = Captio + timePeriod3 + " с оранже"+"вый"+" "; }
+            else if (V2.TWOSVCol3_Brown == true) { L3Col = Color.Brown; Captio = Captio + timePeriod3 + " с корич"+"невый"+" "; }
 
             // This caption is replaced at the end of the constructor, once the enabled IDs have
             // been prepended.
@@ -1189,11 +1199,14 @@ namespace EvnoLix
         /// </summary>
         private void Form2VOLSV_FormClosing(object sender, FormClosingEventArgs e)
         {
-            si.Funds[0].TWOSVXpoint = this.Location.X;
-            si.Funds[0].TWOSVYpoint = this.Location.Y;
-            si.Funds[0].TWOSVXsize = this.Size.Height;
-            si.Funds[0].TWOSVYsize = this.Size.Width;
+            V2.TWOSVXpoint = this.Location.X;
+            V2.TWOSVYpoint = this.Location.Y;
+            V2.TWOSVXsize = this.Size.Height;
+            V2.TWOSVYsize = this.Size.Width;
+            si.GetFundsListV2()[V2_ENUM] = V2;
             SettingsInd.Save(si);
+            // The launcher frees the slot only on OK.
+            this.DialogResult = DialogResult.OK;
             // The worker is stopped before the connection is closed, so it does not keep using the
             // connection.
             thread.Abort();
@@ -1253,6 +1266,7 @@ namespace EvnoLix
             this.Text = "Form2VOLSV";
             this.TopMost = true;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form2VOLSV_FormClosing);
+            this.Load += new System.EventHandler(this.Form2VOLSV_Load);
             this.ResumeLayout(false);
 
         }

@@ -65,7 +65,7 @@ namespace EvnoLix
         private TrackBar trackBarOpac;
         private Button buttonCancel;
         private Button buttonOk;
-        private GroupBox groupBox4;
+        public GroupBox groupBox4;
         private RadioButton radioButtonBrown3;
         private CheckBox checkBoxLC3;
         private RadioButton radioButtonOrange3;
@@ -75,7 +75,7 @@ namespace EvnoLix
         private RadioButton radioButtonBlue3;
         private RadioButton radioButtonBlack3;
         private RadioButton radioButtonRed3;
-        private GroupBox groupBox2;
+        public GroupBox groupBox2;
         private RadioButton radioButtonBrown2;
         private CheckBox checkBoxLC2;
         private RadioButton radioButtonOrange2;
@@ -115,6 +115,7 @@ namespace EvnoLix
         public CheckBox checkBoxEn9;
         public CheckBox checkBoxEn10;
         private Label labelALM;
+        private CheckBox checkBoxTopMost;
 
         /// <summary>
         /// This releases the designer component container when there is one, then lets the base
@@ -228,6 +229,7 @@ namespace EvnoLix
             this.label5 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
             this.labelALM = new System.Windows.Forms.Label();
+            this.checkBoxTopMost = new System.Windows.Forms.CheckBox();
             this.groupBox3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownPer10)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownPer9)).BeginInit();
@@ -1043,8 +1045,15 @@ namespace EvnoLix
             this.labelALM.Size = new System.Drawing.Size(167, 18);
             this.labelALM.TabIndex = 127;
             this.labelALM.Text = " *Только для ММВБ";
+            this.checkBoxTopMost.AutoSize = true;
+            this.checkBoxTopMost.Location = new System.Drawing.Point(380, 350);
+            this.checkBoxTopMost.Name = "checkBoxTopMost";
+            this.checkBoxTopMost.Size = new System.Drawing.Size(100, 17);
+            this.checkBoxTopMost.Text = "Поверх окон";
+            this.checkBoxTopMost.UseVisualStyleBackColor = true;
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(533, 371);
+            this.Controls.Add(this.checkBoxTopMost);
             this.ControlBox = false;
             this.Controls.Add(this.labelALM);
             this.Controls.Add(this.groupBox6);
@@ -1568,6 +1577,13 @@ namespace EvnoLix
             {
                 this.numericUpDownTimeScroll.Value = (Decimal)value;
             }
+        }
+
+        // The chart window stays on top of others.
+        public bool SYS_FRM_TOPMOST
+        {
+            get { return this.checkBoxTopMost.Checked; }
+            set { this.checkBoxTopMost.Checked = value; }
         }
 
         public bool EnableZeroLine

@@ -40,6 +40,8 @@ namespace EvnoLix
         double Opas;
         double MaxValPr, MinValPr;
         public bool Demo = false, ForSale = false;
+        public INDDT_CMX CMX;
+        public int CMX_ENUM;
         double Pr, Pr1, Pr2, Mul1,Mul2;
         public bool CIDtest = true;
         string cc = "", cc2 = "", sp = "", sp2 = "";
@@ -61,14 +63,19 @@ namespace EvnoLix
             InitializeComponent();
 
             Demo = si.Funds[0].Test;
+        }
 
-            Opas = si.Funds[0].CMXOpacity * 0.01;
-            ID1 = si.Funds[0].CMXID;
-            ID2 = si.Funds[0].CMXID2;
-            Mul1 = si.Funds[0].CMXMulty1;
-            Mul2 = si.Funds[0].CMXMulty2;
-            refrChart = si.Funds[0].CMXRefresh;
-            TTS = si.Funds[0].CMXTimeToScroll*60;
+        // The launcher sets Demo, CMX_ENUM and the slot CMX after the constructor.
+        private void FormCMX_Load(object sender, EventArgs e)
+        {
+            TopMost = CMX.SYS_FRM_TOPMOST;
+            Opas = CMX.CMXOpacity * 0.01;
+            ID1 = CMX.ID1;
+            ID2 = CMX.ID2;
+            Mul1 = CMX.CMXMulty1;
+            Mul2 = CMX.CMXMulty2;
+            refrChart = CMX.CMXRefresh;
+            TTS = CMX.CMXTimeToScroll*60;
             exit = false;
 
             Captio = (Mul1.ToString()+" * "+ID1 + " + " + Mul2.ToString() + " * " + ID2 );
@@ -335,7 +342,7 @@ namespace EvnoLix
                     {
                         OdbcDataReader readInd = cmdInd.ExecuteReader();
                         readInd.Read();
-                        Pr1 = Math.Round((readInd.GetDouble(1) + readInd.GetDouble(2))/2,stepPoint);
+                        Pr1 = Math.Round(CMX.PR_ID1_ASK ? readInd.GetDouble(1) : CMX.PR_ID1_BID ? readInd.GetDouble(2) : (readInd.GetDouble(1) + readInd.GetDouble(2))/2,stepPoint);
                         readInd.Dispose();
                         readInd.Close();
                     }
@@ -362,7 +369,7 @@ namespace EvnoLix
                         OdbcDataReader readInd = cmdInd.ExecuteReader();
                         readInd.Read();
 
-                        Pr2 = Math.Round((readInd.GetDouble(1) + readInd.GetDouble(2))/2,stepPoint2);
+                        Pr2 = Math.Round(CMX.PR_ID2_ASK ? readInd.GetDouble(1) : CMX.PR_ID2_BID ? readInd.GetDouble(2) : (readInd.GetDouble(1) + readInd.GetDouble(2))/2,stepPoint2);
 
                         readInd.Dispose();
                         readInd.Close();
@@ -468,10 +475,11 @@ namespace EvnoLix
         private void FormCMX_FormClosing(object sender, FormClosingEventArgs e)
         {
 
-            si.Funds[0].CMXXpoint = Location.X;
-            si.Funds[0].CMXYpoint = Location.Y;
-            si.Funds[0].CMXXsize = Size.Height;
-            si.Funds[0].CMXYsize = Size.Width;
+            CMX.CMXXpoint = Location.X;
+            CMX.CMXYpoint = Location.Y;
+            CMX.CMXXsize = Size.Height;
+            CMX.CMXYsize = Size.Width;
+            si.GetFundsListCMX()[CMX_ENUM] = CMX;
             SettingsInd.Save(si);
             thread.Abort();
 
@@ -535,6 +543,7 @@ namespace EvnoLix
             Text = "CMX";
             TopMost = true;
             FormClosing += new System.Windows.Forms.FormClosingEventHandler(FormCMX_FormClosing);
+            Load += new System.EventHandler(FormCMX_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
