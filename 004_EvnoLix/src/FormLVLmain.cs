@@ -61,6 +61,7 @@ namespace EvnoLix
 		private ArrayList CurvesSets = new ArrayList();
 		private ArrayList PointsPr = new ArrayList();
 		public bool STARTall = true;
+		public int LVL_ENUM;											//Слот настроек окна
 		private GraphPane myPane;
 
 		#endregion
@@ -122,6 +123,25 @@ namespace EvnoLix
 		#endregion
 
 		#region основные методы
+		/// <summary>
+		/// Takes the settings of slot lc_ENUM in place of the top-level ones the constructor read,
+		/// then checks the quotes as TEST(out bool) does; true when the window can start.
+		/// </summary>
+		public bool TEST(int lc_ENUM)
+		{
+			LVLData st = si.Funds[lc_ENUM];
+			this.Base_ID = st.Base_ID;
+			this.Base_TimeRefresh = st.Base_TimeRefresh;
+			this.Pred_RoundPr = st.Pred_RoundPr;
+			this.Pred_VolMax = st.Pred_VolMax;
+			this.Pred_VolMin = st.Pred_VolMin;
+			this.Opacity = 0.5 + st.Base_FormOpacity * 0.01;
+			this.TopMost = st.SYS_FRM_TOPMOST;
+			this.Text = Base_ID + "  | LVL " + (lc_ENUM + 1);
+			bool ExtTST;
+			TEST(out ExtTST);
+			return ExtTST;
+		}
 		public void TEST(out bool ExtTST)    //Проверка  котировок
 		{
 			connectionInd = new OdbcConnection(si.ConnectionString);
@@ -370,6 +390,13 @@ namespace EvnoLix
 		}
 		#endregion
 
+		private void FormLVLmain_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			// Both threads end with STARTall; the launcher frees the slot on OK.
+			STARTall = false;
+			this.DialogResult = DialogResult.OK;
+		}
+
 		#region Dispose
 
 		/// <summary>
@@ -423,6 +450,7 @@ namespace EvnoLix
 			this.Name = "FormLVLmain";
 			this.ShowIcon = false;
 			this.Text = "FormLVLmain";
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormLVLmain_FormClosing);
 			this.ResumeLayout(false);
 
 		}
