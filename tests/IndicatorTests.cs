@@ -43,20 +43,30 @@ namespace Tests
           DateTime.Now, kol, vol, price, oper, code);
     }
 
+    static void Quote(string code, double first, double second, string step)
+    {
+      Sql("privodkurz", "insert into эмитенты (id, предложение, спрос, код_бумаги, код_класса, шаг_цены) select coalesce(max(id), 0) + 1, ?, ?, ?, 'TQBR', ? from эмитенты",
+          first, second, code, step);
+    }
+
     /// <summary>Creates and shows the window on its own thread, as the launcher's threads do.</summary>
     static Thread Run(Func<Form> make, Action<Form> set = null)
     {
-      var t = new Thread(() => { var f = make(); set?.Invoke(f); f.ShowDialog(); });
+      failed = null;
+      var t = new Thread(() => { try { var f = make(); set?.Invoke(f); f.ShowDialog(); } catch (Exception e) { failed = e; } });
       t.SetApartmentState(ApartmentState.STA);
       t.IsBackground = true;
       t.Start();
       return t;
     }
 
+    static Exception failed;
+
     static T Wait<T>(int ms = 10000) where T : Form
     {
       for (var end = DateTime.Now.AddMilliseconds(ms); DateTime.Now < end; Thread.Sleep(50))
       {
+        if (failed != null) throw new Exception("window thread failed", failed);
         try
         {
           var f = Application.OpenForms.Cast<Form>().OfType<T>().FirstOrDefault(x => x.Visible && x.IsHandleCreated);
@@ -132,6 +142,104 @@ namespace Tests
         Assert.Equal("75%", Text(w, "progressBarLotBuy"));
         Assert.Equal(0, ((ProgressBar.XpProgressBar)Get(w, "progressBarLotBuyVol")).Position);
         Close(w, t);
+      });
+    }
+    [Fact]
+    public void Trio_ShortWindowEmptiesFirst()
+    {
+      Launch(() =>
+      {
+        Trade("INDA", "Купля", 1, 10, 100);
+        var t = Run(() => new FormIndTrio());
+        // Demo (fixed on) sets the windows to 30, 20 and 10 s whatever the dialog holds.
+        Answer<FormNastrSet>(d => { d.ID = "INDA"; d.TrioTime1 = 300; d.TrioTime2 = 200; d.TrioTime3 = 100; d.RefreshX = 30; d.IOrub = true; d.FilterRUB = true; d.TrioOtsekat = 0; });
+        var w = Wait<FormIndTrio>();
+        Assert.Equal(200, SettingsInd.Load().Funds[0].TrioTime2);
+        Thread.Sleep(500);
+        Trade("INDA", "Купля", 2, 100, 100);
+        Trade("INDA", "Купля", 2, 100, 100);
+        Trade("INDA", "Продажа", 2, 100, 100);
+        Until(() => Text(w, "labelBuy3") == "2" && Text(w, "labelSell3") == "1" && Text(w, "labelBuy") == "2");
+        Until(() => Text(w, "labelBuy3") == "0", 14000);
+        Assert.Equal("2", Text(w, "labelBuy"));
+        Assert.Equal("2", Text(w, "labelBuy2"));
+        Close(w, t);
+      });
+    }
+
+    [Fact]
+    public void Svod_WeighsEachInstrumentsVolumeByItsShare()
+    {
+      Launch(() =>
+      {
+        Trade("INDA", "Купля", 1, 10, 100);
+        Trade("INDB", "Купля", 1, 10, 100);
+        var t = Run(() => new FormIndSvod());
+        Answer<FormNastSvodSet>(d =>
+        {
+          d.textBoxID1.Text = "INDA"; d.textBoxID2.Text = "INDB";
+          d.IdEnab1 = d.IdEnab2 = true;
+          d.IdEnab3 = d.IdEnab4 = d.IdEnab5 = d.IdEnab6 = d.IdEnab7 = d.IdEnab8 = d.IdEnab9 = d.IdEnab10 = false;
+          d.Percent1 = 30; d.Percent2 = 10; d.NastSvodTime = 60; d.RefreshX = 100; d.NastSvodOtsekat = 0;
+        });
+        var w = Wait<FormIndSvod>();
+        Thread.Sleep(1000);
+        // 30 and 10 make shares of 75% and 25%.
+        Trade("INDA", "Купля", 10, 1000, 100);
+        Trade("INDB", "Продажа", 10, 1000, 100);
+        Trade("INDN", "Продажа", 10, 1000, 100);
+        Until(() => Text(w, "labelBuyVol") == "750" && Text(w, "labelSellVol") == "250");
+        Close(w, t);
+      });
+    }
+
+    [Fact]
+    public void V2_ChartsTheNetOfWeightedTradesAndSavesItsSlot()
+    {
+      Launch(() =>
+      {
+        Trade("INDA", "Купля", 1, 10, 100);
+        Trade("INDB", "Купля", 1, 10, 100);
+        var si = SettingsInd.Load();
+        while (si.GetFundsListV2().Count <= 10) si.GetFundsListV2().Add(new INDDT_V2());
+        var v2 = si.FundsV2[1];
+        v2.ID1 = "INDA"; v2.ID2 = "INDB"; v2.IdEnab3 = v2.IdEnab4 = v2.IdEnab5 = false;
+        v2.Percent1 = 30; v2.Percent2 = 10; v2.TWOSVTimeRefresh = 1;
+        SettingsInd.Save(si);
+        Form2VOLSV w = null;
+        var t = Run(() => w = new Form2VOLSV { Demo = true, V2_ENUM = 1, V2 = SettingsInd.Load().FundsV2[1], Location = new System.Drawing.Point(7, 9) });
+        Wait<Form2VOLSV>();
+        Thread.Sleep(1000);
+        Trade("INDA", "Купля", 10, 1000, 100);
+        Trade("INDA", "Купля", 10, 1000, 100);
+        Trade("INDB", "Продажа", 10, 1000, 100);
+        // Each trade adds its instrument's share: 2 * 0.75 - 0.25.
+        Until(() => Math.Abs((double)Get(w, "MaxVal") - 1.25) < 1e-9);
+        Assert.StartsWith("INDA INDB ", w.Text);
+        Close(w, t);
+        Assert.Equal(7, SettingsInd.Load().FundsV2[1].TWOSVXpoint);
+      });
+    }
+
+    [Fact]
+    public void Spred_ShowsBidMinusAskRedFromItsThreshold()
+    {
+      Launch(() =>
+      {
+        Quote("INDA", 100.00, 100.05, "0.01");
+        var set = Run(() => new FormSpredSet(), f => { });
+        Answer<FormSpredSet>(d => { d.ID = "INDA"; d.INDSPRD_value = 3; d.Refreshing = 150; d.NastOpacity = 10; });
+        set.Join(5000);
+        var si = SettingsInd.Load();
+        si.Funds[0].SPRID = "INDA"; si.Funds[0].INDSPRD_value = 3; si.Funds[0].SPRRefresh = 150;
+        SettingsInd.Save(si);
+        FormSpred w = null;
+        var t = Run(() => w = new FormSpred { Location = new System.Drawing.Point(5, 6) });
+        Wait<FormSpred>();
+        Until(() => Text(w, "labelSPRD") == "0.05");
+        Assert.Equal(System.Drawing.Color.Red, (System.Drawing.Color)w.Invoke((Func<System.Drawing.Color>)(() => ((Label)Get(w, "labelSPRD")).ForeColor)));
+        Close(w, t);
+        Assert.Equal(5, SettingsInd.Load().Funds[0].SPRXpoint);
       });
     }
   }
