@@ -84,6 +84,16 @@ namespace Tests
       f.Invoke((Action)(() => { set?.Invoke(f); f.DialogResult = r; }));
     }
 
+    /// <summary>Shows a settings dialog, answers it with OK and returns it for reading back.</summary>
+    static T Dialog<T>(Action<T> answer) where T : Form, new()
+    {
+      T d = null;
+      var t = Run(() => d = new T());
+      Answer(answer);
+      Assert.True(t.Join(5000));
+      return d;
+    }
+
     static object Get(Form f, string name)
     {
       return f.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(f);
@@ -126,13 +136,14 @@ namespace Tests
       {
         Trade("INDA", "Купля", 1, 10, 100);  // before the start: not counted
         var t = Run(() => new FormInd());
-        Answer<FormNastrSet>(d => { d.ID = "INDA"; d.NastTime = 60; d.RefreshX = 30; d.IOrub = true; d.FilterRUB = true; d.NastOtsekat = 0; });
+        Answer<FormNastrSet>(d => { d.ID = "INDA"; d.NastTime = 60; d.RefreshX = 30; d.IOrub = true; d.FilterRUB = true; d.NastOtsekat = 50; });
         var w = Wait<FormInd>();
         Thread.Sleep(500);
         Trade("INDA", "Купля", 2, 100, 100);
         Trade("INDA", "Купля", 1, 100, 100);
         Trade("INDA", "Купля", 3, 100, 100);
         Trade("INDA", "Продажа", 5, 300, 100);
+        Trade("INDA", "Продажа", 5, 50, 100);   // not above the cut-off of 50
         Trade("INDB", "Продажа", 5, 900, 100);
         Until(() => Text(w, "labelBuy") == "3" && Text(w, "labelSell") == "1");
         Assert.Equal("300", Text(w, "labelBuyVol"));
@@ -227,11 +238,9 @@ namespace Tests
       Launch(() =>
       {
         Quote("INDA", 100.00, 100.05, "0.01");
-        var set = Run(() => new FormSpredSet(), f => { });
-        Answer<FormSpredSet>(d => { d.ID = "INDA"; d.INDSPRD_value = 3; d.Refreshing = 150; d.NastOpacity = 10; });
-        set.Join(5000);
+        var d = Dialog<FormSpredSet>(f => { f.ID = "INDA"; f.INDSPRD_value = 3; f.Refreshing = 150; });
         var si = SettingsInd.Load();
-        si.Funds[0].SPRID = "INDA"; si.Funds[0].INDSPRD_value = 3; si.Funds[0].SPRRefresh = 150;
+        si.Funds[0].SPRID = d.ID; si.Funds[0].SPROpacity = d.NastOpacity; si.Funds[0].SPRRefresh = d.Refreshing; si.Funds[0].INDSPRD_value = d.INDSPRD_value;
         SettingsInd.Save(si);
         FormSpred w = null;
         var t = Run(() => w = new FormSpred { Location = new System.Drawing.Point(5, 6) });
@@ -240,6 +249,120 @@ namespace Tests
         Assert.Equal(System.Drawing.Color.Red, (System.Drawing.Color)w.Invoke((Func<System.Drawing.Color>)(() => ((Label)Get(w, "labelSPRD")).ForeColor)));
         Close(w, t);
         Assert.Equal(5, SettingsInd.Load().Funds[0].SPRXpoint);
+      });
+    }
+    [Fact]
+    public void Voodoo_ShowsBalanceAndPaceOfItsInstrument()
+    {
+      Launch(() =>
+      {
+        Trade("INDA", "Продажа", 1, 500, 100);  // before the start: not counted
+        var d = Dialog<FormIndWuSet>(f => { f.ID = "INDA"; f.NastTime = 60; f.NastTimeSpd = 5; f.Refreshi = 100; });
+        var si = SettingsInd.Load();
+        si.Funds[0].WuID = d.ID; si.Funds[0].WuTime = d.NastTime; si.Funds[0].WuTimeSpd = d.NastTimeSpd;
+        si.Funds[0].WuRefresh = d.Refreshi; si.Funds[0].WuOpacity = d.NastOpacity;
+        SettingsInd.Save(si);
+        FormIndWu w = null;
+        var t = Run(() => w = new FormIndWu { Location = new System.Drawing.Point(3, 4) });
+        Wait<FormIndWu>();
+        Trade("INDA", "Купля", 1, 100, 100);
+        Trade("INDA", "Купля", 1, 100, 100);
+        Trade("INDA", "Купля", 1, 100, 100);
+        Trade("INDA", "Продажа", 1, 100, 100);
+        Trade("INDB", "Продажа", 1, 900, 100);
+        // 300 against 100 is 75% to 25%; 4 trades in 5 s.
+        Until(() => Text(w, "labelBalance") == "+50%" && Text(w, "labelSpeed") == "0.8 сд/с");
+        Assert.Equal("3 / 300", Text(w, "labelBuy"));
+        Assert.Equal("1 / 100", Text(w, "labelSell"));
+        Until(() => Text(w, "labelSpeed") == "0 сд/с", 8000);
+        Assert.Equal("+50%", Text(w, "labelBalance"));
+        Close(w, t);
+        Assert.Equal(3, SettingsInd.Load().Funds[0].WuXpoint);
+      });
+    }
+
+    [Fact]
+    public void NoTrades_AsksWhetherToWait()
+    {
+      Launch(() =>
+      {
+        FormIndWu w = null;
+        var si = SettingsInd.Load();
+        si.Funds[0].WuID = "INDN";
+        SettingsInd.Save(si);
+        var t = Run(() => w = new FormIndWu());
+        Answer<FormNastrTestQues>(q => Assert.Equal("INDN", q.labelNTID.Text));   // OK: look again
+        Answer<FormNastrTestQues>(null, DialogResult.Cancel);
+        Assert.True(t.Join(5000));
+
+        var s = SettingsLVL.Load();
+        s.Funds[0].Base_ID = "INDN";
+        SettingsLVL.Save(s);
+        bool ok = true;
+        var l = new Thread(() => ok = new FormLVLmain { LVL_ENUM = 0 }.TEST(0));
+        l.Start();
+        Answer<FormNastrTestQues>(q => Assert.Equal("INDN", q.labelNTID.Text), DialogResult.Cancel);
+        Assert.True(l.Join(5000));
+        Assert.False(ok);
+      });
+    }
+
+    [Fact]
+    public void ChartMix_MixesTheChosenPricesOfTwoInstruments()
+    {
+      Launch(() =>
+      {
+        Quote("INDA", 100, 101, "0.01");
+        Quote("INDB", 20, 21, "0.01");
+        var d = Dialog<FormChartMixSet>(f => { f.ID = "INDA"; f.ID2 = "INDB"; f.Multy1 = 1; f.Multy2 = -2; f.PR_ID1_BID = true; f.PR_ID2_MID = true; f.RefreshI = 1; });
+        var si = SettingsInd.Load();
+        while (si.GetFundsListCMX().Count <= 10) si.GetFundsListCMX().Add(new INDDT_CMX());
+        var c = si.FundsCMX[1];
+        c.ID1 = d.ID; c.ID2 = d.ID2; c.CMXMulty1 = (double)d.Multy1; c.CMXMulty2 = (double)d.Multy2; c.CMXRefresh = d.RefreshI;
+        c.PR_ID1_ASK = d.PR_ID1_ASK; c.PR_ID1_BID = d.PR_ID1_BID; c.PR_ID1_MID = d.PR_ID1_MID;
+        c.PR_ID2_ASK = d.PR_ID2_ASK; c.PR_ID2_BID = d.PR_ID2_BID; c.PR_ID2_MID = d.PR_ID2_MID;
+        SettingsInd.Save(si);
+        FormCMX w = null;
+        var t = Run(() => w = new FormCMX { Location = new System.Drawing.Point(8, 2), Demo = true, CMX_ENUM = 1, CMX = SettingsInd.Load().FundsCMX[1] });
+        Wait<FormCMX>();
+        // INDA at its bid (second quote) 101, INDB at the middle 20.5: 101 - 2 * 20.5.
+        Until(() => Text(w, "labelK") == "4.93");
+        Assert.Equal(60.0, (double)Get(w, "Pr"));
+        Assert.Equal("1 * INDA + -2 * INDB", w.Text);
+        Close(w, t);
+        Assert.Equal(8, SettingsInd.Load().FundsCMX[1].CMXXpoint);
+      });
+    }
+
+    [Fact]
+    public void LVL_CountsTradesPerRoundedPriceLevel()
+    {
+      Launch(() =>
+      {
+        Quote("INDA", 100, 101, "0.01");
+        // Demo rounds the levels to 100 price steps: 1.00.
+        Trade("INDA", "Купля", 1, 100, 100.20);
+        Trade("INDA", "Купля", 1, 100, 100.40);
+        Trade("INDA", "Продажа", 1, 100, 100.60);
+        Trade("INDA", "Купля", 1, 100, 101.40);
+        Trade("INDA", "Купля", 1, 900000, 101.00);  // above the volume range
+        Trade("INDB", "Купля", 1, 100, 100.00);
+        var d = Dialog<FormLVL>(f => { f.Base_ID = "INDA"; f.Pred_RoundPr = 100; f.Pred_VolMin = 0; f.Pred_VolMax = 1000; f.Base_TimeRefresh = 1; });
+        var s = SettingsLVL.Load();
+        while (s.GetFundsList().Count <= 10) s.GetFundsList().Add(new LVLData());
+        var f1 = s.Funds[1];
+        f1.Base_ID = d.Base_ID; f1.Pred_RoundPr = d.Pred_RoundPr; f1.Pred_VolMin = d.Pred_VolMin; f1.Pred_VolMax = d.Pred_VolMax; f1.Base_TimeRefresh = d.Base_TimeRefresh;
+        SettingsLVL.Save(s);
+        FormLVLmain w = null;
+        var t = Run(() => { w = new FormLVLmain { LVL_ENUM = 1 }; Assert.True(w.TEST(1)); w.Start(); return w; });
+        Wait<FormLVLmain>();
+        var points = (System.Collections.ArrayList)Get(w, "PointsPr");
+        Until(() => points.Count == 2 && ((LVLpoint)points[1]).Value == 1);
+        var p = points.Cast<LVLpoint>().ToArray();
+        Assert.Equal(new[] { 100.0, 2, 0 }, new[] { p[0].Price, p[0].Value, p[0].ValueS });
+        Assert.Equal(new[] { 101.0, 1, -1 }, new[] { p[1].Price, p[1].Value, p[1].ValueS });
+        Assert.Equal("INDA  | LVL 2", w.Text);
+        Close(w, t);
       });
     }
   }

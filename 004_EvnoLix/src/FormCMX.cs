@@ -540,6 +540,7 @@ namespace EvnoLix
             MinimumSize = new System.Drawing.Size(200, 150);
             Name = "FormCMX";
             ShowIcon = false;
+            StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             Text = "CMX";
             TopMost = true;
             FormClosing += new System.Windows.Forms.FormClosingEventHandler(FormCMX_FormClosing);
