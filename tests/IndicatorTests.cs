@@ -347,11 +347,12 @@ namespace Tests
         Trade("INDA", "Купля", 1, 100, 101.40);
         Trade("INDA", "Купля", 1, 900000, 101.00);  // above the volume range
         Trade("INDB", "Купля", 1, 100, 100.00);
-        var d = Dialog<FormLVL>(f => { f.Base_ID = "INDA"; f.Pred_RoundPr = 100; f.Pred_VolMin = 0; f.Pred_VolMax = 1000; f.Base_TimeRefresh = 1; });
+        var d = Dialog<FormLVL>(f => { f.Base_ID = "INDA"; f.Pred_RoundPr = 100; f.Pred_VolMin = 0; f.Pred_VolMax = 1000; f.Base_TimeRefresh = 1; f.ORT_VRT = true; f.VIS_LIN = true; });
         var s = SettingsLVL.Load();
         while (s.GetFundsList().Count <= 10) s.GetFundsList().Add(new LVLData());
         var f1 = s.Funds[1];
         f1.Base_ID = d.Base_ID; f1.Pred_RoundPr = d.Pred_RoundPr; f1.Pred_VolMin = d.Pred_VolMin; f1.Pred_VolMax = d.Pred_VolMax; f1.Base_TimeRefresh = d.Base_TimeRefresh;
+        f1.ORT_HZT = d.ORT_HZT; f1.ORT_VRT = d.ORT_VRT; f1.VIS_BAR = d.VIS_BAR; f1.VIS_LIN = d.VIS_LIN;
         SettingsLVL.Save(s);
         FormLVLmain w = null;
         var t = Run(() => { w = new FormLVLmain { LVL_ENUM = 1 }; Assert.True(w.TEST(1)); w.Start(); return w; });
@@ -362,6 +363,11 @@ namespace Tests
         Assert.Equal(new[] { 100.0, 2, 0 }, new[] { p[0].Price, p[0].Value, p[0].ValueS });
         Assert.Equal(new[] { 101.0, 1, -1 }, new[] { p[1].Price, p[1].Value, p[1].ValueS });
         Assert.Equal("INDA  | LVL 2", w.Text);
+        // Prices upwards, drawn as lines: the buy line runs through (2, 100) and (1, 101).
+        var pane = ((ZedGraph.ZedGraphControl)Get(w, "zg1")).GraphPane;
+        Until(() => pane.CurveList.Count == 2 && pane.CurveList[0].Points.Count == 2 && pane.CurveList[0].Points[1].X == 1);
+        Assert.IsType<ZedGraph.LineItem>(pane.CurveList[0]);
+        Assert.Equal(new[] { 2.0, 100, 1, 101 }, new[] { pane.CurveList[0].Points[0].X, pane.CurveList[0].Points[0].Y, pane.CurveList[0].Points[1].X, pane.CurveList[0].Points[1].Y });
         Close(w, t);
       });
     }

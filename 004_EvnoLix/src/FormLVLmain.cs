@@ -62,6 +62,7 @@ namespace EvnoLix
 		private ArrayList PointsPr = new ArrayList();
 		public bool STARTall = true;
 		public int LVL_ENUM;											//Слот настроек окна
+		private bool ORT_VRT, VIS_LIN;									//Цены по вертикали, линии вместо столбцов
 		private GraphPane myPane;
 
 		#endregion
@@ -137,6 +138,8 @@ namespace EvnoLix
 			this.Pred_VolMin = st.Pred_VolMin;
 			this.Opacity = 0.5 + st.Base_FormOpacity * 0.01;
 			this.TopMost = st.SYS_FRM_TOPMOST;
+			this.ORT_VRT = st.ORT_VRT;
+			this.VIS_LIN = st.VIS_LIN;
 			this.Text = Base_ID + "  | LVL " + (lc_ENUM + 1);
 			bool ExtTST;
 			TEST(out ExtTST);
@@ -353,8 +356,8 @@ namespace EvnoLix
 		}
 		private void CreateGraph(ZedGraph.ZedGraphControl zgc) {
 			myPane.Title.Text = "Levels";
-			myPane.XAxis.Title.Text = "Цены";
-			myPane.YAxis.Title.Text = "Сделки";
+			myPane.XAxis.Title.Text = ORT_VRT ? "Сделки" : "Цены";
+			myPane.YAxis.Title.Text = ORT_VRT ? "Цены" : "Сделки";
 
 			PointPairList B = new PointPairList();
 			PointPairList A = new PointPairList();
@@ -365,14 +368,31 @@ namespace EvnoLix
 				B.Add(Cur.Price, Cur.Value);
 				A.Add(Cur.Price, Cur.ValueS);
 			}
+			// Lines join the levels in price order.
+			B.Sort(); A.Sort();
+			if (ORT_VRT)
+			{
+				// Prices on the vertical axis: each point's price and count change places.
+				foreach (PointPair pp in B) { double x = pp.X; pp.X = pp.Y; pp.Y = x; }
+				foreach (PointPair pp in A) { double x = pp.X; pp.X = pp.Y; pp.Y = x; }
+			}
+			myPane.BarSettings.Base = ORT_VRT ? BarBase.Y : BarBase.X;
 			// Both bar series are rebuilt from scratch on every refresh, so the old bars must be
 			// cleared first.
 			myPane.CurveList.Clear();
 
+			if (VIS_LIN)
+			{
+				myPane.AddCurve("Buy", B, System.Drawing.Color.Blue, SymbolType.None);
+				myPane.AddCurve("Sell", A, System.Drawing.Color.Red, SymbolType.None);
+			}
+			else
+			{
 			BarItem myCurve = myPane.AddBar("Buy", B, System.Drawing.Color.Blue);
 			myCurve.Bar.Fill = new ZedGraph.Fill(System.Drawing.Color.White, System.Drawing.Color.Blue, 45.0f);
 			BarItem myCurveS = myPane.AddBar("Sell", A, System.Drawing.Color.Blue);
 			myCurveS.Bar.Fill = new ZedGraph.Fill(System.Drawing.Color.White, System.Drawing.Color.Red, 45.0f);
+			}
 
 			myPane.Chart.Fill = new ZedGraph.Fill(System.Drawing.Color.White,
 						 System.Drawing.Color.LightGoldenrodYellow, 45.0f);
