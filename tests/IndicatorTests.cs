@@ -213,9 +213,15 @@ namespace Tests
         Trade("INDB", "Купля", 1, 10, 100);
         var si = SettingsInd.Load();
         while (si.GetFundsListV2().Count <= 10) si.GetFundsListV2().Add(new INDDT_V2());
+        var d = Dialog<Form2VOLSVsets>(f =>
+        {
+          f.ID1 = "INDA"; f.ID2 = "INDB"; f.checkBoxEn3.Checked = f.checkBoxEn4.Checked = f.checkBoxEn5.Checked = false;
+          f.numericUpDownPer1.Value = 30; f.numericUpDownPer2.Value = 10; f.SYS_FRM_TOPMOST = false;
+        });
         var v2 = si.FundsV2[1];
-        v2.ID1 = "INDA"; v2.ID2 = "INDB"; v2.IdEnab3 = v2.IdEnab4 = v2.IdEnab5 = false;
-        v2.Percent1 = 30; v2.Percent2 = 10; v2.TWOSVTimeRefresh = 1;
+        v2.ID1 = d.ID1; v2.ID2 = d.ID2; v2.SYS_FRM_TOPMOST = d.SYS_FRM_TOPMOST; v2.TWOSVTimeRefresh = 1;
+        v2.IdEnab3 = d.checkBoxEn3.Checked; v2.IdEnab4 = d.checkBoxEn4.Checked; v2.IdEnab5 = d.checkBoxEn5.Checked;
+        v2.Percent1 = (int)d.numericUpDownPer1.Value; v2.Percent2 = (int)d.numericUpDownPer2.Value;
         SettingsInd.Save(si);
         Form2VOLSV w = null;
         var t = Run(() => w = new Form2VOLSV { Demo = true, V2_ENUM = 1, V2 = SettingsInd.Load().FundsV2[1], Location = new System.Drawing.Point(7, 9) });
@@ -227,6 +233,7 @@ namespace Tests
         // Each trade adds its instrument's share: 2 * 0.75 - 0.25.
         Until(() => Math.Abs((double)Get(w, "MaxVal") - 1.25) < 1e-9);
         Assert.StartsWith("INDA INDB ", w.Text);
+        Assert.False(w.TopMost);   // the slot's choice, not the designer's
         Close(w, t);
         Assert.Equal(7, SettingsInd.Load().FundsV2[1].TWOSVXpoint);
       });
