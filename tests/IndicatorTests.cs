@@ -50,10 +50,10 @@ namespace Tests
     }
 
     /// <summary>Creates and shows the window on its own thread, as the launcher's threads do.</summary>
-    static Thread Run(Func<Form> make, Action<Form> set = null)
+    static Thread Run(Func<Form> make)
     {
       failed = null;
-      var t = new Thread(() => { try { var f = make(); set?.Invoke(f); f.ShowDialog(); } catch (Exception e) { failed = e; } });
+      var t = new Thread(() => { try { make().ShowDialog(); } catch (Exception e) { failed = e; } });
       t.SetApartmentState(ApartmentState.STA);
       t.IsBackground = true;
       t.Start();
