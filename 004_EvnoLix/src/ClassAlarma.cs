@@ -15,6 +15,7 @@ namespace EvnoLix
         Thread threadAlarma;
         public void StartAlarma()
         {
+            ExEnadled = true;
             threadDelegateAlarma = new ThreadStart(AlarmaBase);
             threadAlarma = new Thread(threadDelegateAlarma);
             threadAlarma.IsBackground = true;
@@ -56,7 +57,7 @@ namespace EvnoLix
         {
             // Settings are read once per StartAlarma. Changes to the window or instruments take
             // effect only after a restart.
-            Settings s = Settings.Load();
+            SettingsNE s = SettingsNE.Load();
             timeReadData = s.Funds[0].ALtimeReadData * 60;
             timeSendData = s.Funds[0].ALtimeSendData * 60;
             TSTdata();
@@ -123,7 +124,7 @@ namespace EvnoLix
        
         public void TSTdata()
         {
-            Settings s = Settings.Load();
+            SettingsNE s = SettingsNE.Load();
             // The ODBC connection is opened once and reused for every query, and by later calls to
             // TSTdata.
             if (connectionAlarma == null)
@@ -220,7 +221,7 @@ namespace EvnoLix
             
         }
 
-        void TryReadData(AlEmit emit, Settings s, out AlEmit emitNew)
+        void TryReadData(AlEmit emit, SettingsNE s, out AlEmit emitNew)
         {
             emitNew = new AlEmit();
             string contract;
@@ -232,7 +233,7 @@ namespace EvnoLix
             emitNew = emit;
         }
 
-        void RecivePr(AlEmit emit, Settings s, out AlEmit emitNew)
+        void RecivePr(AlEmit emit, SettingsNE s, out AlEmit emitNew)
         {
             emitNew = new AlEmit();
             // The query selects the row by the numeric id obtained from TryReadData, not by the
@@ -247,7 +248,7 @@ namespace EvnoLix
         /// <summary>
         /// The first parameter becomes the Subject and the second the Body.
         /// </summary>
-        void SendMessage(Settings s, string MesTheme, string MesBase)
+        void SendMessage(SettingsNE s, string MesTheme, string MesBase)
         {
             try
             {
