@@ -1,0 +1,184 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Odbc;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using EvnoLix;
+using Xunit;
+
+namespace Tests
+{
+  // The alarm as the launcher's Alarm button runs it (ClassAlarma.StartAlarma/StopAlarma) with the
+  // settings FormAlarma saves to configNE.xml; instrument ALRMQ (offer 101.5, demand 101.0, step 0.01).
+  // TcpListeners play the POP3 server (password "pw") and the SMTP server.
+  public class AlarmTests
+  {
+    const string Code = "ALRMQ";
+
+    static void Sql(string sql, params object[] args)
+    {
+      using (var c = new OdbcConnection("DSN=privodkurz"))
+      {
+        c.Open();
+        var cmd = new OdbcCommand(sql, c);
+        foreach (object a in args) cmd.Parameters.AddWithValue("@p", a);
+        cmd.ExecuteNonQuery();
+      }
+    }
+
+    // A mail server on 127.0.0.1: greets each connection, records its lines and answers each with
+    // reply(line) (null: no answer) until QUIT or a refusal ("-ERR").
+    sealed class Peer
+    {
+      readonly TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+      public readonly List<string> Got = new List<string>();
+      public int Port { get { return ((IPEndPoint)l.LocalEndpoint).Port; } }
+
+      public Peer(string greet, Func<string, string> reply)
+      {
+        l.Start();
+        new Thread(() =>
+        {
+          try
+          {
+            while (true)
+              using (var c = l.AcceptTcpClient())
+              using (var r = new StreamReader(c.GetStream()))
+              using (var w = new StreamWriter(c.GetStream()) { NewLine = "\r\n", AutoFlush = true })
+              {
+                w.WriteLine(greet);
+                string line, a = null;
+                while (a != "221 bye" && (a == null || !a.StartsWith("-ERR")) && (line = r.ReadLine()) != null)
+                {
+                  lock (Got) Got.Add(line);
+                  if ((a = reply(line)) != null) w.WriteLine(a);
+                }
+              }
+          }
+          catch (SocketException) { }
+        }) { IsBackground = true }.Start();
+      }
+
+      public List<string> Lines() { lock (Got) return Got.ToList(); }
+      public void Stop() { l.Stop(); }
+    }
+
+    static Peer Pop() { return new Peer("+OK ready", x => x.StartsWith("PASS") && x != "PASS pw" ? "-ERR auth" : "+OK"); }
+
+    // SMTP: offers AUTH PLAIN; lines between DATA and "." get no answer.
+    static Peer Smtp()
+    {
+      bool data = false;
+      return new Peer("220 localhost", x =>
+      {
+        if (data) { data = x != "."; return data ? null : "250 queued"; }
+        if (x == "DATA") { data = true; return "354 go"; }
+        return x.StartsWith("EHLO") ? "250-localhost\r\n250 AUTH PLAIN" : x.StartsWith("AUTH") ? "235 ok" : x == "QUIT" ? "221 bye" : "250 ok";
+      });
+    }
+
+    // Saves what the dialog saves for ID1 and the first address, then presses Alarm ON.
+    static object Start(Peer pop, Peer smtp, string password, DateTime begin, DateTime end)
+    {
+      var s = SettingsNE.Load();
+      var f = s.Funds[0];
+      f.ALPOPhost = f.ALsmtp = "127.0.0.1";
+      f.ALPOPport = pop.Port;
+      f.ALport = smtp.Port;
+      f.ALadressFrom = "desk@alarm.test";
+      f.ALlogin = password;
+      f.ALadressTo1 = "trader@alarm.test";
+      f.ALID1 = Code;
+      f.ALIDon1 = true;
+      f.ALtimeBegin = begin;
+      f.ALtimeEnd = end;
+      SettingsNE.Save(s);
+      object alarm = Activator.CreateInstance(typeof(SettingsNE).Assembly.GetType("EvnoLix.ClassAlarma"), true);
+      alarm.GetType().GetMethod("StartAlarma").Invoke(alarm, null);
+      return alarm;
+    }
+
+    // Alarm OFF, then waits (bounded) for the alarm thread to end.
+    static void Stop(object alarm)
+    {
+      alarm.GetType().GetMethod("StopAlarma").Invoke(alarm, null);
+      var t = (Thread)alarm.GetType().GetField("threadAlarma", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(alarm);
+      Assert.True(t.Join(10000));
+    }
+
+    static bool Mailed(Peer smtp)
+    {
+      for (int i = 0; i < 100 && !smtp.Lines().Contains("."); i++) Thread.Sleep(100);
+      return smtp.Lines().Contains(".");
+    }
+
+    static void Seed()
+    {
+      Sql("delete from эмитенты where код_бумаги = ?", Code);
+      Sql("insert into эмитенты (id, предложение, спрос, код_бумаги, код_класса, шаг_цены) values (?, ?, ?, ?, 'TQBR', '0.01')", 61873, 101.5, 101.0, Code);
+    }
+
+    // The job: the POP3 login, then the mail with the mid price to the address, sent again after
+    // the button is turned off and on.
+    [Fact]
+    public void LogsInByPopThenMailsTheMidPrice()
+    {
+      using (new WorkDir())
+      {
+        Seed();
+        Peer pop = Pop(), smtp = Smtp();
+        object alarm = Start(pop, smtp, "pw", DateTime.Today, DateTime.Today);
+        try
+        {
+          Assert.True(Mailed(smtp));
+          Assert.Equal(new[] { "USER desk@alarm.test", "PASS pw" }, pop.Lines().Take(2));
+          var got = smtp.Lines();
+          Assert.Contains("MAIL FROM:<desk@alarm.test>", got);
+          Assert.Contains("RCPT TO:<trader@alarm.test>", got);
+          Assert.Contains(got, x => x.StartsWith("Subject: " + Code + " 101.25"));
+          string auth = Encoding.UTF8.GetString(Convert.FromBase64String(got.First(x => x.StartsWith("AUTH PLAIN ")).Substring(11)));
+          Assert.Equal("\0desk@alarm.test\0pw", auth);
+
+          Stop(alarm);
+          lock (smtp.Got) smtp.Got.Clear();
+          alarm.GetType().GetMethod("StartAlarma").Invoke(alarm, null);
+          Assert.True(Mailed(smtp));
+        }
+        finally
+        {
+          Stop(alarm);
+          pop.Stop(); smtp.Stop();
+          Sql("delete from эмитенты where код_бумаги = ?", Code);
+        }
+      }
+    }
+
+    // No mail when the POP3 server refuses the login, nor outside ALtimeBegin–ALtimeEnd (then not
+    // even the POP3 login).
+    [Fact]
+    public void NoMailWithRefusedLoginOrOutsideTheWindow()
+    {
+      using (new WorkDir())
+      {
+        Seed();
+        DateTime notNow = DateTime.Today.AddSeconds(DateTime.Now.TimeOfDay.TotalSeconds > 3600 ? 1 : 7200);
+        foreach (var c in new[] { new { pw = "bad", begin = DateTime.Today, end = DateTime.Today }, new { pw = "pw", begin = notNow, end = notNow } })
+        {
+          Peer pop = Pop(), smtp = Smtp();
+          object alarm = Start(pop, smtp, c.pw, c.begin, c.end);
+          Thread.Sleep(2500);
+          Stop(alarm);
+          pop.Stop(); smtp.Stop();
+          Assert.Empty(smtp.Lines());
+          Assert.Equal(c.pw == "bad", pop.Lines().Contains("PASS bad"));
+        }
+        Sql("delete from эмитенты where код_бумаги = ?", Code);
+      }
+    }
+  }
+}
