@@ -167,17 +167,23 @@ namespace Tests
       {
         Seed();
         DateTime notNow = DateTime.Today.AddSeconds(DateTime.Now.TimeOfDay.TotalSeconds > 3600 ? 1 : 7200);
-        foreach (var c in new[] { new { pw = "bad", begin = DateTime.Today, end = DateTime.Today }, new { pw = "pw", begin = notNow, end = notNow } })
+        try
         {
-          Peer pop = Pop(), smtp = Smtp();
-          object alarm = Start(pop, smtp, c.pw, c.begin, c.end);
-          Thread.Sleep(2500);
-          Stop(alarm);
-          pop.Stop(); smtp.Stop();
-          Assert.Empty(smtp.Lines());
-          Assert.Equal(c.pw == "bad", pop.Lines().Contains("PASS bad"));
+          foreach (var c in new[] { new { pw = "bad", begin = DateTime.Today, end = DateTime.Today }, new { pw = "pw", begin = notNow, end = notNow } })
+          {
+            Peer pop = Pop(), smtp = Smtp();
+            object alarm = Start(pop, smtp, c.pw, c.begin, c.end);
+            Thread.Sleep(2500);
+            Stop(alarm);
+            pop.Stop(); smtp.Stop();
+            Assert.Empty(smtp.Lines());
+            Assert.Equal(c.pw == "bad" ? "PASS bad" : null, pop.Lines().LastOrDefault());
+          }
         }
-        Sql("delete from эмитенты where код_бумаги = ?", Code);
+        finally
+        {
+          Sql("delete from эмитенты where код_бумаги = ?", Code);
+        }
       }
     }
   }
