@@ -202,6 +202,7 @@ namespace EvnoLix
 				// This must be set before the loop below, because the loop only runs while it is
 				// true. Clearing it from elsewhere ends the loop after the current sleep.
 				StartStatus = true;
+				MNT_IS_Event.OnLot(this, Msets.ID, true);
 				if (Msets.LastOrderKick)
 				{
 					StartLastKick();

@@ -648,6 +648,7 @@ namespace EvnoLix
         {
             Thread.Sleep(50);
             StopAuto();
+            MNT_IS_Event.OnLot(this, Msets.ID, false);
             AXE_CANCELfull();
             try
             {

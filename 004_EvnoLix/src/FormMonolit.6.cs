@@ -10,47 +10,9 @@ namespace EvnoLix
 {
     public partial class FormMonolit : Form
     {
-        #region PROPS MONO
-
-        public string ID { get; set; }
-        public int Lots { get; set; }
-        public int AU_Take_Slide { get; set; }
-        public int FN = 0;
-
-        public IDbConnection connection;
-
-        private bool StartStatus;
-
-        private int GlobFormW;
-
-        public bool Demo = false;
-        public bool ForSale = false;   
-
-        private GETDATA GD;
-        private SND snd;
-
-        public string AccountMMVB;
-        public string clientCodeMMVB;
-
-        public string AccountRTS;
-        public string clientCodeRTS;
-
-        public string AccountD1;
-        public string clientCodeD1;
-
-        public string AccountD2;
-        public string clientCodeD2;
-
-        public CompanyDataMNT Msets;
-
-        #endregion
-
-        private bool PanelOn = false;
-
-
         #region EVENTS  MON
 
-        public EVENT_SYNC_Mon_SAW LotEvent;                                                                // СОБЫТИЕ СИНХРОНИЗАЦИИ ЛОТОВ
+        public EVENT_MNT_IsActive MNT_IS_Event = new EVENT_MNT_IsActive();                                // СОБЫТИЕ АКТИВНОСТИ МОНОЛИТА
 
         #endregion
 

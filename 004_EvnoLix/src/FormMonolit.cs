@@ -27,13 +27,13 @@ namespace EvnoLix
         private System.Windows.Forms.Label labelExec;
         private System.Windows.Forms.Panel panelPlateD;
         private System.Windows.Forms.Panel panelPlateU;
-        private System.Windows.Forms.Button buttonP1;
-        private System.Windows.Forms.Button buttonP3;
-        private System.Windows.Forms.Button buttonP2;
+        public System.Windows.Forms.Button buttonP1;
+        public System.Windows.Forms.Button buttonP3;
+        public System.Windows.Forms.Button buttonP2;
         private System.Windows.Forms.HelpProvider helpProviderMNT;
-        private System.Windows.Forms.Button buttonP5;
-        private System.Windows.Forms.Button buttonP6;
-        private System.Windows.Forms.Button buttonP4;
+        public System.Windows.Forms.Button buttonP5;
+        public System.Windows.Forms.Button buttonP6;
+        public System.Windows.Forms.Button buttonP4;
         private System.Windows.Forms.Button buttonSell;
         private System.Windows.Forms.Button buttonBuy;
         private System.Windows.Forms.Button buttonCanAll;
@@ -133,11 +133,11 @@ namespace EvnoLix
         /// Five separate connections are held, one per data source; each is exposed as public so
         /// other forms can use them.
         /// </summary>
-        public IDbConnection connection;    // Подключение к базе
-        public IDbConnection connectionGL;  // Подключение к базе
-        public IDbConnection connectionSD;  // Подключение к базе
-        public IDbConnection connectionQ1;  // Подключение к базе
-        public IDbConnection connectionQ2;  // Подключение к базе
+        public System.Data.Odbc.OdbcConnection connection;    // Подключение к базе
+        public System.Data.Odbc.OdbcConnection connectionGL;  // Подключение к базе
+        public System.Data.Odbc.OdbcConnection connectionSD;  // Подключение к базе
+        public System.Data.Odbc.OdbcConnection connectionQ1;  // Подключение к базе
+        public System.Data.Odbc.OdbcConnection connectionQ2;  // Подключение к базе
         /// <summary>
         /// The designer registers non-control components here (context menus, help provider), and
         /// Dispose frees them through this container.
