@@ -951,6 +951,7 @@ namespace EvnoLix
         private System.Windows.Forms.ContextMenuStrip contextMenuStripSETS;
         private System.Windows.Forms.ToolStripMenuItem baseToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem optionsToolStripMenuItem;
+        public System.Windows.Forms.ToolStripMenuItem multiplyToolStripMenuItem;
 
         /// <summary>
         /// Required designer variable.
@@ -985,6 +986,7 @@ namespace EvnoLix
             this.contextMenuStripSETS = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.baseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.optionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();      
+            this.multiplyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownSTOP_Level)).BeginInit();
             this.groupBox2.SuspendLayout();
@@ -1158,7 +1160,8 @@ namespace EvnoLix
             // 
             this.contextMenuStripSETS.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.baseToolStripMenuItem,
-            this.optionsToolStripMenuItem});
+            this.optionsToolStripMenuItem,
+            this.multiplyToolStripMenuItem});
             this.contextMenuStripSETS.Name = "contextMenuStripSETS";
             this.contextMenuStripSETS.Size = new System.Drawing.Size(117, 48);
             // 
@@ -1175,6 +1178,13 @@ namespace EvnoLix
             this.optionsToolStripMenuItem.Size = new System.Drawing.Size(116, 22);
             this.optionsToolStripMenuItem.Text = "Options";
             this.optionsToolStripMenuItem.Click += new System.EventHandler(this.optionsToolStripMenuItem_Click);
+            // 
+            // multiplyToolStripMenuItem
+            // 
+            this.multiplyToolStripMenuItem.Name = "multiplyToolStripMenuItem";
+            this.multiplyToolStripMenuItem.Size = new System.Drawing.Size(116, 22);
+            this.multiplyToolStripMenuItem.Text = "Multiply";
+            this.multiplyToolStripMenuItem.Visible = false;
             // 
             // FormBlitz
             // 
