@@ -1719,7 +1719,7 @@ namespace EvnoLix
                 {
                     foreach (MNT_GL_ITEM gls in GL_PRICE_S)
                         if (gls.Price != Mprice.bid)
-                            if ((gls.Price - UBT.M2_FILTER) > Mprice.ask)
+                            if ((gls.Price - UBT.M2_FILTER) > Mprice.bid)
                                 break;
                             else
                             {
