@@ -191,5 +191,126 @@ namespace Tests
         }
         finally { Clean(db); }
     }
+    static void Glass(OdbcConnection db, params int[] rows)
+    {
+      // rows: price, column 1 volume, column 2 volume; replaced in one transaction
+      using (var tr = db.BeginTransaction())
+      {
+        using (var del = new OdbcCommand("delete from стакан where инструмент = ?", db, tr))
+        { del.Parameters.AddWithValue("p0", UBT); del.ExecuteNonQuery(); }
+        for (int i = 0; i < rows.Length; i += 3)
+          using (var ins = new OdbcCommand("insert into стакан values (?, ?, ?, ?)", db, tr))
+          {
+            ins.Parameters.AddWithValue("p0", (double)rows[i]); ins.Parameters.AddWithValue("p1", rows[i + 1]);
+            ins.Parameters.AddWithValue("p2", rows[i + 2]); ins.Parameters.AddWithValue("p3", UBT);
+            ins.ExecuteNonQuery();
+          }
+        tr.Commit();
+      }
+    }
+
+    [Fact]
+    public void Ubot_BuysAtSupportPlacesCloseAndStopsOutOnDrawdown()
+    {
+      using (var w = new WorkDir())
+      using (var db = Db())
+        try
+        {
+          Settings(w);
+          var su = new SettingsUBT();
+          var c = su.GetFundsList()[0];
+          c.ID = UBT; c.EXE_ORDER_STATUS = true; c.AN_SPRD = 20;
+          c.PB_Deep = 100; c.PB_Size_POD = 50; c.PB_Size_MINoESH = 10; c.PB_Size_ESH = 50;
+          c.SB_KILLER_ORDER = 1000; c.SB_SUMKILL_ORDERS = 1000; c.S1_CLOSE_KILLER_LOT = 1000;
+          SettingsUBT.Save(su);
+          Exec(db, "insert into инд (id, код_бумаги, значение) values (80803, 'MICEXINDEXCF', 1500)");
+          Exec(db, "insert into эмитенты (id, код_бумаги, код_класса, шаг_цены) values (80802, ?, 'SPBFUT', '10')", UBT);
+          Glass(db, 100000, 0, 5, 100010, 5, 0);
+          var t = new Terminal(w.Tri, db);
+
+          var f = new FormUBTmain();
+          f.Show();
+          Click(f, "buttonStart");
+          // the ratio to the index is taken on the first book; outside the price limits nothing is sent
+          Pump(t, null, 2);
+          Exec(db, "update эмитенты set мин_цена = 90000, макс_цена = 110000 where id = 80802");
+          Pump(t, null, 1);
+          Assert.Empty(t.Lines);
+
+          // support 50+50 lots under the ask, mid down 20 against the index: buy on the second cluster
+          Glass(db, 99960, 0, 50, 99970, 0, 50, 99980, 0, 5, 99990, 5, 0, 100000, 5, 0);
+          Pump(t, () => t.Lines.Count == 2);
+          Assert.Equal(new[] { "B", "99970", "1" }, new[] { "OPERATION", "PRICE", "QUANTITY" }.Select(k => Terminal.Val(t.Lines[0], k)));
+          // filled: the closing order rests at ask minus the snapped spread to the index
+          Assert.Equal(new[] { "S", "L", "100000" }, new[] { "OPERATION", "TYPE", "PRICE" }.Select(k => Terminal.Val(t.Lines[1], k)));
+
+          // ask 40 under the opening price (S1_CLOSE_PROSADKA 30): the close is killed and the lot sold at market
+          Glass(db, 99900, 0, 50, 99910, 0, 50, 99940, 0, 5, 99960, 5, 0, 99970, 5, 0);
+          Pump(t, () => t.Lines.Count == 4);
+          Assert.Equal(t.Num[Terminal.Val(t.Lines[1], "TRANS_ID")].ToString(), Terminal.Val(t.Lines[2], "ORDER_KEY"));
+          Assert.Equal(new[] { "S", "M", "99640" }, new[] { "OPERATION", "TYPE", "PRICE" }.Select(k => Terminal.Val(t.Lines[3], k)));
+          Pump(t, () => File.Exists("UbotLoG.txt") && File.ReadAllText("UbotLoG.txt").Contains("Убыточная просадка"));
+          // only the 20-point spread reached AN_SPRD
+          Assert.Equal(new[] { "20" }, File.ReadAllLines("UbotSPRD.txt").Select(l => l.Split(' ').Last()));
+
+          Click(f, "buttonStart");
+          f.Close();
+          Pump(t, null, 1);
+          Assert.Equal(4, t.Lines.Count);
+        }
+        finally { Clean(db); }
+    }
+
+    static ArrayList Book(params double[] prices)
+    {
+      return new ArrayList(prices.Select(p => new MNT_GL_ITEM { Price = p, Vol = 1 }).ToList());
+    }
+
+    [Fact]
+    public void Ubot_M2SpreadEntryNeedsSpreadAndTrendAndMirrorsBothSides()
+    {
+      using (new WorkDir())
+      {
+        var f = new FormUBTmain();
+        f.UBT.M2_SPRD = 20; f.UBT.M2_FILTER = 10; f.UBT.M2_OTS = 5;
+        var pr = new MonolitPrice { ask = 100000, bid = 100020 };
+        double buy, sell;
+        // a mirrored book: levels 10 behind the best on each side
+        Func<ArrayList> below = () => Book(99990, 100000), above = () => Book(100020, 100030);
+
+        f.RES_MM = 1; f.M02(below(), above(), pr, out buy, out sell);
+        Assert.Equal(new[] { 100005.0, 0 }, new[] { buy, sell });
+        f.RES_MM = -1; f.M02(below(), above(), pr, out buy, out sell);
+        Assert.Equal(new[] { 0, 100015.0 }, new[] { buy, sell });
+        f.RES_MM = 0; f.M02(below(), above(), pr, out buy, out sell);
+        Assert.Equal(new[] { 0.0, 0 }, new[] { buy, sell });
+        // the next level further than M2_FILTER: no entry
+        f.RES_MM = 1; f.M02(Book(99980, 100000), above(), pr, out buy, out sell);
+        Assert.Equal(0, buy);
+        // spread under M2_SPRD: no entry
+        f.UBT.M2_SPRD = 30; f.RES_MM = -1; f.M02(below(), above(), pr, out buy, out sell);
+        Assert.Equal(0, sell);
+      }
+    }
+
+    [Fact]
+    public void Ubot_M2OrderStopsOnOpposingTrendOrStaleNeutral()
+    {
+      using (new WorkDir())
+      {
+        var f = new FormUBTmain();
+        f.UBT.M2_MMSTOPTIME = 30;
+        int now = DateTime.Now.Hour * 3600 + DateTime.Now.Minute * 60 + DateTime.Now.Second;
+        var fresh = new UBT_ORDER { SOUL = 2, TimeStart = now };
+        var stale = new UBT_ORDER { SOUL = 2, TimeStart = now - 60 };
+        f.RES_MM = 1; Assert.True(f.M02MID(stale));
+        f.RES_MM = 0; Assert.True(f.M02MID(fresh)); Assert.False(f.M02MID(stale));
+        f.RES_MM = -1; Assert.False(f.M02MID(fresh));
+        fresh.SOUL = 20; stale.SOUL = 20;
+        Assert.True(f.M02MID(stale));
+        f.RES_MM = 1; Assert.False(f.M02MID(fresh));
+        f.RES_MM = 0; Assert.False(f.M02MID(stale));
+      }
+    }
   }
 }
