@@ -74,6 +74,7 @@ namespace Tests
     class Terminal
     {
       readonly string tri; readonly OdbcConnection db; int done, num = 900000;
+      public bool FillAll;
       public readonly List<string> Lines = new List<string>();
       public readonly Dictionary<string, int> Num = new Dictionary<string, int>();
       public Terminal(string tri, OdbcConnection db) { this.tri = tri; this.db = db; }
@@ -104,7 +105,7 @@ namespace Tests
           else if (act == "NEW_ORDER")
           {
             int q = int.Parse(Val(l, "QUANTITY"));
-            bool rest = Val(l, "OPERATION") == "S" && Val(l, "TYPE") == "L";
+            bool rest = !FillAll && Val(l, "OPERATION") == "S" && Val(l, "TYPE") == "L";
             Exec(db, "insert into заявки values (?, ?, ?, ?, '', ?, ?, ?, 0, ?, ?)", num, num, rest ? "Активна" : "Исполнена", sec, trid,
                  q, rest ? q : 0, Val(l, "OPERATION"), double.Parse(Val(l, "PRICE"), CultureInfo.InvariantCulture));
           }
@@ -112,11 +113,11 @@ namespace Tests
       }
     }
 
-    static FormBlitz NewBlitz(bool trail)
+    static FormBlitz NewBlitz(bool trail, bool inner = false)
     {
       var sb = new SettingsBLZ();
       var c = sb.GetFundsList()[0];
-      c.ID = BLZ; c.STOP_Level = 10; c.STOP_TrailStat = trail;
+      c.ID = BLZ; c.STOP_Level = 10; c.STOP_TrailStat = trail; c.MODE_INT = inner; c.MODE_EXT = !inner;
       SettingsBLZ.Save(sb);
       // as the launcher's BLZ_START creates it
       var f = new FormBlitz();
@@ -164,6 +165,34 @@ namespace Tests
 
           f.Close();
           Assert.False(f.FLAG_START);
+        }
+        finally { Clean(db); }
+    }
+
+    [Fact]
+    public void Blitz_InternalStopFollowsThePriceAndSellsWhenHit()
+    {
+      using (var w = new WorkDir())
+      using (var db = Db())
+        try
+        {
+          Settings(w);
+          Exec(db, "insert into эмитенты (id, предложение, спрос, код_бумаги, код_класса, шаг_цены) values (?, ?, ?, ?, 'TQBR', '0.01')", 80801, 100.02, 99.98, BLZ);
+          Exec(db, "insert into лимиты values (?, ?)", BLZ, 3);
+          var t = new Terminal(w.Tri, db) { FillAll = true };
+          var f = NewBlitz(true, true);
+          Click(f, "buttonStart");
+          Pump(t, () => f.STstring == "99.9");
+          Exec(db, "update эмитенты set предложение = 100.32, спрос = 100.28 where id = 80801");
+          Pump(t, () => f.STstring == "100.2");
+          // a fall that stays above the moved level keeps the position
+          Exec(db, "update эмитенты set предложение = 100.27, спрос = 100.23 where id = 80801");
+          Pump(t, null, 1);
+          Assert.Empty(t.Lines);
+          Exec(db, "update эмитенты set предложение = 100.22, спрос = 100.18 where id = 80801");
+          Pump(t, () => t.Lines.Count > 0);
+          Assert.Equal(new[] { "NEW_ORDER", "S", "1", "99.72" }, new[] { "ACTION", "OPERATION", "QUANTITY", "PRICE" }.Select(k => Terminal.Val(t.Lines[0], k)));
+          f.Close();
         }
         finally { Clean(db); }
     }
