@@ -113,6 +113,14 @@ namespace Tests
       }
     }
 
+    /// <summary>Mid 100.00 at a step of 0.01; with limits, a position of 3 lots.</summary>
+    static void BlitzRows(WorkDir w, OdbcConnection db, bool limits)
+    {
+      Settings(w);
+      Exec(db, "insert into эмитенты (id, предложение, спрос, код_бумаги, код_класса, шаг_цены) values (?, ?, ?, ?, 'TQBR', '0.01')", 80801, 100.02, 99.98, BLZ);
+      if (limits) Exec(db, "insert into лимиты values (?, ?)", BLZ, 3);
+    }
+
     static FormBlitz NewBlitz(bool trail, bool inner = false)
     {
       var sb = new SettingsBLZ();
@@ -136,9 +144,7 @@ namespace Tests
       using (var db = Db())
         try
         {
-          Settings(w);
-          Exec(db, "insert into эмитенты (id, предложение, спрос, код_бумаги, код_класса, шаг_цены) values (?, ?, ?, ?, 'TQBR', '0.01')", 80801, 100.02, 99.98, BLZ);
-          Exec(db, "insert into лимиты values (?, ?)", BLZ, 3);
+          BlitzRows(w, db, true);
           var t = new Terminal(w.Tri, db);
           var f = NewBlitz(true);
           Click(f, "buttonStart");
@@ -176,9 +182,7 @@ namespace Tests
       using (var db = Db())
         try
         {
-          Settings(w);
-          Exec(db, "insert into эмитенты (id, предложение, спрос, код_бумаги, код_класса, шаг_цены) values (?, ?, ?, ?, 'TQBR', '0.01')", 80801, 100.02, 99.98, BLZ);
-          Exec(db, "insert into лимиты values (?, ?)", BLZ, 3);
+          BlitzRows(w, db, true);
           var t = new Terminal(w.Tri, db) { FillAll = true };
           var f = NewBlitz(true, true);
           Click(f, "buttonStart");
@@ -204,8 +208,7 @@ namespace Tests
       using (var db = Db())
         try
         {
-          Settings(w);
-          Exec(db, "insert into эмитенты (id, предложение, спрос, код_бумаги, код_класса, шаг_цены) values (?, ?, ?, ?, 'TQBR', '0.01')", 80801, 100.02, 99.98, BLZ);
+          BlitzRows(w, db, false);
           var f = NewBlitz(false);
           int boxes = 0;
           var timer = new Timer { Interval = 200 };
