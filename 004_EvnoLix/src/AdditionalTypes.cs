@@ -56,6 +56,7 @@ namespace EvnoLix
         public Boolean IDVREG = true;
         public Boolean iLotsAdd;
         public decimal otstup;
+        public decimal otstupD;
         public String Account;
         public String ClientCode;
         public String TableCompanies;

@@ -115,6 +115,7 @@ namespace EvnoLix
             {
                 otstup = Convert.ToDouble(ws.SMotstup);
             }
+            otstupD = Convert.ToDouble(ws.otstupD);
             // Mode A and mode B take the two quote sides the opposite way round. Market mode uses
             // the quote as it stands, with no offset.
             if (ws.PrAusfA)
