@@ -524,6 +524,7 @@ namespace EvnoLix
             this.ubotToolStripMenuItem.Name = "ubotToolStripMenuItem";
             this.ubotToolStripMenuItem.Size = new System.Drawing.Size(131, 22);
             this.ubotToolStripMenuItem.Text = "U-bot";
+            this.ubotToolStripMenuItem.Click += new System.EventHandler(this.ubotToolStripMenuItem_Click);
             // 
             // utilityToolStripMenuItem1
             // 

@@ -833,6 +833,26 @@ namespace EvnoLix
 
         private void brumbarToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormBRset f = new FormBRset();
+            SettingsNE SESETTINGS = SettingsNE.Load();
+            f.BRLot = SESETTINGS.Funds[0].BRcountLots;
+            f.BRspred = SESETTINGS.Funds[0].BRSpred;
+            f.BRUxod = SESETTINGS.Funds[0].BRUxod;
+            f.BRtimeToReg = SESETTINGS.Funds[0].BRtimeToReg;
+            f.BRotstupMid = SESETTINGS.Funds[0].BROtstupMid;
+            f.BRuse = SESETTINGS.Funds[0].BRuse;
+            //--
+            if (f.ShowDialog() == DialogResult.OK)
+            {
+                SESETTINGS.Funds[0].BRcountLots = f.BRLot;
+                SESETTINGS.Funds[0].BRSpred = f.BRspred;
+                SESETTINGS.Funds[0].BRUxod = f.BRUxod;
+                SESETTINGS.Funds[0].BRtimeToReg = f.BRtimeToReg;
+                SESETTINGS.Funds[0].BROtstupMid = f.BRotstupMid;
+                SESETTINGS.Funds[0].BRuse = f.BRuse;
+
+                SettingsNE.Save(SESETTINGS);
+            }
         }
 
         private void сжатиеБДToolStripMenuItem_Click(object sender, EventArgs e)
@@ -2738,6 +2758,37 @@ namespace EvnoLix
                 try
                 {
                     this.scanerToolStripMenuItem.Enabled = true;
+                }
+                catch
+                {
+                }
+            }
+        }
+
+        private void ubotToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            thread = new Thread(new ThreadStart(UBT_START));
+            thread.IsBackground = true;
+            thread.Start();
+        }
+
+        private void UBT_START()
+        {
+            try
+            {
+                this.ubotToolStripMenuItem.Enabled = false;
+            }
+            catch
+            {
+            }
+
+            FormUBTmain f_UBT = new FormUBTmain();
+
+            if (f_UBT.ShowDialog() == DialogResult.OK)
+            {
+                try
+                {
+                    this.ubotToolStripMenuItem.Enabled = true;
                 }
                 catch
                 {

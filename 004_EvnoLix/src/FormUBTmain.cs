@@ -2026,6 +2026,7 @@ namespace EvnoLix
         private void FormUBTmain_FormClosing(object sender, FormClosingEventArgs e)
         {
             this.SaveContent();
+            this.DialogResult = DialogResult.OK;
         }
         private void buttonSND_Click(object sender, EventArgs e)
         {

@@ -70,7 +70,7 @@ namespace EvnoLix
             {
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
-                Application.Run(new FormMain());
+                Application.Run(new FormNEmain());
             }
         }
 
