@@ -35,6 +35,12 @@ namespace Tests
       Sql("delete from заявки where код_бумаги = ?", "KLS1");
     }
 
+    static void Instrument()
+    {
+      Clean();
+      Sql("insert into эмитенты (id, предложение, спрос, код_бумаги, код_класса, шаг_цены) values (?, ?, ?, ?, ?, ?)", 9101, 100.05, 100.00, "KLS1", "TQBR", "0.01");
+    }
+
     /// <summary>config.xml in the working directory: Q1 on this machine's database and w.Tri.</summary>
     static void Config(WorkDir w, Action<CompanyData> set)
     {
@@ -105,8 +111,7 @@ namespace Tests
     {
       using (var w = new WorkDir())
       {
-        Clean();
-        Sql("insert into эмитенты (id, предложение, спрос, код_бумаги, код_класса, шаг_цены) values (?, ?, ?, ?, ?, ?)", 9101, 100.05, 100.00, "KLS1", "TQBR", "0.01");
+        Instrument();
         Config(w, k => { });
         try
         {
@@ -159,8 +164,7 @@ namespace Tests
     {
       using (var w = new WorkDir())
       {
-        Clean();
-        Sql("insert into эмитенты (id, предложение, спрос, код_бумаги, код_класса, шаг_цены) values (?, ?, ?, ?, ?, ?)", 9101, 100.05, 100.00, "KLS1", "TQBR", "0.01");
+        Instrument();
         Config(w, k => { k.PrAusfA = false; k.PrAusfB = true; k.otstupD = 5; });
         try
         {
@@ -184,8 +188,7 @@ namespace Tests
     {
       using (var w = new WorkDir())
       {
-        Clean();
-        Sql("insert into эмитенты (id, предложение, спрос, код_бумаги, код_класса, шаг_цены) values (?, ?, ?, ?, ?, ?)", 9101, 100.05, 100.00, "KLS1", "TQBR", "0.01");
+        Instrument();
         Config(w, k => { k.iLots = true; k.iLotsClose = true; k.CountLots = 10; });
         try
         {
@@ -217,8 +220,7 @@ namespace Tests
     {
       using (var w = new WorkDir())
       {
-        Clean();
-        Sql("insert into эмитенты (id, предложение, спрос, код_бумаги, код_класса, шаг_цены) values (?, ?, ?, ?, ?, ?)", 9101, 100.05, 100.00, "KLS1", "TQBR", "0.01");
+        Instrument();
         Config(w, k => { k.ModeHand = false; k.SMotstup = 2; k.SMCountLots = 3; k.SMTTLOrderEnter = 1; });
         try
         {
