@@ -735,6 +735,20 @@ namespace EvnoLix
                     SettingsInd.Save(SIND);
                 }
 
+                {
+                    // The trading windows take the terminal's folder, mode and TRI/TRO files from
+                    // config.xml, so what is set here goes there too.
+                    Settings SETTINGS = Settings.Load();
+                    SETTINGS.Qpath = SESETTINGS.Qpath;
+                    SETTINGS.STr_API = SESETTINGS.STr_API;
+                    SETTINGS.STr_File = SESETTINGS.STr_File;
+                    SETTINGS.TRIFileNameQ1 = SESETTINGS.TRIFileNameQ1;
+                    SETTINGS.TROFileNameQ1 = SESETTINGS.TROFileNameQ1;
+                    SETTINGS.TRIFileNameQ2 = SESETTINGS.TRIFileNameQ2;
+                    SETTINGS.TROFileNameQ2 = SESETTINGS.TROFileNameQ2;
+                    Settings.Save(SETTINGS);
+                }
+
             }
         }
 
