@@ -201,8 +201,11 @@ namespace EvnoLix
         {
             ArrayList OR_B, OR_S;
             bool trouble;
-            GD.SYS_OR_SB(connection, "select * from " + ORD.TableOrder + " where код_бумаги = '" + ORD.ID.Replace("'", "''") + "' and состояние = 'Активна'",
-                out OR_B, out OR_S, out trouble);
+            using (OdbcCommand qu = new OdbcCommand("select * from " + ORD.TableOrder + " where код_бумаги = ? and состояние = 'Активна'", (OdbcConnection)connection))
+            {
+                qu.Parameters.AddWithValue("код_бумаги", ORD.ID);
+                GD.SYS_OR_SB(qu, out OR_B, out OR_S, out trouble);
+            }
             if (trouble) { return; }
             List<GDFU_TABORDERS> orders = sets.GetOrderList();
             orders.Clear();
@@ -210,7 +213,11 @@ namespace EvnoLix
             foreach (int numOR in OR_B)
             {
                 GDFU_TABORDERS TODR = new GDFU_TABORDERS();
-                GD.TABORD_GET_ALL(connection, "select * from " + ORD.TableOrder + " where номер_заявки = " + numOR, ref TODR);
+                using (OdbcCommand qu = new OdbcCommand("select * from " + ORD.TableOrder + " where номер_заявки = ?", (OdbcConnection)connection))
+                {
+                    qu.Parameters.AddWithValue("номер_заявки", numOR);
+                    GD.TABORD_GET_ALL(qu, ref TODR);
+                }
                 orders.Add(TODR);
             }
             ORDERS_SHOW();

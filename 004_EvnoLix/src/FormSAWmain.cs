@@ -56,8 +56,8 @@ namespace EvnoLix
         private int id;
         private int stepPoint;
         private double PunktVal;
-        private string GBstr = "";
-        private string GBstrG = "";
+        private OdbcCommand GBcmd;
+        private OdbcCommand GBcmdG;
 
         public FormSAWmain()
         {
@@ -225,13 +225,15 @@ namespace EvnoLix
                 connectionGL.Open();
                 SAW.TableGlass = GD.SYS_GET_GLASS_STRING(connectionGL, SAW.ID);
                 // Best first: Get_GlassASKBID takes the first demand row and the last supply row.
-                GBstrG = "select * from " + SAW.TableGlass + " where инструмент = '" + SAW.ID.Replace("'", "''") + "' order by цена desc";
-                test = GD.TICKER_GLASS(connectionGL, GBstrG);
+                GBcmdG = new OdbcCommand("select * from " + SAW.TableGlass + " where инструмент = ? order by цена desc", (OdbcConnection)connectionGL);
+                GBcmdG.Parameters.AddWithValue("инструмент", SAW.ID);
+                test = GD.TICKER_GLASS(GBcmdG);
             }
             if (test)
             {
                 trMng = new ClientTransactionManager(SAW.STr_API, log, SAW.Qpath, SAW.TRIFileName, SAW.Account, SAW.ID, SAW.ClientCode);
-                GBstr = "select * from " + SAW.TableCompanies + " where id = " + id;
+                GBcmd = new OdbcCommand("select * from " + SAW.TableCompanies + " where id = ?", (OdbcConnection)connection);
+                GBcmd.Parameters.AddWithValue("id", id);
             }
             else
             {
@@ -313,7 +315,7 @@ namespace EvnoLix
         private void SYS_ORDER(int way, int otstup, int lots)
         {
             double ask, bid;
-            GD.Get_TOTAL_ASKBID(connection, connectionGL, GBstr, GBstrG, stepPoint, SAW.O_PRMW_Table, out ask, out bid);
+            GD.Get_TOTAL_ASKBID(GBcmd, GBcmdG, stepPoint, SAW.O_PRMW_Table, out ask, out bid);
             TransactionData tr;
             if (way == 1) { tr = trMng.CreateBuyingTransaction(Math.Round(ask + otstup * PunktVal, stepPoint), lots, cc); }
             else { tr = trMng.CreateSellingTransaction(Math.Round(bid - otstup * PunktVal, stepPoint), lots, cc); }

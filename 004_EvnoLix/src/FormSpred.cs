@@ -51,7 +51,11 @@ namespace EvnoLix
 
         private void timerSpred_Tick(object sender, EventArgs e)
         {
-            GD.Get_TableASKBID(connection, "select * from " + s.TableCompanies + " where id = " + id, stepPoint, out ask, out bid);
+            using (OdbcCommand qu = new OdbcCommand("select * from " + s.TableCompanies + " where id = ?", (OdbcConnection)connection))
+            {
+                qu.Parameters.AddWithValue("id", id);
+                GD.Get_TableASKBID(qu, stepPoint, out ask, out bid);
+            }
             labelSPRD.Text = Convert.ToString(Math.Round(bid - ask, stepPoint));
             // Red once the gap reaches INDSPRD_value points, e.g. Punkt 0.01 and 3 from 0.03 on.
             if (bid - ask >= (si.Funds[0].INDSPRD_value * PunktVal))

@@ -85,11 +85,21 @@ namespace EvnoLix
         }
         public void Get_TableASKBID(IDbConnection connection, string str, int stepPoint, out double ask, out double bid)
         {
+            using (OdbcCommand qu = new OdbcCommand(str, (OdbcConnection)connection))
+            {
+                Get_TableASKBID(qu, stepPoint, out ask, out bid);
+            }
+        }
+        /// <summary>
+        /// The OdbcCommand forms (this and the ones below) read through a command the caller built
+        /// with ? parameters and still owns; the string forms build one and pass it on.
+        /// </summary>
+        public void Get_TableASKBID(OdbcCommand qu, int stepPoint, out double ask, out double bid)
+        {
             ask = 0;
             bid = 0;
             try
             {
-                using (OdbcCommand qu = new OdbcCommand(str, (OdbcConnection)connection))
                 {
                     OdbcDataReader reader = qu.ExecuteReader();
                     reader.Read();
@@ -127,10 +137,16 @@ namespace EvnoLix
         /// </summary>
         public bool TICKER_GLASS(IDbConnection connectionGL, string strG)
         {
+            using (OdbcCommand cmdS = new OdbcCommand(strG, (OdbcConnection)connectionGL))
+            {
+                return TICKER_GLASS(cmdS);
+            }
+        }
+        public bool TICKER_GLASS(OdbcCommand cmdS)
+        {
             bool test = true;            
             try
             {
-                using (OdbcCommand cmdS = new OdbcCommand(strG, (OdbcConnection)connectionGL))
                 {
                     OdbcDataReader myReader = cmdS.ExecuteReader();
                     myReader.Read();
@@ -225,12 +241,18 @@ namespace EvnoLix
         }
         public void Get_GlassASKBID(IDbConnection connectionGL, string strG, int stepPoint, out double ask, out double bid)
         {
+            using (OdbcCommand cmdS = new OdbcCommand(strG, (OdbcConnection)connectionGL))
+            {
+                Get_GlassASKBID(cmdS, stepPoint, out ask, out bid);
+            }
+        }
+        public void Get_GlassASKBID(OdbcCommand cmdS, int stepPoint, out double ask, out double bid)
+        {
             ask = 0;
             bid = 0;
             try
             {
                 bool isFirst = true;                
-                using (OdbcCommand cmdS = new OdbcCommand(strG, (OdbcConnection)connectionGL))
                 {
                     OdbcDataReader myReader = cmdS.ExecuteReader();
                     while (myReader.Read())
@@ -414,12 +436,18 @@ namespace EvnoLix
         
         public void TABORD_GET_ALL(IDbConnection connection, string STR, ref GDFU_TABORDERS TODR)
         {
+            using (OdbcCommand qu = new OdbcCommand(STR, (OdbcConnection)connection))
+            {
+                TABORD_GET_ALL(qu, ref TODR);
+            }
+        }
+        public void TABORD_GET_ALL(OdbcCommand qu, ref GDFU_TABORDERS TODR)
+        {
             // The record is cleared first, so a failed read leaves zeros and IsSucess false; only
             // the first row is read.
             TODR.Clear();
             try
             {
-                using (OdbcCommand qu = new OdbcCommand(STR, (OdbcConnection)connection))
                 {
                     OdbcDataReader reader = qu.ExecuteReader();
                     reader.Read();
@@ -546,16 +574,24 @@ namespace EvnoLix
         }
         public void Get_TOTAL_ASKBID(IDbConnection connection, IDbConnection connectionGL, 
             string str, string strG, int stepPoint, bool IsTable, out double ask, out double bid)
+        {
+            using (OdbcCommand qu = new OdbcCommand(str, (OdbcConnection)connection))
+            using (OdbcCommand cmdS = new OdbcCommand(strG, (OdbcConnection)connectionGL))
+            {
+                Get_TOTAL_ASKBID(qu, cmdS, stepPoint, IsTable, out ask, out bid);
+            }
+        }
+        public void Get_TOTAL_ASKBID(OdbcCommand qu, OdbcCommand cmdS, int stepPoint, bool IsTable, out double ask, out double bid)
         {            
-            // IsTable chooses the parameter table quotes; otherwise the depth table on the second
-            // connection is used.
+            // IsTable chooses the parameter table quotes; otherwise cmdS, the depth table on the second
+            // connection, is used.
             if (IsTable)
             {
-                Get_TableASKBID(connection, str, stepPoint, out ask, out bid);
+                Get_TableASKBID(qu, stepPoint, out ask, out bid);
             }
             else
             {
-                Get_GlassASKBID(connectionGL, strG, stepPoint, out ask, out bid);
+                Get_GlassASKBID(cmdS, stepPoint, out ask, out bid);
             }           
         }
         
@@ -886,12 +922,18 @@ namespace EvnoLix
         public void SYS_OR_SB(IDbConnection connection, string STR, 
             out ArrayList OR_B, out ArrayList OR_S, out bool IsTrouble)
         {
+            using (OdbcCommand qu = new OdbcCommand(STR, (OdbcConnection)connection))
+            {
+                SYS_OR_SB(qu, out OR_B, out OR_S, out IsTrouble);
+            }
+        }
+        public void SYS_OR_SB(OdbcCommand qu, out ArrayList OR_B, out ArrayList OR_S, out bool IsTrouble)
+        {
             IsTrouble = false;
             OR_B = new ArrayList();
             OR_S = new ArrayList();
             try
             {
-                using (OdbcCommand qu = new OdbcCommand(STR, (OdbcConnection)connection))
                 {
                     OdbcDataReader reader = qu.ExecuteReader();
 
