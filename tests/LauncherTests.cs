@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using EvnoLix;
@@ -40,6 +41,35 @@ namespace Tests
         FormORD o = Field<FormORD>(f, "f_ORD");
         o.Invoke(new Action(o.Close));
         Until(() => item.Enabled);
+        f.Dispose();
+      }
+    }
+    /// <summary>
+    /// Глобальные → Accounts/Connection: the mode chosen there reaches config.xml, which the
+    /// trading windows read.
+    /// </summary>
+    [Fact]
+    public void ConnectionSettingsReachTheTradingWindows()
+    {
+      using (var w = new WorkDir())
+      {
+        var f = new FormNEmain();
+        f.Show();
+        var t = new Timer { Interval = 200 };
+        t.Tick += (s, e) =>
+        {
+          FormOptions o = Application.OpenForms.OfType<FormOptions>().FirstOrDefault();
+          if (o == null) return;
+          t.Stop();
+          o.STr_API = true;
+          o.TriFilePath = w.Tri;
+          o.DialogResult = DialogResult.OK;
+        };
+        t.Start();
+        Field<ToolStripMenuItem>(f, "accountsConnectionToolStripMenuItem").PerformClick();
+        Settings s = Settings.Load();
+        Assert.True(s.STr_API);
+        Assert.Equal(w.Tri, s.TRIFileNameQ1);
         f.Dispose();
       }
     }
