@@ -73,5 +73,31 @@ namespace Tests
         f.Dispose();
       }
     }
+    /// <summary>
+    /// The Alarm button on an instrument that is not in the database: the alarm stops itself
+    /// (after its message) and the button shows it off again.
+    /// </summary>
+    [Fact]
+    public void AlarmThatCannotReadItsInstrumentShowsOff()
+    {
+      using (var w = new WorkDir())
+      {
+        var f = new FormNEmain();
+        f.Show();
+        SettingsNE s = SettingsNE.Load();
+        s.Funds[0].ALID1 = "NOSUCHID";
+        SettingsNE.Save(s);
+        var b = Field<Button>(f, "button4");
+        b.PerformClick();
+        Assert.Equal("Alarm ON", b.Text);
+        Until(() =>
+        {
+          foreach (Form m in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList())
+            m.BeginInvoke(new Action(m.Close));
+          return b.Text == "Alarm OFF";
+        });
+        f.Dispose();
+      }
+    }
   }
 }

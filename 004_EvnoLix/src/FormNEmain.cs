@@ -131,6 +131,7 @@ namespace EvnoLix
             threadDelegateNUK = new ThreadStart(NUKE_START);
             threadDelegateORD = new ThreadStart(ORD_START);
             threadDelegateKLS = new ThreadStart(START_KLS);
+            clAlam.AlFailed.AlarmaStopEvent += new AllForAlarmaStop.AlarmaStopEventHandler(AlarmaStop);
 
             // Runs after Initialize. Until this line, Initialize sees ForSale only through its
             // field initializer.
@@ -2883,6 +2884,22 @@ namespace EvnoLix
                 clAlam.StopAlarma();
                 button4.Text = "Alarm OFF";
                 button4.ForeColor = System.Drawing.Color.Black;
+            }
+        }
+
+        /// <summary>
+        /// The alarm stopped itself (its instruments could not be read): the button shows it off.
+        /// </summary>
+        private void AlarmaStop(object sender, bool stopAlarma)
+        {
+            try
+            {
+                AlarmaEnabled = false;
+                button4.Text = "Alarm OFF";
+                button4.ForeColor = System.Drawing.Color.Black;
+            }
+            catch
+            {
             }
         }
 
