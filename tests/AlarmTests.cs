@@ -20,17 +20,6 @@ namespace Tests
   {
     const string Code = "ALRMQ";
 
-    static void Sql(string sql, params object[] args)
-    {
-      using (var c = new OdbcConnection("DSN=privodkurz"))
-      {
-        c.Open();
-        var cmd = new OdbcCommand(sql, c);
-        foreach (object a in args) cmd.Parameters.AddWithValue("@p", a);
-        cmd.ExecuteNonQuery();
-      }
-    }
-
     // A mail server on 127.0.0.1: greets each connection, records its lines and answers each with
     // reply(line) (null: no answer) until QUIT or a refusal ("-ERR").
     sealed class Peer
@@ -119,8 +108,8 @@ namespace Tests
 
     static void Seed()
     {
-      Sql("delete from эмитенты where код_бумаги = ?", Code);
-      Sql("insert into эмитенты (id, предложение, спрос, код_бумаги, код_класса, шаг_цены) values (?, ?, ?, ?, 'TQBR', '0.01')", 61873, 101.5, 101.0, Code);
+      Db.Sql("delete from эмитенты where код_бумаги = ?", Code);
+      Db.Sql("insert into эмитенты (id, предложение, спрос, код_бумаги, код_класса, шаг_цены) values (?, ?, ?, ?, 'TQBR', '0.01')", 61873, 101.5, 101.0, Code);
     }
 
     // The job: the POP3 login, then the mail with the mid price to the address, sent again after
@@ -153,7 +142,7 @@ namespace Tests
         {
           Stop(alarm);
           pop.Stop(); smtp.Stop();
-          Sql("delete from эмитенты where код_бумаги = ?", Code);
+          Db.Sql("delete from эмитенты where код_бумаги = ?", Code);
         }
       }
     }
@@ -182,7 +171,7 @@ namespace Tests
         }
         finally
         {
-          Sql("delete from эмитенты where код_бумаги = ?", Code);
+          Db.Sql("delete from эмитенты where код_бумаги = ?", Code);
         }
       }
     }

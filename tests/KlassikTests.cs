@@ -16,29 +16,16 @@ namespace Tests
   /// </summary>
   public class KlassikTests
   {
-    static void Sql(string text, params object[] args)
-    {
-      using (var c = new OdbcConnection("DSN=privodkurz"))
-      {
-        c.Open();
-        using (var cmd = new OdbcCommand(text, c))
-        {
-          foreach (var a in args) cmd.Parameters.AddWithValue("p", a);
-          cmd.ExecuteNonQuery();
-        }
-      }
-    }
-
     static void Clean()
     {
-      Sql("delete from эмитенты where код_бумаги = ?", "KLS1");
-      Sql("delete from заявки where код_бумаги = ?", "KLS1");
+      Db.Sql("delete from эмитенты where код_бумаги = ?", "KLS1");
+      Db.Sql("delete from заявки where код_бумаги = ?", "KLS1");
     }
 
     static void Instrument()
     {
       Clean();
-      Sql("insert into эмитенты (id, предложение, спрос, код_бумаги, код_класса, шаг_цены) values (?, ?, ?, ?, ?, ?)", 9101, 100.05, 100.00, "KLS1", "TQBR", "0.01");
+      Db.Sql("insert into эмитенты (id, предложение, спрос, код_бумаги, код_класса, шаг_цены) values (?, ?, ?, ?, ?, ?)", 9101, 100.05, 100.00, "KLS1", "TQBR", "0.01");
     }
 
     /// <summary>config.xml in the working directory: Q1 on this machine's database and w.Tri.</summary>
@@ -198,7 +185,7 @@ namespace Tests
             Key(f, Keys.Down);
             Key(f, Keys.Escape);
             Assert.Single(Lines(w));
-            Sql("insert into заявки (id, номер_заявки, состояние, код_бумаги, ID_транзакции, количество, остаток, операция, цена) values (?, ?, ?, ?, ?, ?, ?, ?, ?)",
+            Db.Sql("insert into заявки (id, номер_заявки, состояние, код_бумаги, ID_транзакции, количество, остаток, операция, цена) values (?, ?, ?, ?, ?, ?, ?, ?, ?)",
               9101, 555001, "Активна", "KLS1", TrId(Lines(w)[0]), 10, 4, "Купля", 100.03);
             Key(f, Keys.Escape);
           });

@@ -13,30 +13,19 @@ namespace Tests
   // KugelBlitz (FormNUK, UserControlNUKE) in file mode against the database; instruments NUKA..NUKC.
   public class KugelBlitzTests
   {
-    static void Sql(string sql, params object[] args)
-    {
-      using (var c = new OdbcConnection("DSN=privodkurz"))
-      {
-        c.Open();
-        var cmd = new OdbcCommand(sql, c);
-        foreach (object a in args) cmd.Parameters.AddWithValue("@p", a);
-        cmd.ExecuteNonQuery();
-      }
-    }
-
     // One instrument of class TQBR, step 0.01, with its book, its position and (if last > 0) a trade.
     static void Instrument(int id, string code, double ask, double bid, int lots, double last)
     {
       Clean(code);
-      Sql("insert into эмитенты (id, предложение, спрос, код_бумаги, код_класса, шаг_цены) values (?, ?, ?, ?, 'TQBR', '0.01')", id, ask, bid, code);
-      Sql("insert into лимиты (код_бумаги, количество) values (?, ?)", code, lots);
-      if (last > 0) Sql("insert into сделки values (?, now(), 1, ?, ?, 'Купля', ?)", id, last, last, code);
+      Db.Sql("insert into эмитенты (id, предложение, спрос, код_бумаги, код_класса, шаг_цены) values (?, ?, ?, ?, 'TQBR', '0.01')", id, ask, bid, code);
+      Db.Sql("insert into лимиты (код_бумаги, количество) values (?, ?)", code, lots);
+      if (last > 0) Db.Sql("insert into сделки values (?, now(), 1, ?, ?, 'Купля', ?)", id, last, last, code);
     }
 
     static void Clean(string code)
     {
       foreach (string t in new[] { "эмитенты", "лимиты", "сделки", "стоп_заявки", "заявки" })
-        Sql("delete from " + t + " where код_бумаги = ?", code);
+        Db.Sql("delete from " + t + " where код_бумаги = ?", code);
     }
 
     static void Config(WorkDir w, params CompanyDataNUK[] nuk)
@@ -91,7 +80,7 @@ namespace Tests
           string stop = Line(w, "NEW_STOP_ORDER", "SECCODE=NUKA");
           Assert.Contains("ACCOUNT=L01;", stop);
           Assert.Contains("OPERATION=S; QUANTITY=3; CLIENT_CODE=C7; STOPPRICE=100.27; PRICE=99.77;", stop);
-          Sql("insert into стоп_заявки values (9201, 77001, 'Активна', 'NUKA', ?, 3, 'Продажа', 100.27)", TransId(stop));
+          Db.Sql("insert into стоп_заявки values (9201, 77001, 'Активна', 'NUKA', ?, 3, 'Продажа', 100.27)", TransId(stop));
           Line(w, "STOPPRICE=100.27");
           for (int i = 0; i < 40 && tab.Controls.OfType<Label>().Single().Text != "100.27"; i++) { Application.DoEvents(); Thread.Sleep(50); }
           Assert.Equal("100.27", tab.Controls.OfType<Label>().Single().Text);
@@ -100,7 +89,7 @@ namespace Tests
           ((Button)On(tab, "Close")).PerformClick();
           string close = Line(w, "ACTION=NEW_ORDER", "SECCODE=NUKA");
           Assert.Contains("OPERATION=S; PRICE=100; QUANTITY=3;", close);
-          Sql("insert into заявки values (9201, 77002, 'Исполнена', 'NUKA', 'TQBR', ?, 3, 0, 300, 'Продажа', 100)", TransId(close));
+          Db.Sql("insert into заявки values (9201, 77002, 'Исполнена', 'NUKA', 'TQBR', ?, 3, 0, 300, 'Продажа', 100)", TransId(close));
         }
         finally { f.Close(); }
         Assert.Equal(DialogResult.OK, f.DialogResult);
@@ -129,13 +118,13 @@ namespace Tests
         {
           uc.START();
           Assert.True(saw("2:99.9"));
-          Sql("update эмитенты set предложение = 99.98 where id = 9202");
+          Db.Sql("update эмитенты set предложение = 99.98 where id = 9202");
           Thread.Sleep(300);
           lock (seen) Assert.All(seen, x => Assert.Equal("2:99.9", x));
-          Sql("update эмитенты set предложение = 100.25 where id = 9202");
+          Db.Sql("update эмитенты set предложение = 100.25 where id = 9202");
           Assert.True(saw("2:100.15"));
           Assert.Equal("", File.ReadAllText(w.Tri));
-          Sql("update эмитенты set предложение = 100.10 where id = 9202");
+          Db.Sql("update эмитенты set предложение = 100.10 where id = 9202");
           Assert.Contains("OPERATION=S; PRICE=99.6; QUANTITY=4;", Line(w, "ACTION=NEW_ORDER", "SECCODE=NUKB"));
         }
         finally { uc.START(); }

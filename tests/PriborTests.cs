@@ -16,25 +16,12 @@ namespace Tests
   /// </summary>
   public class PriborTests
   {
-    internal static void Sql(string sql, params object[] args)
-    {
-      using (var c = new OdbcConnection("DSN=privodkurz"))
-      {
-        c.Open();
-        using (var cmd = new OdbcCommand(sql, c))
-        {
-          foreach (object a in args) cmd.Parameters.AddWithValue("?", a);
-          cmd.ExecuteNonQuery();
-        }
-      }
-    }
-
     static void Clean()
     {
-      Sql("delete from эмитенты where код_бумаги = ?", "PRBZ");
-      Sql("delete from стакан where инструмент = ?", "PRBZ");
-      Sql("delete from заявки where код_бумаги = ?", "PRBZ");
-      Sql("delete from лимиты where код_бумаги = ?", "PRBZ");
+      Db.Sql("delete from эмитенты where код_бумаги = ?", "PRBZ");
+      Db.Sql("delete from стакан where инструмент = ?", "PRBZ");
+      Db.Sql("delete from заявки where код_бумаги = ?", "PRBZ");
+      Db.Sql("delete from лимиты where код_бумаги = ?", "PRBZ");
     }
 
     static object Call(FormSAWmain f, string name, params object[] args)
@@ -90,9 +77,9 @@ namespace Tests
     static void Seed()
     {
       Clean();
-      Sql("insert into эмитенты (id, предложение, спрос, код_бумаги, код_класса, шаг_цены) values (?, ?, ?, ?, ?, ?)", 48217, 101.5, 101.0, "PRBZ", "TQBR", "0.1");
+      Db.Sql("insert into эмитенты (id, предложение, спрос, код_бумаги, код_класса, шаг_цены) values (?, ?, ?, ?, ?, ?)", 48217, 101.5, 101.0, "PRBZ", "TQBR", "0.1");
       foreach (var r in new[] { new object[] { 101.6, 0, 4 }, new object[] { 101.4, 0, 2 }, new object[] { 101.1, 3, 0 }, new object[] { 100.9, 5, 0 } })
-        Sql("insert into стакан (цена, покупка, продажа, инструмент) values (?, ?, ?, ?)", r[0], r[1], r[2], "PRBZ");
+        Db.Sql("insert into стакан (цена, покупка, продажа, инструмент) values (?, ?, ?, ?)", r[0], r[1], r[2], "PRBZ");
     }
 
     // The job: a buy key sends NEW_ORDER at the best offer plus Otstup1 steps, cancel-last
@@ -114,7 +101,7 @@ namespace Tests
           Key(f, Keys.F5);
           Assert.Contains("ACTION=NEW_ORDER; OPERATION=B; PRICE=101.7; QUANTITY=1; ", Tri(w).Single());
 
-          Sql("insert into заявки (id, номер_заявки, состояние, код_бумаги, ID_транзакции, количество, остаток, операция, цена) values (?, ?, ?, ?, ?, ?, ?, ?, ?)",
+          Db.Sql("insert into заявки (id, номер_заявки, состояние, код_бумаги, ID_транзакции, количество, остаток, операция, цена) values (?, ?, ?, ?, ?, ?, ?, ?, ?)",
               48217, 555001, "Активна", "PRBZ", TrId(Tri(w)[0]), 1, 1, "Купля", 101.7);
           Key(f, Keys.Escape);
           Assert.EndsWith("ACTION=KILL_ORDER; ORDER_KEY=555001; ", Tri(w)[1]);
@@ -180,7 +167,7 @@ namespace Tests
           Assert.Empty(Tri(w));
           Assert.Single(f.transactions);
 
-          Sql("insert into заявки (id, номер_заявки, состояние, код_бумаги, ID_транзакции, количество, остаток, операция, цена) values (?, ?, ?, ?, ?, ?, ?, ?, ?)",
+          Db.Sql("insert into заявки (id, номер_заявки, состояние, код_бумаги, ID_транзакции, количество, остаток, операция, цена) values (?, ?, ?, ?, ?, ?, ?, ?, ?)",
               48218, 555002, "Активна", "PRBZ", tr.TrID, 2, 2, "Продажа", 101.9);
           Key(f, Keys.Escape);
           Assert.EndsWith("ACTION=KILL_ORDER; ORDER_KEY=555002; ", Tri(w).Single());
@@ -201,10 +188,10 @@ namespace Tests
         Seed();
         try
         {
-          Sql("insert into лимиты (код_бумаги, количество) values (?, ?)", "PRBZ", 4);
+          Db.Sql("insert into лимиты (код_бумаги, количество) values (?, ?)", "PRBZ", 4);
           FormSAWmain f = Open(w, d => d.O_CLSR_otstup = 1);
           Key(f, Keys.R);
-          Sql("update лимиты set количество = ? where код_бумаги = ?", -3, "PRBZ");
+          Db.Sql("update лимиты set количество = ? where код_бумаги = ?", -3, "PRBZ");
           Key(f, Keys.C);
           Assert.Contains("OPERATION=S; PRICE=100.9; QUANTITY=8; ", Tri(w)[0]);
           Assert.Contains("OPERATION=B; PRICE=101.6; QUANTITY=3; ", Tri(w)[1]);

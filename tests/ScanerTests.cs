@@ -17,14 +17,14 @@ namespace Tests
     {
       foreach (string id in new[] { "ORDZ", "ORDY" })
       {
-        PriborTests.Sql("delete from эмитенты where код_бумаги = ?", id);
-        PriborTests.Sql("delete from заявки where код_бумаги = ?", id);
+        Db.Sql("delete from эмитенты where код_бумаги = ?", id);
+        Db.Sql("delete from заявки where код_бумаги = ?", id);
       }
     }
 
     static void Order(int id, string sec, string state, string oper, double price)
     {
-      PriborTests.Sql("insert into заявки (id, номер_заявки, состояние, код_бумаги, количество, остаток, операция, цена) values (?, ?, ?, ?, ?, ?, ?, ?)",
+      Db.Sql("insert into заявки (id, номер_заявки, состояние, код_бумаги, количество, остаток, операция, цена) values (?, ?, ?, ?, ?, ?, ?, ?)",
           id, 770000 + id, state, sec, 2, 2, oper, price);
     }
 
@@ -74,7 +74,7 @@ namespace Tests
     static void Seed()
     {
       Clean();
-      PriborTests.Sql("insert into эмитенты (id, код_бумаги, код_класса, шаг_цены) values (?, ?, ?, ?)", 63401, "ORDZ", "TQBR", "0.01");
+      Db.Sql("insert into эмитенты (id, код_бумаги, код_класса, шаг_цены) values (?, ?, ?, ?)", 63401, "ORDZ", "TQBR", "0.01");
       Order(63401, "ORDZ", "Активна", "Купля", 100.5);
       Order(63402, "ORDZ", "Активна", "Купля", 101.5);
       Order(63403, "ORDZ", "Активна", "Продажа", 98.5);

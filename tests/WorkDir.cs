@@ -1,4 +1,5 @@
 using System;
+using System.Data.Odbc;
 using System.IO;
 using Xunit;
 
@@ -30,6 +31,23 @@ namespace Tests
     {
       Directory.SetCurrentDirectory(old);
       try { Directory.Delete(Path, true); } catch (IOException) { }
+    }
+  }
+
+  /// <summary>Runs one statement with ? parameters on the main DSN, for the rows a test puts in.</summary>
+  internal static class Db
+  {
+    internal static void Sql(string sql, params object[] args)
+    {
+      using (var c = new OdbcConnection("DSN=privodkurz"))
+      {
+        c.Open();
+        using (var cmd = new OdbcCommand(sql, c))
+        {
+          foreach (object a in args) cmd.Parameters.AddWithValue("?", a);
+          cmd.ExecuteNonQuery();
+        }
+      }
     }
   }
 }
