@@ -103,6 +103,21 @@ namespace Tests
     }
 
     [Fact]
+    public void Ticker_StepPointIsTheStepsDecimals()
+    {
+      var steps = new[] { "0.01", "0.05", "0.5", "0.25", "1", "10" };
+      var points = new[] { 2, 2, 1, 2, 0, 0 };
+      for (int i = 0; i < steps.Length; i++)
+      {
+        Clean();
+        Instrument(905012, "SHTST1", steps[i]);
+        new GETDATA().TICKER(db, "эмитенты", "SHTST1", out int id, out string cc, out int stepPoint, out double punkt, out bool test);
+        Assert.True(test);
+        Assert.Equal(points[i], stepPoint);
+      }
+    }
+
+    [Fact]
     public void Orders_ReadByTransactionId()
     {
       Exec("insert into заявки (id, номер_заявки, состояние, код_бумаги, ID_транзакции, количество, остаток, объем, операция, цена) values (905021, 77001, 'Активна', 'SHTST1', 905555, 5, 3, 507.5, 'Купля', 101.5)");

@@ -42,10 +42,10 @@ namespace EvnoLix
                     PunktVal = Convert.ToDouble(myReader.GetString(5));
                     if (PunktVal < 1)
                     {
-                        // Converts the price step into a count of decimals for rounding. For
-                        // example, 0.01 gives log10 = -2, so stepPoint = 2. Steps of 1 or more
-                        // round to whole numbers.
-                        stepPoint = (-1) * Convert.ToInt32(Math.Log10(PunktVal));
+                        // Converts the price step into the count of decimals it has, for
+                        // rounding: 0.01 and 0.05 give 2, 0.5 gives 1, 0.25 gives 2. Steps of
+                        // 1 or more round to whole numbers.
+                        while (Math.Round(PunktVal * Math.Pow(10, stepPoint), 6) % 1 != 0) stepPoint++;
                     }
                     else
                     {
