@@ -38,7 +38,7 @@ namespace Tests
       Sql(db, "insert into эмитенты (id, предложение, спрос, код_бумаги, код_класса, шаг_цены, мин_цена, макс_цена) values (9601, ?, ?, ?, 'TQBR', '0.01', 90, 110)", 100.00, 100.05, Code);
       if (glass)
         foreach (var r in new[] { new object[] { 100.06, 20, 0 }, new object[] { 100.05, 10, 0 }, new object[] { 100.00, 0, 5 }, new object[] { 99.99, 0, 7 } })
-          Sql(db, "insert into стакан (цена, покупка, продажа, инструмент) values (?, ?, ?, ?)", r[0], r[1], r[2], Code);
+          Sql(db, "insert into стакан (цена, предложение, спрос, инструмент) values (?, ?, ?, ?)", r[0], r[1], r[2], Code);
       return db;
     }
 

@@ -78,8 +78,8 @@ namespace Tests
     {
       Clean();
       Db.Sql("insert into эмитенты (id, предложение, спрос, код_бумаги, код_класса, шаг_цены) values (?, ?, ?, ?, ?, ?)", 48217, 101.5, 101.0, "PRBZ", "TQBR", "0.1");
-      foreach (var r in new[] { new object[] { 101.6, 0, 4 }, new object[] { 101.4, 0, 2 }, new object[] { 101.1, 3, 0 }, new object[] { 100.9, 5, 0 } })
-        Db.Sql("insert into стакан (цена, покупка, продажа, инструмент) values (?, ?, ?, ?)", r[0], r[1], r[2], "PRBZ");
+      foreach (var r in new[] { new object[] { 101.6, 4, 0 }, new object[] { 101.4, 2, 0 }, new object[] { 101.1, 0, 3 }, new object[] { 100.9, 0, 5 } })
+        Db.Sql("insert into стакан (цена, предложение, спрос, инструмент) values (?, ?, ?, ?)", r[0], r[1], r[2], "PRBZ");
     }
 
     // The job: a buy key sends NEW_ORDER at the best offer plus Otstup1 steps, cancel-last
@@ -125,9 +125,9 @@ namespace Tests
         finally { Clean(); }
       }
     }
-    // Best prices come from the order book when O_PRMW_Glass is chosen: best offer 101.4 and
-    // best demand 101.1, not the outer levels. Each key set has its own offset, and an offset
-    // edited on the window is the one used.
+    // Book prices chosen in the started window's menu: it buys from the best offer 101.4 and
+    // sells from the best demand 101.1, not the outer levels, and the choice is saved. Each key
+    // set has its own offset, and an offset edited on the window is the one used.
     [Fact]
     public void GlassModeOffsetsFromBestBookPrices()
     {
@@ -136,13 +136,16 @@ namespace Tests
         Seed();
         try
         {
-          FormSAWmain f = Open(w, d => { d.O_PRMW_Table = false; d.O_PRMW_Glass = true; d.K_Sell_F2 = Keys.F7; d.Otstup2 = 3; });
-          ((NumericUpDown)typeof(FormSAWmain).GetField("numericUpDownOts1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Value = 1;
+          FormSAWmain f = Open(w, d => { d.K_Sell_F2 = Keys.F7; d.Otstup2 = 3; });
+          Func<string, object> field = n => typeof(FormSAWmain).GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+          ((ToolStripMenuItem)field("glassToolStripMenuItem")).PerformClick();
+          ((NumericUpDown)field("numericUpDownOts1")).Value = 1;
           Key(f, Keys.F5);
           Key(f, Keys.F7);
           Assert.Contains("OPERATION=B; PRICE=101.5; ", Tri(w)[0]);
           Assert.Contains("OPERATION=S; PRICE=100.8; ", Tri(w)[1]);
           f.Close();
+          Assert.True(SettingsSAW.Load().Funds[0].O_PRMW_Glass);
         }
         finally { Clean(); }
       }

@@ -76,15 +76,23 @@ create table if not exists сделки (
     код_бумаги varchar(32) not null
 );
 
--- Order book (glass DSN): [0] price, [1] bid volume, [2] ask volume; the first table holding the instrument is used.
+-- Order book (glass DSN): [0] price, [1] offer volume, [2] demand volume, read in ascending price
+-- (offers above, demand below); the first table holding the instrument is used.
 create table if not exists стакан (
     цена float8 not null,
-    покупка int4 not null default 0,
-    продажа int4 not null default 0,
+    предложение int4 not null default 0,
+    спрос int4 not null default 0,
     инструмент varchar(32) not null
 );
 create table if not exists стакан1 (like стакан);
 create table if not exists стакан2 (like стакан);
+-- Tables made by an older schema named the columns покупка, продажа: renamed in place.
+do $$ declare t text; begin
+    for t in select table_name from information_schema.columns where table_schema = current_schema()
+            and table_name in ('стакан', 'стакан1', 'стакан2') and column_name = 'покупка' loop
+        execute format('alter table %I rename покупка to предложение; alter table %I rename продажа to спрос', t, t);
+    end loop;
+end $$;
 
 -- Terminal time.
 create table if not exists TimeQ (

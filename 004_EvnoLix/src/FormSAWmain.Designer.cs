@@ -38,6 +38,16 @@ namespace EvnoLix
             this.controlToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.soundToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mntToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.uhuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.tableToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.glassToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.prToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.canorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.clsrToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.clpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.topMostToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.clsrToolStripTextBox = new System.Windows.Forms.ToolStripTextBox();
+            this.clpToolStripTextBox = new System.Windows.Forms.ToolStripTextBox();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownLots)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownOts1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownOts2)).BeginInit();
@@ -188,9 +198,17 @@ namespace EvnoLix
             this.baseToolStripMenuItem,
             this.controlToolStripMenuItem,
             this.soundToolStripMenuItem,
-            this.mntToolStripMenuItem});
+            this.mntToolStripMenuItem,
+            this.uhuToolStripMenuItem,
+            this.tableToolStripMenuItem,
+            this.glassToolStripMenuItem,
+            this.prToolStripMenuItem,
+            this.canorToolStripMenuItem,
+            this.clsrToolStripMenuItem,
+            this.clpToolStripMenuItem,
+            this.topMostToolStripMenuItem});
             this.contextMenuStripSets.Name = "contextMenuStripSets";
-            this.contextMenuStripSets.Size = new System.Drawing.Size(141, 92);
+            this.contextMenuStripSets.Size = new System.Drawing.Size(181, 268);
             // 
             // baseToolStripMenuItem
             // 
@@ -220,6 +238,75 @@ namespace EvnoLix
             this.mntToolStripMenuItem.Text = "Монолит";
             this.mntToolStripMenuItem.CheckOnClick = true;
             this.mntToolStripMenuItem.Click += new System.EventHandler(this.mntToolStripMenuItem_Click);
+            // 
+            // uhuToolStripMenuItem
+            // 
+            this.uhuToolStripMenuItem.Name = "uhuToolStripMenuItem";
+            this.uhuToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.uhuToolStripMenuItem.Text = "UHU";
+            this.uhuToolStripMenuItem.Click += new System.EventHandler(this.uhuToolStripMenuItem_Click);
+            // 
+            // tableToolStripMenuItem
+            // 
+            this.tableToolStripMenuItem.Name = "tableToolStripMenuItem";
+            this.tableToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.tableToolStripMenuItem.Text = "Prices: table";
+            this.tableToolStripMenuItem.Click += new System.EventHandler(this.pricesToolStripMenuItem_Click);
+            // 
+            // glassToolStripMenuItem
+            // 
+            this.glassToolStripMenuItem.Name = "glassToolStripMenuItem";
+            this.glassToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.glassToolStripMenuItem.Text = "Prices: glass";
+            this.glassToolStripMenuItem.Click += new System.EventHandler(this.pricesToolStripMenuItem_Click);
+            // 
+            // prToolStripMenuItem
+            // 
+            this.prToolStripMenuItem.Name = "prToolStripMenuItem";
+            this.prToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.prToolStripMenuItem.Text = "Price keys";
+            this.prToolStripMenuItem.CheckOnClick = true;
+            this.prToolStripMenuItem.Click += new System.EventHandler(this.optionToolStripMenuItem_Click);
+            // 
+            // canorToolStripMenuItem
+            // 
+            this.canorToolStripMenuItem.Name = "canorToolStripMenuItem";
+            this.canorToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.canorToolStripMenuItem.Text = "Close: cancel orders";
+            this.canorToolStripMenuItem.CheckOnClick = true;
+            this.canorToolStripMenuItem.Click += new System.EventHandler(this.optionToolStripMenuItem_Click);
+            // 
+            // clsrToolStripMenuItem
+            // 
+            this.clsrToolStripMenuItem.Name = "clsrToolStripMenuItem";
+            this.clsrToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.clsrToolStripMenuItem.Text = "Close: otstup";
+            this.clsrToolStripMenuItem.DropDownItems.Add(this.clsrToolStripTextBox);
+            // 
+            // clsrToolStripTextBox
+            // 
+            this.clsrToolStripTextBox.Name = "clsrToolStripTextBox";
+            this.clsrToolStripTextBox.TextChanged += new System.EventHandler(this.clsrToolStripTextBox_TextChanged);
+            // 
+            // clpToolStripMenuItem
+            // 
+            this.clpToolStripMenuItem.Name = "clpToolStripMenuItem";
+            this.clpToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.clpToolStripMenuItem.Text = "Close: part, %";
+            this.clpToolStripMenuItem.DropDownItems.Add(this.clpToolStripTextBox);
+            // 
+            // clpToolStripTextBox
+            // 
+            this.clpToolStripTextBox.Name = "clpToolStripTextBox";
+            this.clpToolStripTextBox.TextChanged += new System.EventHandler(this.clpToolStripTextBox_TextChanged);
+            // 
+            // topMostToolStripMenuItem
+            // 
+            this.topMostToolStripMenuItem.Name = "topMostToolStripMenuItem";
+            this.topMostToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.topMostToolStripMenuItem.Text = "TopMost";
+            this.topMostToolStripMenuItem.CheckOnClick = true;
+            this.topMostToolStripMenuItem.Click += new System.EventHandler(this.optionToolStripMenuItem_Click);
             // 
             // FormSAWmain
             // 
@@ -281,5 +368,15 @@ namespace EvnoLix
         private System.Windows.Forms.ToolStripMenuItem controlToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem soundToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem mntToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem uhuToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem tableToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem glassToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem prToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem canorToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem clsrToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem clpToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem topMostToolStripMenuItem;
+        private System.Windows.Forms.ToolStripTextBox clsrToolStripTextBox;
+        private System.Windows.Forms.ToolStripTextBox clpToolStripTextBox;
     }
 }

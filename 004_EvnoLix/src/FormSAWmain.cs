@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Odbc;
@@ -115,6 +116,13 @@ namespace EvnoLix
             numericUpDownOts3.Value = ots[2];
             numericUpDownOts4.Value = ots[3];
             mntToolStripMenuItem.Checked = SAW.O_MNT_ACT;
+            tableToolStripMenuItem.Checked = SAW.O_PRMW_Table;
+            glassToolStripMenuItem.Checked = SAW.O_PRMW_Glass;
+            prToolStripMenuItem.Checked = SAW.O_PR_IsEnabled;
+            canorToolStripMenuItem.Checked = SAW.O_CLS_CANOR;
+            topMostToolStripMenuItem.Checked = SAW.O_TopMost;
+            clsrToolStripTextBox.Text = SAW.O_CLSR_otstup.ToString();
+            clpToolStripTextBox.Text = SAW.O_CLP_part.ToString();
 
             #region Демо ограничения
             if (Demo)
@@ -224,8 +232,8 @@ namespace EvnoLix
                 connectionGL = new OdbcConnection(SAW.connectionStringGlass);
                 connectionGL.Open();
                 SAW.TableGlass = GD.SYS_GET_GLASS_STRING(connectionGL, SAW.ID);
-                // Best first: Get_GlassASKBID takes the first demand row and the last supply row.
-                GBcmdG = new OdbcCommand("select * from " + SAW.TableGlass + " where инструмент = ? order by цена desc", (OdbcConnection)connectionGL);
+                // In ascending price, as Монолит and the U-bot read the book: [1] offers, [2] demand.
+                GBcmdG = new OdbcCommand("select * from " + SAW.TableGlass + " where инструмент = ? order by цена", (OdbcConnection)connectionGL);
                 GBcmdG.Parameters.AddWithValue("инструмент", SAW.ID);
                 test = GD.TICKER_GLASS(GBcmdG);
             }
@@ -286,6 +294,10 @@ namespace EvnoLix
                     GD.SYS_CANCEL_ALL_TOTAL(connection, SAW.TableOrder, SAW.ID, cc, trMng);
                     snd.WAV(SAW.SND_CANCEL, SAW.SND_CN_ENABLED);
                 }
+                else if (key == SAW.K_REMOVE_BUY) { SYS_REMOVE(1); }
+                else if (key == SAW.K_REMOVE_SEL) { SYS_REMOVE(0); }
+                else if (key == SAW.K_REMOVE) { SYS_REMOVE(2); }
+                else if (key == SAW.K_UHU) { SYS_UHU(); }
                 else if (key == SAW.K_CLS) { SYS_CLOSE(0); }
                 else if (key == SAW.K_CLR) { SYS_CLOSE(1); }
                 else if (key == SAW.K_CLP) { SYS_CLOSE(2); }
@@ -364,6 +376,51 @@ namespace EvnoLix
             if (pos < 0) { SYS_ORDER(1, SAW.O_CLSR_otstup, -pos); }
         }
 
+        /// <summary>
+        /// way 1 kills the instrument's active buy orders, 0 its sell orders, one KILL_ORDER each;
+        /// 2 kills all of them. In Demo only the first three removes act (SYS_RMV_LIM_SAW).
+        /// </summary>
+        private void SYS_REMOVE(int way)
+        {
+            if (Demo && !GD.SYS_RMV_LIM_SAW()) { return; }
+            if (way == 2)
+            {
+                GD.SYS_CANCEL_ALL_TOTAL(connection, SAW.TableOrder, SAW.ID, cc, trMng);
+            }
+            else
+            {
+                ArrayList OR_B, OR_S;
+                bool trouble;
+                using (OdbcCommand qu = new OdbcCommand("select * from " + SAW.TableOrder + " where код_бумаги = ? and состояние = 'Активна'", (OdbcConnection)connection))
+                {
+                    qu.Parameters.AddWithValue("код_бумаги", SAW.ID);
+                    GD.SYS_OR_SB(qu, out OR_B, out OR_S, out trouble);
+                }
+                foreach (int numOrd in way == 1 ? OR_B : OR_S)
+                {
+                    TransactionData tr = trMng.CreateSellingTransaction(0, 1, cc);
+                    tr.OrderKey = numOrd;
+                    trMng.ExecuteTransactions(trMng.CreateKilledTransaction(tr, cc));
+                }
+            }
+            snd.WAV(SAW.SND_CANCEL, SAW.SND_CN_ENABLED);
+        }
+
+        /// <summary>
+        /// As Монолит's UHU button: the lots become the position's distance from UHU_null. Off in
+        /// Demo and while UHU is not active.
+        /// </summary>
+        private void SYS_UHU()
+        {
+            if (Demo || !SAW.UHU_Active) { return; }
+            int result = GD.SYS_UHU_GLOBAL(0, SAW.UHU_null, connection, SAW.TableLimit, SAW.TableLimitF, SAW.ID);
+            if (result > 0)
+            {
+                Lots = result;
+                snd.WAV(SAW.SND_OTHERS, SAW.SND_OT_ENABLED);
+            }
+        }
+
         private void SYS_PRE(int lots)
         {
             if (Demo) { return; }
@@ -422,6 +479,7 @@ namespace EvnoLix
             KeyShow(FC, FC.comboBoxRZR_BUY, SAW.K_RZR_BUY); KeyShow(FC, FC.comboBoxRZR_SEL, SAW.K_RZR_SEL);
             if (FC.ShowDialog() == DialogResult.OK)
             {
+                SAW.O_KeyTest = FC.O_KeyTest;
                 SAW.K_IsBackspace_A3 = FC.K_IsBackspace_A3;
                 SAW.K_Sell_F1 = FC.K_Sell_F1; SAW.K_Sell_F2 = FC.K_Sell_F2; SAW.K_Sell_FM = FC.K_Sell_FM; SAW.K_Sell_PR = FC.K_Sell_PR;
                 SAW.K_Buy_F1 = FC.K_Buy_F1; SAW.K_Buy_F2 = FC.K_Buy_F2; SAW.K_Buy_FM = FC.K_Buy_FM; SAW.K_Buy_PR = FC.K_Buy_PR;
@@ -460,6 +518,59 @@ namespace EvnoLix
         {
             SAW.O_MNT_ACT = mntToolStripMenuItem.Checked;
             if (!SAW.O_MNT_ACT) { IsMNT(false); }
+        }
+
+        /// <summary>
+        /// UHU MENU CLICK: the same dialog and fields as Монолит's UHU menu.
+        /// </summary>
+        private void uhuToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FormUHU o = new FormUHU();
+            o.checkBoxUhuForDop.Visible = false;
+            o.UHU_null = SAW.UHU_null;
+            o.UHU_Active = SAW.UHU_Active;
+            o.UHU_Dop = SAW.UHU_Dop;
+            if (o.ShowDialog() == DialogResult.OK)
+            {
+                SAW.UHU_null = o.UHU_null;
+                SAW.UHU_Active = o.UHU_Active;
+                SAW.UHU_Dop = o.UHU_Dop;
+                SaveContent();
+            }
+        }
+
+        /// <summary>
+        /// Best prices from the parameter table or from the order book; a started window starts
+        /// again on the chosen source.
+        /// </summary>
+        private void pricesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            SAW.O_PRMW_Table = tableToolStripMenuItem.Checked = sender == tableToolStripMenuItem;
+            SAW.O_PRMW_Glass = glassToolStripMenuItem.Checked = !SAW.O_PRMW_Table;
+            SaveContent();
+            if (StartStatus)
+            {
+                Unload();
+                buttonStart_Click(sender, e);
+            }
+        }
+
+        private void optionToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            SAW.O_PR_IsEnabled = prToolStripMenuItem.Checked;
+            SAW.O_CLS_CANOR = canorToolStripMenuItem.Checked;
+            SAW.O_TopMost = TopMost = topMostToolStripMenuItem.Checked;
+            SaveContent();
+        }
+
+        private void clsrToolStripTextBox_TextChanged(object sender, EventArgs e)
+        {
+            int.TryParse(clsrToolStripTextBox.Text, out SAW.O_CLSR_otstup);
+        }
+
+        private void clpToolStripTextBox_TextChanged(object sender, EventArgs e)
+        {
+            int.TryParse(clpToolStripTextBox.Text, out SAW.O_CLP_part);
         }
     }
 }

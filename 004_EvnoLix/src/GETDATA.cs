@@ -584,14 +584,15 @@ namespace EvnoLix
         public void Get_TOTAL_ASKBID(OdbcCommand qu, OdbcCommand cmdS, int stepPoint, bool IsTable, out double ask, out double bid)
         {            
             // IsTable chooses the parameter table quotes; otherwise cmdS, the depth table on the second
-            // connection, is used.
+            // connection, is used. Read in ascending price, Get_GlassASKBID gives the best demand
+            // first and the best offer second, so both ways ask is the offer and bid the demand.
             if (IsTable)
             {
                 Get_TableASKBID(qu, stepPoint, out ask, out bid);
             }
             else
             {
-                Get_GlassASKBID(cmdS, stepPoint, out ask, out bid);
+                Get_GlassASKBID(cmdS, stepPoint, out bid, out ask);
             }           
         }
         
