@@ -12,7 +12,8 @@ namespace EvnoLix
 {
     /// <summary>
     /// Прибор: hot-key trading of one instrument. Buy and sell keys place limit orders at the
-    /// Otstup offsets from the best prices; cancel-last, cancel-all, presets, close and reverse.
+    /// Otstup offsets from the best prices; cancel-last, cancel-all, remove buys or sells, UHU,
+    /// presets, close and reverse.
     /// </summary>
     public partial class FormSAWmain : Form
     {

@@ -584,8 +584,8 @@ namespace EvnoLix
         public void Get_TOTAL_ASKBID(OdbcCommand qu, OdbcCommand cmdS, int stepPoint, bool IsTable, out double ask, out double bid)
         {            
             // IsTable chooses the parameter table quotes; otherwise cmdS, the depth table on the second
-            // connection, is used. Read in ascending price, Get_GlassASKBID gives the best demand
-            // first and the best offer second, so both ways ask is the offer and bid the demand.
+            // connection, is used. On a book read in ascending price Get_GlassASKBID's first out value
+            // is the best demand and its second the best offer, so both ways ask is the offer.
             if (IsTable)
             {
                 Get_TableASKBID(qu, stepPoint, out ask, out bid);
