@@ -341,41 +341,85 @@ namespace Tests
       });
     }
 
+    /// <summary>
+    /// Chart Mix from the launcher (right click on its slot: the saved instruments) on one that is
+    /// not in the table: after its message the window closes, the slot comes back and no worker fails.
+    /// </summary>
     [Fact]
-    public void LVL_CountsTradesPerRoundedPriceLevel()
+    public void ChartMix_OnAMissingInstrumentClosesAndLeavesTheLauncher()
+    {
+      Launch(() =>
+      {
+        Quote("INDA", 100, 101, "0.01");
+        object fault = null;
+        UnhandledExceptionEventHandler died = (o, e) => fault = e.ExceptionObject;
+        AppDomain.CurrentDomain.UnhandledException += died;
+        var f = new FormNEmain();
+        f.Show();
+        var si = SettingsInd.Load();
+        si.FundsCMX[0].ID1 = "INDN"; si.FundsCMX[0].ID2 = "INDA";
+        SettingsInd.Save(si);
+        var item = (ToolStripMenuItem)typeof(FormNEmain).GetField("slot1ToolStripMenuItem2", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+        typeof(FormNEmain).GetMethod("slot1ToolStripMenuItem2_MouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { item, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0) });
+        Until(() => !item.Enabled);
+        Until(() =>
+        {
+          foreach (Form m in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList())
+            m.BeginInvoke(new Action(m.Close));
+          return item.Enabled;
+        });
+        Thread.Sleep(1000);
+        AppDomain.CurrentDomain.UnhandledException -= died;
+        Assert.Null(fault);   // outside the tests a fault on the window's worker ends the program
+        Assert.True(f.Visible);
+        f.Dispose();
+      });
+    }
+
+    [Fact]
+    public void LVL_CountsTradesPerRoundedPriceLevelFromEachSource()
     {
       Launch(() =>
       {
         Quote("INDA", 100, 101, "0.01");
         // Demo rounds the levels to 100 price steps: 1.00.
         Trade("INDA", "Купля", 1, 100, 100.20);
-        Trade("INDA", "Купля", 1, 100, 100.40);
-        Trade("INDA", "Продажа", 1, 100, 100.60);
-        Trade("INDA", "Купля", 1, 100, 101.40);
+        Trade("INDA", "Купля", 1, 200, 100.40);
+        Trade("INDA", "Продажа", 1, 300, 100.60);
+        Trade("INDA", "Купля", 1, 400, 101.40);
         Trade("INDA", "Купля", 1, 900000, 101.00);  // above the volume range
         Trade("INDB", "Купля", 1, 100, 100.00);
-        var d = Dialog<FormLVL>(f => { f.Base_ID = "INDA"; f.Pred_RoundPr = 100; f.Pred_VolMin = 0; f.Pred_VolMax = 1000; f.Base_TimeRefresh = 1; f.ORT_VRT = true; f.VIS_LIN = true; });
-        var s = SettingsLVL.Load();
-        while (s.GetFundsList().Count <= 10) s.GetFundsList().Add(new LVLData());
-        var f1 = s.Funds[1];
-        f1.Base_ID = d.Base_ID; f1.Pred_RoundPr = d.Pred_RoundPr; f1.Pred_VolMin = d.Pred_VolMin; f1.Pred_VolMax = d.Pred_VolMax; f1.Base_TimeRefresh = d.Base_TimeRefresh;
-        f1.ORT_HZT = d.ORT_HZT; f1.ORT_VRT = d.ORT_VRT; f1.VIS_BAR = d.VIS_BAR; f1.VIS_LIN = d.VIS_LIN;
-        SettingsLVL.Save(s);
-        FormLVLmain w = null;
-        var t = Run(() => { w = new FormLVLmain { LVL_ENUM = 1 }; Assert.True(w.TEST(1)); w.Start(); return w; });
-        Wait<FormLVLmain>();
-        var points = (System.Collections.ArrayList)Get(w, "PointsPr");
-        Until(() => points.Count == 2 && ((LVLpoint)points[1]).Value == 1);
-        var p = points.Cast<LVLpoint>().ToArray();
-        Assert.Equal(new[] { 100.0, 2, 0 }, new[] { p[0].Price, p[0].Value, p[0].ValueS });
-        Assert.Equal(new[] { 101.0, 1, -1 }, new[] { p[1].Price, p[1].Value, p[1].ValueS });
-        Assert.Equal("INDA  | LVL 2", w.Text);
-        // Prices upwards, drawn as lines: the buy line runs through (2, 100) and (1, 101).
-        var pane = ((ZedGraph.ZedGraphControl)Get(w, "zg1")).GraphPane;
-        Until(() => pane.CurveList.Count == 2 && pane.CurveList[0].Points.Count == 2 && pane.CurveList[0].Points[1].X == 1);
-        Assert.IsType<ZedGraph.LineItem>(pane.CurveList[0]);
-        Assert.Equal(new[] { 2.0, 100, 1, 101 }, new[] { pane.CurveList[0].Points[0].X, pane.CurveList[0].Points[0].Y, pane.CurveList[0].Points[1].X, pane.CurveList[0].Points[1].Y });
-        Close(w, t);
+        // Price, count and sells of each level: by side, all trades in one count, summed volume.
+        var sources = new (Action<FormLVL> set, double[] levels)[]
+        {
+          (f => f.SRC_SDE = true, new[] { 100.0, 2, 0, 101, 1, -1 }),
+          (f => f.SRC_ALL = true, new[] { 100.0, 2, 0, 101, 2, 0 }),
+          (f => f.SRC_VOL = true, new[] { 100.0, 300, 0, 101, 700, 0 }),
+        };
+        foreach (var src in sources)
+        {
+          var d = Dialog<FormLVL>(f => { f.Base_ID = "INDA"; f.Pred_RoundPr = 100; f.Pred_VolMin = 0; f.Pred_VolMax = 1000; f.Base_TimeRefresh = 1; f.ORT_VRT = true; f.VIS_LIN = true; src.set(f); });
+          var s = SettingsLVL.Load();
+          while (s.GetFundsList().Count <= 10) s.GetFundsList().Add(new LVLData());
+          var f1 = s.Funds[1];
+          f1.Base_ID = d.Base_ID; f1.Pred_RoundPr = d.Pred_RoundPr; f1.Pred_VolMin = d.Pred_VolMin; f1.Pred_VolMax = d.Pred_VolMax; f1.Base_TimeRefresh = d.Base_TimeRefresh;
+          f1.ORT_HZT = d.ORT_HZT; f1.ORT_VRT = d.ORT_VRT; f1.VIS_BAR = d.VIS_BAR; f1.VIS_LIN = d.VIS_LIN;
+          f1.SRC_ALL = d.SRC_ALL; f1.SRC_SDE = d.SRC_SDE; f1.SRC_VOL = d.SRC_VOL;
+          SettingsLVL.Save(s);
+          FormLVLmain w = null;
+          var t = Run(() => { w = new FormLVLmain { LVL_ENUM = 1 }; Assert.True(w.TEST(1)); w.Start(); return w; });
+          Wait<FormLVLmain>();
+          var points = (System.Collections.ArrayList)Get(w, "PointsPr");
+          Until(() => ((LVLpoint[])points.ToArray(typeof(LVLpoint))).SelectMany(p => new[] { p.Price, p.Value, p.ValueS }).SequenceEqual(src.levels));
+          Assert.Equal("INDA  | LVL 2", w.Text);
+          // Prices upwards, drawn as lines: the buy line runs through (count, 100) and (count, 101).
+          var pane = ((ZedGraph.ZedGraphControl)Get(w, "zg1")).GraphPane;
+          var want = new[] { src.levels[1], 100, src.levels[4], 101 };
+          Until(() => pane.CurveList.Count == 2 && pane.CurveList[0].Points.Count == 2 && pane.CurveList[0].Points[1].X == want[2]);
+          Assert.IsType<ZedGraph.LineItem>(pane.CurveList[0]);
+          Assert.Equal(want, new[] { pane.CurveList[0].Points[0].X, pane.CurveList[0].Points[0].Y, pane.CurveList[0].Points[1].X, pane.CurveList[0].Points[1].Y });
+          Close(w, t);
+        }
       });
     }
   }

@@ -312,6 +312,7 @@ namespace EvnoLix
                 connection.Close();
                 connection = null;
                 Close();
+                return;
             }
             if (Demo == false && ForSale == false)
             {

@@ -63,6 +63,7 @@ namespace EvnoLix
 		public bool STARTall = true;
 		public int LVL_ENUM;											//Слот настроек окна
 		private bool ORT_VRT, VIS_LIN;									//Цены по вертикали, линии вместо столбцов
+		private bool SRC_ALL, SRC_VOL;									//Все сделки одним счетом, сумма объема
 		private GraphPane myPane;
 
 		#endregion
@@ -140,6 +141,8 @@ namespace EvnoLix
 			this.TopMost = st.SYS_FRM_TOPMOST;
 			this.ORT_VRT = st.ORT_VRT;
 			this.VIS_LIN = st.VIS_LIN;
+			this.SRC_ALL = st.SRC_ALL;
+			this.SRC_VOL = st.SRC_VOL;
 			this.Text = Base_ID + "  | LVL " + (lc_ENUM + 1);
 			bool ExtTST;
 			TEST(out ExtTST);
@@ -288,6 +291,9 @@ namespace EvnoLix
 					while (myReader13.Read())
 					{
 						NewPoint = true;
+						// All trades and volume go into one count (Value); by side, sells go into ValueS.
+						double add = SRC_VOL ? myReader13.GetDouble(3) : 1;
+						bool buy = SRC_ALL || SRC_VOL || myReader13.GetString(5) == "Купля";
 						price = myReader13.GetDouble(4);
 						// Snaps the price to the nearest multiple of Pred_RoundPr price steps.
 						// With a step of 0.01 and Pred_RoundPr 5, a price of 151.37 gives 151.37 /
@@ -303,10 +309,10 @@ namespace EvnoLix
 						{
 							if (Cur.Price == price)
 							{
-								if (myReader13.GetString(5) == "Купля")
-									Cur.Value = Cur.Value + 1;
+								if (buy)
+									Cur.Value = Cur.Value + add;
 								else
-									Cur.ValueS = Cur.ValueS - 1;
+									Cur.ValueS = Cur.ValueS - add;
 								NewPoint = false;
 							}
 
@@ -315,10 +321,10 @@ namespace EvnoLix
 						{
 							LVLpoint NewPoint1 = new LVLpoint();
 							NewPoint1.Price = price;
-							if (myReader13.GetString(5) == "Купля")
-								NewPoint1.Value = 1;
+							if (buy)
+								NewPoint1.Value = add;
 							else
-								NewPoint1.ValueS = -1;
+								NewPoint1.ValueS = -add;
 							PointsPr.Add(NewPoint1);
 						}
 						// The last id read becomes the lower bound of the next query. Each trade
