@@ -75,7 +75,8 @@ namespace ChartsFrameSet
 		{			
 			if (_FastLayerMode == FastLayerMode.Auto) // no changes to FastLayerMode
 				_Buf.FastLayerEnabled = true;
-			_Control.Invalidate(r);
+			// A null region stands for the whole area; mono's Invalidate(Region) throws on it.
+			if (r == null) _Control.Invalidate(_Control.ClientRectangle, false); else _Control.Invalidate(r);
 			_Control.Update();
 		}
 

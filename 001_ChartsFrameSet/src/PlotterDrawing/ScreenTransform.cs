@@ -32,12 +32,12 @@ namespace PlotterDrawing
 		{
 			// Time gaps reported by the axis callback are skipped, so the span counts only ticks
 			// outside the gaps.
-			return this._XAxis.TimeAxis.TimeGapInfoCallback.AddTicks(dt, addedTicksWithoutGap.Ticks);
+			return (this._XAxis.TimeAxis.TimeGapInfoCallback ?? new DefaultTimeGapInfo()).AddTicks(dt, addedTicksWithoutGap.Ticks);
 		}
 
 		public TimeSpan DiffDicks(DateTime dtStart, DateTime dtEnd)
 		{
-			return new TimeSpan(this._XAxis.TimeAxis.TimeGapInfoCallback.DiffTicks(dtStart, dtEnd));
+			return new TimeSpan((this._XAxis.TimeAxis.TimeGapInfoCallback ?? new DefaultTimeGapInfo()).DiffTicks(dtStart, dtEnd));
 		}
 
 		public DateTime MinXVal { get {return this._TS.MinTime; } }
