@@ -18,6 +18,11 @@ namespace EvnoLix
         /// Each property converts between int and the NumericUpDown decimal. The setter throws if
         /// the value is outside the control's range, and the getter truncates any fraction.
         /// </summary>
+        public string BRCompanyID
+        {
+            set { textBoxID.Text = value; }
+            get { return textBoxID.Text; }
+        }
         public int BRLot
         {
             set { numericUpDownLotCountBR.Value = (decimal)value; }

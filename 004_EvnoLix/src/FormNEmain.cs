@@ -138,6 +138,17 @@ namespace EvnoLix
             if (Demo) { ForSale = false; }
         }
 
+        /// <summary>
+        /// Runs a module window in its own message loop on its thread in place of ShowDialog, whose
+        /// modal loop under mono disables every window of the process, the launcher too. The
+        /// modules set DialogResult when they close.
+        /// </summary>
+        static DialogResult RunModule(Form f)
+        {
+            Application.Run(f);
+            return f.DialogResult;
+        }
+
         private void FormNEmain_Load(object sender, EventArgs e)
         {
             SettingsNE SESETTINGS = SettingsNE.Load();
@@ -736,21 +747,34 @@ namespace EvnoLix
                     SettingsInd.Save(SIND);
                 }
 
-                {
-                    // The trading windows take the terminal's folder, mode and TRI/TRO files from
-                    // config.xml, so what is set here goes there too.
-                    Settings SETTINGS = Settings.Load();
-                    SETTINGS.Qpath = SESETTINGS.Qpath;
-                    SETTINGS.STr_API = SESETTINGS.STr_API;
-                    SETTINGS.STr_File = SESETTINGS.STr_File;
-                    SETTINGS.TRIFileNameQ1 = SESETTINGS.TRIFileNameQ1;
-                    SETTINGS.TROFileNameQ1 = SESETTINGS.TROFileNameQ1;
-                    SETTINGS.TRIFileNameQ2 = SESETTINGS.TRIFileNameQ2;
-                    SETTINGS.TROFileNameQ2 = SESETTINGS.TROFileNameQ2;
-                    Settings.Save(SETTINGS);
-                }
+                SetsToConfig(SESETTINGS);
 
             }
+        }
+
+        /// <summary>
+        /// The trading windows and U-bot take the terminal's folder, mode, TRI/TRO files and the
+        /// accounts from config.xml, so what Accounts/Connection and Set import save goes there too.
+        /// </summary>
+        private void SetsToConfig(SettingsNE SESETTINGS)
+        {
+            Settings SETTINGS = Settings.Load();
+            SETTINGS.Qpath = SESETTINGS.Qpath;
+            SETTINGS.STr_API = SESETTINGS.STr_API;
+            SETTINGS.STr_File = SESETTINGS.STr_File;
+            SETTINGS.TRIFileNameQ1 = SESETTINGS.TRIFileNameQ1;
+            SETTINGS.TROFileNameQ1 = SESETTINGS.TROFileNameQ1;
+            SETTINGS.TRIFileNameQ2 = SESETTINGS.TRIFileNameQ2;
+            SETTINGS.TROFileNameQ2 = SESETTINGS.TROFileNameQ2;
+            SETTINGS.AccountM = SESETTINGS.AccountM;
+            SETTINGS.ClientCodeM = SESETTINGS.ClientCodeM;
+            SETTINGS.AccountF = SESETTINGS.AccountF;
+            SETTINGS.ClientCodeF = SESETTINGS.ClientCodeF;
+            SETTINGS.AccountD1 = SESETTINGS.AccountD1;
+            SETTINGS.ClientCodeD1 = SESETTINGS.ClientCodeD1;
+            SETTINGS.AccountD2 = SESETTINGS.AccountD2;
+            SETTINGS.ClientCodeD2 = SESETTINGS.ClientCodeD2;
+            Settings.Save(SETTINGS);
         }
 
         private void funcToolStripMenuItem_Click(object sender, EventArgs e)
@@ -850,6 +874,7 @@ namespace EvnoLix
         {
             FormBRset f = new FormBRset();
             SettingsNE SESETTINGS = SettingsNE.Load();
+            f.BRCompanyID = SESETTINGS.Funds[0].BRCompanyID;
             f.BRLot = SESETTINGS.Funds[0].BRcountLots;
             f.BRspred = SESETTINGS.Funds[0].BRSpred;
             f.BRUxod = SESETTINGS.Funds[0].BRUxod;
@@ -859,6 +884,7 @@ namespace EvnoLix
             //--
             if (f.ShowDialog() == DialogResult.OK)
             {
+                SESETTINGS.Funds[0].BRCompanyID = f.BRCompanyID;
                 SESETTINGS.Funds[0].BRcountLots = f.BRLot;
                 SESETTINGS.Funds[0].BRSpred = f.BRspred;
                 SESETTINGS.Funds[0].BRUxod = f.BRUxod;
@@ -1109,7 +1135,7 @@ namespace EvnoLix
             SIND.Funds[0].Test = Demo;
             SettingsInd.Save(SIND);
 
-            // Each indicator window runs ShowDialog on its own background thread, so it never
+            // Each indicator window runs its own message loop on a background thread, so it never
             // blocks the launcher and does not keep the process alive on exit.
             thread = new Thread(threadDelegate);
             thread.IsBackground = true;
@@ -1154,7 +1180,7 @@ namespace EvnoLix
                 }
             }
 
-            fInd.ShowDialog();
+            RunModule(fInd);
         }
 
         private void IndexSvodToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1201,7 +1227,7 @@ namespace EvnoLix
                 }
             }
 
-            fnSv.ShowDialog();
+            RunModule(fnSv);
         }
 
         /// <summary>
@@ -1241,7 +1267,7 @@ namespace EvnoLix
                     LocTrio = true;
                 }
             }
-            fiTrio.ShowDialog();
+            RunModule(fiTrio);
         }
 
         private void nastrTrioToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1563,7 +1589,7 @@ namespace EvnoLix
                     m.Size = new Size(SIND.FundsV2[lc_ENUM].TWOSVYsize, SIND.FundsV2[lc_ENUM].TWOSVXsize);
 
                     // The slot is released only when the window returns OK.
-                    if (m.ShowDialog() == DialogResult.OK)
+                    if (RunModule(m) == DialogResult.OK)
                     {
                         V2_BLOCK(false, lc_ENUM);
                         return;
@@ -1594,7 +1620,7 @@ namespace EvnoLix
                 ff.Location = new Point(SIND.FundsV2[lc_ENUM].TWOSVXpoint, SIND.FundsV2[lc_ENUM].TWOSVYpoint);
                 ff.Size = new Size(SIND.FundsV2[lc_ENUM].TWOSVYsize, SIND.FundsV2[lc_ENUM].TWOSVXsize);
 
-                if (ff.ShowDialog() == DialogResult.OK)
+                if (RunModule(ff) == DialogResult.OK)
                 {
                     V2_BLOCK(false, lc_ENUM);
                 }
@@ -1674,7 +1700,7 @@ namespace EvnoLix
                         LocSpred = true;
                     }
                 }
-                f.ShowDialog();
+                RunModule(f);
             }
         }
 
@@ -1732,7 +1758,7 @@ namespace EvnoLix
                     }
                 }
 
-                fInWu.ShowDialog();
+                RunModule(fInWu);
             }
 
         }
@@ -1966,7 +1992,7 @@ namespace EvnoLix
                     m.CMX = SIND.FundsCMX[lc_ENUM];
 
                     // Both dialog results release the slot.
-                    if (m.ShowDialog() == DialogResult.OK)
+                    if (RunModule(m) == DialogResult.OK)
                     {
                         CMX_BLOCK(false, lc_ENUM);
                         return;
@@ -2002,7 +2028,7 @@ namespace EvnoLix
                 m.CMX_ENUM = lc_ENUM;
                 m.CMX = SIND.FundsCMX[lc_ENUM];
 
-                if (m.ShowDialog() == DialogResult.OK)
+                if (RunModule(m) == DialogResult.OK)
                 {
                     CMX_BLOCK(false, lc_ENUM);
                     return;
@@ -2103,7 +2129,7 @@ namespace EvnoLix
                         GD.ENID_ADD(fl.Base_ID);
 
                         flm.Start();
-                        if (flm.ShowDialog() == DialogResult.OK)
+                        if (RunModule(flm) == DialogResult.OK)
                         {
                             LVL_BLOCK(false, lc_ENUM);
                             return;
@@ -2131,7 +2157,7 @@ namespace EvnoLix
                 if (flm.TEST(lc_ENUM))
                 {
                     flm.Start();
-                    if (flm.ShowDialog() == DialogResult.OK)
+                    if (RunModule(flm) == DialogResult.OK)
                     {
                         LVL_BLOCK(false, lc_ENUM);
                         return;
@@ -2364,7 +2390,7 @@ namespace EvnoLix
                 f_MON.buttonP6.Enabled = false;
             }
             
-            if (f_MON.ShowDialog() == DialogResult.OK)
+            if (RunModule(f_MON) == DialogResult.OK)
             {
                 
                 try
@@ -2445,7 +2471,7 @@ namespace EvnoLix
             if (SESETTINGS.F_IDVREG) { f_MON1.textBoxID.CharacterCasing = CharacterCasing.Upper; }else{f_MON1.textBoxID.CharacterCasing = CharacterCasing.Normal;}
 
 
-            if (f_MON1.ShowDialog() == DialogResult.OK)
+            if (RunModule(f_MON1) == DialogResult.OK)
             {
                 
                 try
@@ -2525,7 +2551,7 @@ namespace EvnoLix
             
             if (SESETTINGS.F_IDVREG) { f_MON2.textBoxID.CharacterCasing = CharacterCasing.Upper; }else{f_MON2.textBoxID.CharacterCasing = CharacterCasing.Normal;}
 
-            if (f_MON2.ShowDialog() == DialogResult.OK)
+            if (RunModule(f_MON2) == DialogResult.OK)
             {
                 
                 try
@@ -2577,7 +2603,7 @@ namespace EvnoLix
             if (SESETTINGS.F_IDVREG) { f_SHL.textBoxID.CharacterCasing = CharacterCasing.Upper; }else{f_SHL.textBoxID.CharacterCasing = CharacterCasing.Normal;}
 
 
-            if (f_SHL.ShowDialog() == DialogResult.OK)
+            if (RunModule(f_SHL) == DialogResult.OK)
             {
                 
                 try
@@ -2679,7 +2705,7 @@ namespace EvnoLix
             if (SESETTINGS.F_IDVREG) { f_PRB.textBoxID.CharacterCasing = CharacterCasing.Upper; }else{f_PRB.textBoxID.CharacterCasing = CharacterCasing.Normal;}
 
 
-            if (f_PRB.ShowDialog() == DialogResult.OK)
+            if (RunModule(f_PRB) == DialogResult.OK)
             {
                 
                 try
@@ -2725,7 +2751,7 @@ namespace EvnoLix
             f_NUK.clientCodeD2 = clientCodeD2;
 
 
-            if (f_NUK.ShowDialog() == DialogResult.OK)
+            if (RunModule(f_NUK) == DialogResult.OK)
             {
                 
                 try
@@ -2767,7 +2793,7 @@ namespace EvnoLix
             f_ORD.AccountD2 = AccountD2;
             f_ORD.clientCodeD2 = clientCodeD2;
 
-            if (f_ORD.ShowDialog() == DialogResult.OK)
+            if (RunModule(f_ORD) == DialogResult.OK)
             {
                 
                 try
@@ -2799,7 +2825,7 @@ namespace EvnoLix
 
             FormUBTmain f_UBT = new FormUBTmain();
 
-            if (f_UBT.ShowDialog() == DialogResult.OK)
+            if (RunModule(f_UBT) == DialogResult.OK)
             {
                 try
                 {
@@ -2854,7 +2880,7 @@ namespace EvnoLix
 
             if (SESETTINGS.F_IDVREG) { f_MAN.textBoxID.CharacterCasing = CharacterCasing.Upper; }else{f_MAN.textBoxID.CharacterCasing = CharacterCasing.Normal;}
 
-            if (f_MAN.ShowDialog() == DialogResult.OK)
+            if (RunModule(f_MAN) == DialogResult.OK)
             {
                 try
                 {
@@ -2888,12 +2914,14 @@ namespace EvnoLix
         }
 
         /// <summary>
-        /// The alarm stopped itself (its instruments could not be read): the button shows it off.
+        /// The alarm stopped itself (its instruments could not be read): it is left as Alarm OFF
+        /// leaves it, so the next Alarm ON starts it again, and the button shows it off.
         /// </summary>
         private void AlarmaStop(object sender, bool stopAlarma)
         {
             try
             {
+                clAlam.StopAlarma();
                 AlarmaEnabled = false;
                 button4.Text = "Alarm OFF";
                 button4.ForeColor = System.Drawing.Color.Black;
@@ -3785,6 +3813,7 @@ namespace EvnoLix
                             SESETTINGS.STr_File = fch.STr_File;
                             SettingsNE.Save(SESETTINGS);
                         }
+                        SetsToConfig(SESETTINGS);
                         
                         MessageBox.Show("Настройка выполнена успешно.", " ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.ServiceNotification);
                     }

@@ -177,7 +177,7 @@ namespace EvnoLix
             // FormORD
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(626, 300);
             this.Controls.Add(this.listViewOrders);
             this.Controls.Add(this.panelTop);

@@ -240,7 +240,7 @@ namespace EvnoLix
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(190, 212);
+            this.ClientSize = new System.Drawing.Size(190, 232);
             this.ControlBox = false;
             this.Controls.Add(this.numericUpDownM2_SPRD);
             this.Controls.Add(this.label1);

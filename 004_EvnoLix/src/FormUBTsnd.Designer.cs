@@ -104,7 +104,7 @@ namespace EvnoLix
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(246, 152);
+            this.ClientSize = new System.Drawing.Size(246, 172);
             this.ControlBox = false;
             this.Controls.Add(this.checkBoxSND_MM_enabled);
             this.Controls.Add(this.textBoxSND_MM_path);

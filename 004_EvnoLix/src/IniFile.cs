@@ -6,7 +6,8 @@ using System.Text;
 namespace EvnoLix
 {
     /// <summary>
-    /// INI-файл: запись ключа в секцию (как WritePrivateProfileString).
+    /// INI-файл: запись ключа в секцию (как WritePrivateProfileString), в кодировке терминала
+    /// windows-1251, без BOM.
     /// </summary>
     public class IniFile
     {
@@ -19,7 +20,7 @@ namespace EvnoLix
 
         public void IniWriteValue(string Section, string Key, string Value)
         {
-            List<string> lines = File.Exists(path) ? new List<string>(File.ReadAllLines(path, Encoding.Default)) : new List<string>();
+            List<string> lines = File.Exists(path) ? new List<string>(File.ReadAllLines(path, Encoding.GetEncoding(1251))) : new List<string>();
             int sec = lines.FindIndex(l => string.Equals(l.Trim(), "[" + Section + "]", StringComparison.OrdinalIgnoreCase));
             if (sec < 0)
             {
@@ -39,7 +40,7 @@ namespace EvnoLix
                     lines.Insert(end, Key + "=" + Value);
                 }
             }
-            File.WriteAllLines(path, lines.ToArray(), Encoding.Default);
+            File.WriteAllLines(path, lines.ToArray(), Encoding.GetEncoding(1251));
         }
     }
 }
