@@ -8,6 +8,7 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
 using System.Threading;
+using System.Windows.Forms;
 using EvnoLix;
 using Xunit;
 
@@ -71,8 +72,8 @@ namespace Tests
       });
     }
 
-    // Saves what the dialog saves for ID1 and the first address, then presses Alarm ON.
-    static object Start(Peer pop, Peer smtp, string password, DateTime begin, DateTime end)
+    // Saves what the dialog saves for ID1 and the first address.
+    static void Save(Peer pop, Peer smtp, string password, DateTime begin, DateTime end, string id = Code)
     {
       var s = SettingsNE.Load();
       var f = s.Funds[0];
@@ -82,11 +83,17 @@ namespace Tests
       f.ALadressFrom = "desk@alarm.test";
       f.ALlogin = password;
       f.ALadressTo1 = "trader@alarm.test";
-      f.ALID1 = Code;
+      f.ALID1 = id;
       f.ALIDon1 = true;
       f.ALtimeBegin = begin;
       f.ALtimeEnd = end;
       SettingsNE.Save(s);
+    }
+
+    // Saves the settings, then presses Alarm ON.
+    static object Start(Peer pop, Peer smtp, string password, DateTime begin, DateTime end)
+    {
+      Save(pop, smtp, password, begin, end);
       object alarm = Activator.CreateInstance(typeof(SettingsNE).Assembly.GetType("EvnoLix.ClassAlarma"), true);
       alarm.GetType().GetMethod("StartAlarma").Invoke(alarm, null);
       return alarm;
@@ -142,6 +149,45 @@ namespace Tests
         {
           Stop(alarm);
           pop.Stop(); smtp.Stop();
+          Db.Sql("delete from эмитенты where код_бумаги = ?", Code);
+        }
+      }
+    }
+
+    // The launcher's Alarm button: on an instrument it cannot read the alarm stops itself and the
+    // button shows it off; Alarm ON with a good instrument then mails.
+    [Fact]
+    public void LauncherAlarmMailsAgainAfterItStoppedItself()
+    {
+      using (new WorkDir())
+      {
+        Seed();
+        Peer pop = Pop(), smtp = Smtp();
+        Save(pop, smtp, "pw", DateTime.Today, DateTime.Today, "NOSUCHID");
+        var f = new FormNEmain();
+        f.Show();
+        var b = (Button)typeof(FormNEmain).GetField("button4", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+        object alarm = typeof(FormNEmain).GetField("clAlam", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+        try
+        {
+          b.PerformClick();
+          for (int i = 0; i < 500 && b.Text != "Alarm OFF"; i++)
+          {
+            foreach (Form m in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList())
+              m.BeginInvoke(new Action(m.Close));
+            Application.DoEvents();
+            Thread.Sleep(20);
+          }
+          Assert.Equal("Alarm OFF", b.Text);
+          Save(pop, smtp, "pw", DateTime.Today, DateTime.Today);
+          b.PerformClick();
+          Assert.True(Mailed(smtp));
+        }
+        finally
+        {
+          Stop(alarm);
+          pop.Stop(); smtp.Stop();
+          f.Dispose();
           Db.Sql("delete from эмитенты where код_бумаги = ?", Code);
         }
       }

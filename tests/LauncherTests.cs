@@ -74,6 +74,40 @@ namespace Tests
       }
     }
     /// <summary>
+    /// The account set under Accounts/Connection reaches U-bot as Bots → U-bot starts it (FORTS,
+    /// U-bot's default account set).
+    /// </summary>
+    [Fact]
+    public void UbotGetsTheAccountSetUnderConnection()
+    {
+      using (var w = new WorkDir())
+      {
+        var f = new FormNEmain();
+        f.Show();
+        var t = new Timer { Interval = 200 };
+        t.Tick += (s, e) =>
+        {
+          FormOptions o = Application.OpenForms.OfType<FormOptions>().FirstOrDefault();
+          if (o == null) return;
+          t.Stop();
+          o.UserNameForts = "SPBFUT00H18";
+          o.ClientCodeForts = "H18CODE";
+          o.DialogResult = DialogResult.OK;
+        };
+        t.Start();
+        Field<ToolStripMenuItem>(f, "accountsConnectionToolStripMenuItem").PerformClick();
+        var item = Field<ToolStripMenuItem>(f, "ubotToolStripMenuItem");
+        item.PerformClick();
+        Until(() => Application.OpenForms.OfType<FormUBTmain>().Any(x => x.Visible));
+        FormUBTmain u = Application.OpenForms.OfType<FormUBTmain>().First();
+        Assert.Equal("SPBFUT00H18", u.UBT.Account);
+        Assert.Equal("H18CODE", u.UBT.ClientCode);
+        u.Invoke(new Action(u.Close));
+        Until(() => item.Enabled);
+        f.Dispose();
+      }
+    }
+    /// <summary>
     /// The Alarm button on an instrument that is not in the database: the alarm stops itself
     /// (after its message) and the button shows it off again.
     /// </summary>
