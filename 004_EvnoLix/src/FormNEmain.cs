@@ -139,13 +139,17 @@ namespace EvnoLix
         }
 
         /// <summary>
-        /// Runs a module window in its own message loop on its thread in place of ShowDialog, whose
-        /// modal loop under mono disables every window of the process, the launcher too. The
-        /// modules set DialogResult when they close.
+        /// In place of ShowDialog on a module's thread: the window is shown on the launcher's thread
+        /// and the module's thread waits until it closes. Under mono a modal loop disables every
+        /// window of the process, and windows of two message loops crash mono's shared mouse-hover
+        /// timer. The modules set DialogResult when they close.
         /// </summary>
-        static DialogResult RunModule(Form f)
+        DialogResult RunModule(Form f)
         {
-            Application.Run(f);
+            ManualResetEvent closed = new ManualResetEvent(false);
+            f.FormClosed += delegate { closed.Set(); };
+            Invoke(new MethodInvoker(f.Show));
+            closed.WaitOne();
             return f.DialogResult;
         }
 
@@ -1135,7 +1139,7 @@ namespace EvnoLix
             SIND.Funds[0].Test = Demo;
             SettingsInd.Save(SIND);
 
-            // Each indicator window runs its own message loop on a background thread, so it never
+            // Each indicator window is started from a background thread, so it never
             // blocks the launcher and does not keep the process alive on exit.
             thread = new Thread(threadDelegate);
             thread.IsBackground = true;
