@@ -14,15 +14,15 @@ namespace EvnoLix
             InitializeComponent();
         }
 
-        /// <summary>
-        /// Each property converts between int and the NumericUpDown decimal. The setter throws if
-        /// the value is outside the control's range, and the getter truncates any fraction.
-        /// </summary>
         public string BRCompanyID
         {
             set { textBoxID.Text = value; }
             get { return textBoxID.Text; }
         }
+        /// <summary>
+        /// Each property converts between int and the NumericUpDown decimal. The setter throws if
+        /// the value is outside the control's range, and the getter truncates any fraction.
+        /// </summary>
         public int BRLot
         {
             set { numericUpDownLotCountBR.Value = (decimal)value; }
