@@ -28,7 +28,10 @@ namespace Tests
       Db.Sql("insert into эмитенты (id, предложение, спрос, код_бумаги, код_класса, шаг_цены) values (?, ?, ?, ?, ?, ?)", 9101, 100.05, 100.00, "KLS1", "TQBR", "0.01");
     }
 
-    /// <summary>config.xml in the working directory: Q1 on this machine's database and w.Tri.</summary>
+    /// <summary>
+    /// config.xml in the working directory: Q1 on this machine's database and w.Tri; no key is bound,
+    /// so the window takes the engine's defaults (arrows, Escape, Space).
+    /// </summary>
     static void Config(WorkDir w, Action<CompanyData> set)
     {
       var s = Settings.Load();
@@ -40,8 +43,6 @@ namespace Tests
       k.ModeHand = true;
       k.CountLots = 2;
       k.otstup = 3;
-      k.KSell = Keys.Up; k.KBuy = Keys.Down; k.KSellDob = Keys.Right; k.KBuyDob = Keys.Left;
-      k.KCancel = Keys.Escape; k.KCanAll = Keys.Space;
       set(k);
       Settings.Save(s);
     }
@@ -120,6 +121,27 @@ namespace Tests
           Assert.Contains("SECCODE=KLS1;", l[2]);
           Assert.Contains("ACTION=KILL_ALL_ORDERS;", l[2]);
           Assert.Equal("KLS1", Settings.Load().Funds[0].CompanyID);
+        }
+        finally { Clean(); }
+      }
+    }
+
+    /// <summary>On fresh settings the BUY button orders as its key would.</summary>
+    [Fact]
+    public void BuyButtonOrdersOnFreshSettings()
+    {
+      using (var w = new WorkDir())
+      {
+        Instrument();
+        Config(w, k => { });
+        try
+        {
+          Run(true, f =>
+          {
+            f.Start();
+            ((Button)typeof(FormMain).GetField("buttonBuy1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).PerformClick();
+          });
+          Assert.Contains("ACTION=NEW_ORDER; OPERATION=B; PRICE=100.03; QUANTITY=2;", Lines(w).Single());
         }
         finally { Clean(); }
       }

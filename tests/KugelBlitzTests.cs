@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests
 {
-  // KugelBlitz (FormNUK, UserControlNUKE) in file mode against the database; instruments NUKA..NUKC.
+  // KugelBlitz (FormNUK, UserControlNUKE) in file mode against the database; instruments NUKA..NUKE.
   public class KugelBlitzTests
   {
     // One instrument of class TQBR, step 0.01, with its book, its position and (if last > 0) a trade.
@@ -130,6 +130,60 @@ namespace Tests
         finally { uc.START(); }
         Assert.False(uc.FLG_IsStart);
         Clean("NUKB");
+      }
+    }
+
+    // Through the window's menu: a second tab for another instrument, set in its settings dialog to
+    // an internal trailing stop. Both tabs show their own stops, the second trails the price, and
+    // configNUK.xml keeps both tabs.
+    [Fact]
+    public void SecondTabThroughItsSettings()
+    {
+      using (var w = new WorkDir())
+      {
+        Instrument(9204, "NUKD", 100.50, 100.40, 2, 0);
+        Instrument(9205, "NUKE", 60.00, 59.90, 1, 0);
+        Config(w, new CompanyDataNUK { ID = "NUKD" });
+        var f = new FormNUK { Demo = true, AccountMMVB = "L01", clientCodeMMVB = "C7" };
+        f.Show();
+        TabControl tabs = f.Controls.OfType<TabControl>().Single();
+        Func<string, ToolStripItem> menu = t => f.MainMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text == t);
+        Func<TabPage, string, string> shows = (p, v) =>
+        {
+          for (int i = 0; i < 60 && p.Controls.OfType<Label>().Single().Text != v; i++) { Application.DoEvents(); Thread.Sleep(50); }
+          return p.Controls.OfType<Label>().Single().Text;
+        };
+        try
+        {
+          ((Button)On(tabs.TabPages[0], "Start")).PerformClick();
+          Assert.Contains("STOPPRICE=100.35;", Line(w, "NEW_STOP_ORDER", "SECCODE=NUKD"));
+          menu("Добавить").PerformClick();
+          TabPage tab = tabs.TabPages[1];
+          tab.Controls.OfType<TextBox>().Single().Text = "NUKE";
+          var timer = new System.Windows.Forms.Timer { Interval = 200 };
+          timer.Tick += (o, e) =>
+          {
+            var d = Application.OpenForms.OfType<FormBlitzSets>().FirstOrDefault();
+            if (d == null) return;
+            timer.Stop();
+            d.MODE_INT = true; d.STOP_TrailStat = true;
+            d.AcceptButton.PerformClick();
+          };
+          timer.Start();
+          menu("Настройки").PerformClick();
+          ((Button)On(tab, "Start")).PerformClick();
+          Assert.Equal("100.35", shows(tabs.TabPages[0], "100.35"));
+          Assert.Equal("59.85", shows(tab, "59.85"));
+          Db.Sql("update эмитенты set предложение = 60.20, спрос = 60.10 where id = 9205");
+          Assert.Equal("60.05", shows(tab, "60.05"));
+          Assert.DoesNotContain("SECCODE=NUKE", File.ReadAllText(w.Tri));
+        }
+        finally { f.Close(); }
+        CompanyDataNUK[] saved = SettingsNUK.Load().Funds;
+        Assert.Equal(new[] { "NUKD", "NUKE" }, saved.Select(x => x.ID));
+        Assert.True(saved[1].MODE_INT && saved[1].STOP_TrailStat);
+        Clean("NUKD");
+        Clean("NUKE");
       }
     }
 

@@ -220,6 +220,76 @@ namespace EvnoLix
             catch { }
         }
 
+        /// <summary>
+        /// A new tab for another instrument, with CompanyDataNUK's defaults; it is saved at once.
+        /// </summary>
+        private void addToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            CompanyDataNUK NUK = new CompanyDataNUK();
+            sets.GetFundsList().Add(NUK);
+            TAB_ADD(NUK, NUKE.Count);
+            tabControlNUK.SelectedIndex = NUKE.Count - 1;
+            SaveContent();
+        }
+
+        /// <summary>
+        /// Removes the chosen tab (its engine stopped first) but never the last one; the tabs after
+        /// it move down one, and their buttons and engine tab numbers follow.
+        /// </summary>
+        private void removeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            int n = tabControlNUK.SelectedIndex;
+            if (n < 0 || NUKE.Count < 2) { return; }
+            if (NUKE[n].FLG_IsStart) { NUKE[n].UnLoad(); }
+            tabControlNUK.TabPages.RemoveAt(n);
+            NUKE.RemoveAt(n); IDs.RemoveAt(n); LVLs.RemoveAt(n); STARTs.RemoveAt(n); STPRs.RemoveAt(n);
+            sets.GetFundsList().RemoveAt(n);
+            for (int i = n; i < NUKE.Count; i++)
+            {
+                NUKE[i].NUK.SYS_GLOB_TabNum = i;
+                foreach (Control c in tabControlNUK.TabPages[i].Controls) { if (c is Button) { c.Tag = i; } }
+            }
+            SaveContent();
+        }
+
+        /// <summary>
+        /// The chosen tab's settings: the BLITZ dialog, with KugelBlitz's own two beside it
+        /// (reverse stays off in Demo). A running tab takes them at once.
+        /// </summary>
+        private void setsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            int n = tabControlNUK.SelectedIndex;
+            if (n < 0) { return; }
+            CompanyDataNUK NUK = NUKE[n].NUK;
+            FormBlitzSets o = new FormBlitzSets();
+            o.Null_Point = NUK.Null_Point;
+            o.STOP_STATUS = NUK.STOP_STATUS; o.STOP_TrailStat = NUK.STOP_TrailStat; o.STOP_CanAll = NUK.STOP_CanAll;
+            o.ORDERS_MODE_ALL = NUK.ORDERS_MODE_ALL; o.ORDERS_MODE_BaS = NUK.ORDERS_MODE_BaS; o.ORDERS_STATUS = NUK.ORDERS_STATUS;
+            o.BLZ_TOP = NUK.BLZ_TOP;
+            o.PRICE_BST = NUK.PRICE_BST; o.PRICE_MID = NUK.PRICE_MID;
+            o.MODE_EXT = NUK.MODE_EXT; o.MODE_INT = NUK.MODE_INT;
+            o.STOP_EXT_RMV = NUK.STOP_EXT_RMV; o.STOP_EXT_OTS = NUK.STOP_EXT_OTS; o.STOP_EXT_CANSTOP = NUK.STOP_EXT_CANSTOP;
+            CheckBox checkBoxSTOP_GET_LTR = new CheckBox { AutoSize = true, Location = new Point(8, 240), Text = "Стоп от последней сделки", Checked = NUK.STOP_GET_LTR };
+            CheckBox checkBoxSTOP_REVERSE = new CheckBox { AutoSize = true, Location = new Point(8, 262), Text = "Переворот по стопу", Checked = NUK.STOP_REVERSE, Enabled = !Demo };
+            o.Controls.Add(checkBoxSTOP_GET_LTR);
+            o.Controls.Add(checkBoxSTOP_REVERSE);
+            o.ClientSize = new Size(o.ClientSize.Width, 286);
+            if (o.ShowDialog() == DialogResult.OK)
+            {
+                NUK.Null_Point = o.Null_Point;
+                NUK.STOP_STATUS = o.STOP_STATUS; NUK.STOP_TrailStat = o.STOP_TrailStat; NUK.STOP_CanAll = o.STOP_CanAll;
+                NUK.ORDERS_MODE_ALL = o.ORDERS_MODE_ALL; NUK.ORDERS_MODE_BaS = o.ORDERS_MODE_BaS; NUK.ORDERS_STATUS = o.ORDERS_STATUS;
+                NUK.BLZ_TOP = o.BLZ_TOP;
+                NUK.PRICE_BST = o.PRICE_BST; NUK.PRICE_MID = o.PRICE_MID;
+                NUK.MODE_EXT = o.MODE_EXT; NUK.MODE_INT = o.MODE_INT;
+                NUK.STOP_EXT_RMV = o.STOP_EXT_RMV; NUK.STOP_EXT_OTS = o.STOP_EXT_OTS; NUK.STOP_EXT_CANSTOP = o.STOP_EXT_CANSTOP;
+                NUK.STOP_GET_LTR = checkBoxSTOP_GET_LTR.Checked;
+                NUK.STOP_REVERSE = checkBoxSTOP_REVERSE.Checked;
+                this.TopMost = sets.GetFundsList()[0].BLZ_TOP;
+                SaveContent();
+            }
+        }
+
         public void SaveContent()
         {
             sets.GetFundsList()[0].BLZ_X = this.Location.X;
