@@ -47,9 +47,13 @@ namespace EvnoLix
             sets = Settings.Load();
             // Only the first entry is used, as the engine reads its sounds from Funds[0].
             KLS = sets.Funds[0];
-            // A fresh config binds no trading key: it takes the engine's defaults, which Клавиши shows and changes.
-            if ((KLS.KSell | KLS.KSellDob | KLS.KBuy | KLS.KBuyDob | KLS.KCancel | KLS.KCanAll | KLS.KStop) == Keys.None)
-            { KLS.KSell = ws.KSell; KLS.KSellDob = ws.KSellDob; KLS.KBuy = ws.KBuy; KLS.KBuyDob = ws.KBuyDob; KLS.KCancel = ws.KCancel; KLS.KCanAll = ws.KCanAll; KLS.KStop = ws.KStop; }
+            // A fresh config binds no order key: it takes the engine's defaults, which Клавиши shows and
+            // changes (not the stop key Tab, which Клавиши does not list).
+            if ((KLS.KSell | KLS.KSellDob | KLS.KBuy | KLS.KBuyDob | KLS.KCancel | KLS.KCanAll) == Keys.None)
+            {
+                KLS.KSell = ws.KSell; KLS.KSellDob = ws.KSellDob; KLS.KBuy = ws.KBuy; KLS.KBuyDob = ws.KBuyDob;
+                KLS.KCancel = ws.KCancel; KLS.KCanAll = ws.KCanAll;
+            }
 
             textBoxID.Text = KLS.CompanyID;
             numericUpDownLots.Value = KLS.CountLots;
