@@ -147,7 +147,8 @@ namespace Tests
         var f = new FormNUK { Demo = true, AccountMMVB = "L01", clientCodeMMVB = "C7" };
         f.Show();
         TabControl tabs = f.Controls.OfType<TabControl>().Single();
-        Func<string, ToolStripItem> menu = t => f.MainMenuStrip.Items.Find(t, true).Single();
+        Func<string, ToolStripItem> menu = t => f.MainMenuStrip.Items.Cast<ToolStripMenuItem>()
+          .SelectMany(i => i.DropDownItems.Cast<ToolStripItem>().Concat(new[] { i })).First(i => i.Text == t);
         Func<TabPage, string, string> shows = (p, v) =>
         {
           for (int i = 0; i < 60 && p.Controls.OfType<Label>().Single().Text != v; i++) { Application.DoEvents(); Thread.Sleep(50); }
@@ -157,7 +158,7 @@ namespace Tests
         {
           ((Button)On(tabs.TabPages[0], "Start")).PerformClick();
           Assert.Contains("STOPPRICE=100.35;", Line(w, "NEW_STOP_ORDER", "SECCODE=NUKD"));
-          menu("addToolStripMenuItem").PerformClick();
+          menu("Добавить").PerformClick();
           TabPage tab = tabs.TabPages[1];
           tab.Controls.OfType<TextBox>().Single().Text = "NUKE";
           var timer = new System.Windows.Forms.Timer { Interval = 200 };
@@ -170,7 +171,7 @@ namespace Tests
             d.AcceptButton.PerformClick();
           };
           timer.Start();
-          menu("setsToolStripMenuItem").PerformClick();
+          menu("Настройки").PerformClick();
           ((Button)On(tab, "Start")).PerformClick();
           Assert.Equal("100.35", shows(tabs.TabPages[0], "100.35"));
           Assert.Equal("59.85", shows(tab, "59.85"));
