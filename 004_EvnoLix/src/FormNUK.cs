@@ -269,11 +269,13 @@ namespace EvnoLix
             o.PRICE_BST = NUK.PRICE_BST; o.PRICE_MID = NUK.PRICE_MID;
             o.MODE_EXT = NUK.MODE_EXT; o.MODE_INT = NUK.MODE_INT;
             o.STOP_EXT_RMV = NUK.STOP_EXT_RMV; o.STOP_EXT_OTS = NUK.STOP_EXT_OTS; o.STOP_EXT_CANSTOP = NUK.STOP_EXT_CANSTOP;
-            CheckBox checkBoxSTOP_GET_LTR = new CheckBox { AutoSize = true, Location = new Point(8, 240), Text = "Стоп от последней сделки", Checked = NUK.STOP_GET_LTR };
-            CheckBox checkBoxSTOP_REVERSE = new CheckBox { AutoSize = true, Location = new Point(8, 262), Text = "Переворот по стопу", Checked = NUK.STOP_REVERSE, Enabled = !Demo };
-            o.Controls.Add(checkBoxSTOP_GET_LTR);
-            o.Controls.Add(checkBoxSTOP_REVERSE);
-            o.ClientSize = new Size(o.ClientSize.Width, 286);
+            CheckBox checkBoxSTOP_GET_LTR = new CheckBox { AutoSize = true, Text = "Стоп от последней сделки", Checked = NUK.STOP_GET_LTR };
+            CheckBox checkBoxSTOP_REVERSE = new CheckBox { AutoSize = true, Text = "Переворот по стопу", Checked = NUK.STOP_REVERSE, Enabled = !Demo };
+            FlowLayoutPanel panelNUK = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 48, FlowDirection = FlowDirection.TopDown };
+            panelNUK.Controls.Add(checkBoxSTOP_GET_LTR);
+            panelNUK.Controls.Add(checkBoxSTOP_REVERSE);
+            o.Controls.Add(panelNUK);
+            o.ClientSize = new Size(o.ClientSize.Width, o.ClientSize.Height + panelNUK.Height);
             if (o.ShowDialog() == DialogResult.OK)
             {
                 NUK.Null_Point = o.Null_Point;
