@@ -241,6 +241,8 @@ namespace EvnoLix
             int n = tabControlNUK.SelectedIndex;
             if (n < 0 || NUKE.Count < 2) { return; }
             if (NUKE[n].FLG_IsStart) { NUKE[n].UnLoad(); }
+            // A neighbour is chosen first: mono leaves the next page hidden when the chosen one goes.
+            tabControlNUK.SelectedIndex = n > 0 ? n - 1 : 1;
             tabControlNUK.TabPages.RemoveAt(n);
             NUKE.RemoveAt(n); IDs.RemoveAt(n); LVLs.RemoveAt(n); STARTs.RemoveAt(n); STPRs.RemoveAt(n);
             sets.GetFundsList().RemoveAt(n);
