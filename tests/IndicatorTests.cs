@@ -106,7 +106,8 @@ namespace Tests
 
     static void Until(Func<bool> cond, int ms = 8000)
     {
-      for (var end = DateTime.Now.AddMilliseconds(ms); DateTime.Now < end; Thread.Sleep(50))
+      // Pumps this thread too: the launcher shows its module windows on its own thread.
+      for (var end = DateTime.Now.AddMilliseconds(ms); DateTime.Now < end; Thread.Sleep(50), Application.DoEvents())
         if (cond()) return;
       Assert.True(cond());
     }

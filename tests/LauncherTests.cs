@@ -45,11 +45,11 @@ namespace Tests
       }
     }
     /// <summary>
-    /// Глобальные → Accounts/Connection: the mode chosen there reaches config.xml, which the
-    /// trading windows read.
+    /// Глобальные → Accounts/Connection: the mode and the accounts chosen there reach config.xml,
+    /// which the trading windows read, and U-bot as Bots → U-bot starts it (FORTS, its default).
     /// </summary>
     [Fact]
-    public void ConnectionSettingsReachTheTradingWindows()
+    public void ConnectionSettingsReachTheTradingWindowsAndUbot()
     {
       using (var w = new WorkDir())
       {
@@ -63,39 +63,15 @@ namespace Tests
           t.Stop();
           o.STr_API = true;
           o.TriFilePath = w.Tri;
-          o.DialogResult = DialogResult.OK;
-        };
-        t.Start();
-        Field<ToolStripMenuItem>(f, "accountsConnectionToolStripMenuItem").PerformClick();
-        Settings s = Settings.Load();
-        Assert.True(s.STr_API);
-        Assert.Equal(w.Tri, s.TRIFileNameQ1);
-        f.Dispose();
-      }
-    }
-    /// <summary>
-    /// The account set under Accounts/Connection reaches U-bot as Bots → U-bot starts it (FORTS,
-    /// U-bot's default account set).
-    /// </summary>
-    [Fact]
-    public void UbotGetsTheAccountSetUnderConnection()
-    {
-      using (var w = new WorkDir())
-      {
-        var f = new FormNEmain();
-        f.Show();
-        var t = new Timer { Interval = 200 };
-        t.Tick += (s, e) =>
-        {
-          FormOptions o = Application.OpenForms.OfType<FormOptions>().FirstOrDefault();
-          if (o == null) return;
-          t.Stop();
           o.UserNameForts = "SPBFUT00H18";
           o.ClientCodeForts = "H18CODE";
           o.DialogResult = DialogResult.OK;
         };
         t.Start();
         Field<ToolStripMenuItem>(f, "accountsConnectionToolStripMenuItem").PerformClick();
+        Settings st = Settings.Load();
+        Assert.True(st.STr_API);
+        Assert.Equal(w.Tri, st.TRIFileNameQ1);
         var item = Field<ToolStripMenuItem>(f, "ubotToolStripMenuItem");
         item.PerformClick();
         Until(() => Application.OpenForms.OfType<FormUBTmain>().Any(x => x.Visible));
