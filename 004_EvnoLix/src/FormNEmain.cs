@@ -139,6 +139,16 @@ namespace EvnoLix
         }
 
         /// <summary>
+        /// A module window is made on the launcher's thread, where RunModule shows it: under mono
+        /// some controls (context menus, ZedGraph) take their window handle as they are made, and
+        /// a handle made on a module's thread is never served there.
+        /// </summary>
+        T OnLauncher<T>(Func<T> make)
+        {
+            return (T)Invoke(make);
+        }
+
+        /// <summary>
         /// In place of ShowDialog on a module's thread: the window is shown on the launcher's thread
         /// and the module's thread waits until it closes. Under mono a modal loop disables every
         /// window of the process, and windows of two message loops crash mono's shared mouse-hover
@@ -1155,7 +1165,7 @@ namespace EvnoLix
             SettingsInd SIND = SettingsInd.Load();
             SettingsNE SESETTINGS = SettingsNE.Load();
 
-            FormInd fInd = new FormInd();
+            FormInd fInd = OnLauncher(() => new FormInd());
 
             if (SESETTINGS.MainSL)
             {
@@ -1200,7 +1210,7 @@ namespace EvnoLix
 
         private void IndSvod()
         {
-            FormIndSvod fnSv = new FormIndSvod();
+            FormIndSvod fnSv = OnLauncher(() => new FormIndSvod());
             SettingsInd SIND = SettingsInd.Load();
             SettingsNE SESETTINGS = SettingsNE.Load();
 
@@ -1239,7 +1249,7 @@ namespace EvnoLix
         /// </summary>
         private void IndTrio()
         {
-            FormIndTrio fiTrio = new FormIndTrio();
+            FormIndTrio fiTrio = OnLauncher(() => new FormIndTrio());
             SettingsInd SIND = SettingsInd.Load();
             SettingsNE SESETTINGS = SettingsNE.Load();
             if (SESETTINGS.MainSL) { 
@@ -1578,7 +1588,7 @@ namespace EvnoLix
                     SettingsInd.Save(SIND);
                     
 
-                    Form2VOLSV m = new Form2VOLSV();
+                    Form2VOLSV m = OnLauncher(() => new Form2VOLSV());
                     m.Demo = Demo;
                     m.V2_ENUM = lc_ENUM;
                     m.V2 = SIND.FundsV2[lc_ENUM];
@@ -1611,7 +1621,7 @@ namespace EvnoLix
                 V2_BLOCK(true, lc_ENUM);
 
                 //запуск
-                Form2VOLSV ff = new Form2VOLSV();
+                Form2VOLSV ff = OnLauncher(() => new Form2VOLSV());
                 ff.Demo = Demo;
                 ff.V2_ENUM = lc_ENUM;
                 ff.V2 = SIND.FundsV2[lc_ENUM];
@@ -1676,7 +1686,7 @@ namespace EvnoLix
 
                 SettingsInd.Save(SIND);
 
-                FormSpred f = new FormSpred();
+                FormSpred f = OnLauncher(() => new FormSpred());
                 SettingsNE SESETTINGS = SettingsNE.Load();
                 if (SESETTINGS.MainSL)
                 {
@@ -1734,7 +1744,7 @@ namespace EvnoLix
                 SettingsInd.Save(SIND);
 
                 SettingsNE SESETTINGS = SettingsNE.Load();
-                FormIndWu fInWu = new FormIndWu();
+                FormIndWu fInWu = OnLauncher(() => new FormIndWu());
                 if (SESETTINGS.MainSL)
                 {
                     if (LocVo)
@@ -1981,7 +1991,7 @@ namespace EvnoLix
 
                     SettingsInd.Save(SIND);
 
-                    FormCMX m = new FormCMX();
+                    FormCMX m = OnLauncher(() => new FormCMX());
                     if (SIND.FundsCMX[lc_ENUM].CMXXpoint < 0 || SIND.FundsCMX[lc_ENUM].CMXYpoint < 0)
                     {
                         SIND.FundsCMX[lc_ENUM].CMXXpoint = 0;
@@ -2018,7 +2028,7 @@ namespace EvnoLix
             {
                 CMX_BLOCK(true, lc_ENUM);
                 //запуск
-                FormCMX m = new FormCMX();
+                FormCMX m = OnLauncher(() => new FormCMX());
                 if (SIND.FundsCMX[lc_ENUM].CMXXpoint < 0 || SIND.FundsCMX[lc_ENUM].CMXYpoint < 0)
                 {
                     SIND.FundsCMX[lc_ENUM].CMXXpoint = 0;
@@ -2123,7 +2133,7 @@ namespace EvnoLix
 
                     SettingsLVL.Save(Sets);
 
-                    FormLVLmain flm = new FormLVLmain();
+                    FormLVLmain flm = OnLauncher(() => new FormLVLmain());
                     flm.LVL_ENUM = lc_ENUM;
                     // The window is started only when TEST accepts the slot. Otherwise the slot is
                     // freed at once.
@@ -2156,7 +2166,7 @@ namespace EvnoLix
             {
                 if (Demo) { Sets.Funds[lc_ENUM].Pred_RoundPr = 100; }
                 //запуск
-                FormLVLmain flm = new FormLVLmain();
+                FormLVLmain flm = OnLauncher(() => new FormLVLmain());
                 flm.LVL_ENUM = lc_ENUM;
                 if (flm.TEST(lc_ENUM))
                 {
@@ -2338,7 +2348,7 @@ namespace EvnoLix
             }
 
 
-            f_MON = new FormMonolit();
+            f_MON = OnLauncher(() => new FormMonolit());
             f_MON.LotEvent.ChLtEvent += new EVENT_SYNC_Mon_SAW.ChangeLotEventHandler(EVENT_LOT_Mon);
             f_MON.MNT_IS_Event.ChLtEvent += new EVENT_MNT_IsActive.ChangeLotEventHandler(MNT_IS_Event_ChLtEvent);
              
@@ -2430,7 +2440,7 @@ namespace EvnoLix
             {
             }
 
-            f_MON1 = new FormMonolit();
+            f_MON1 = OnLauncher(() => new FormMonolit());
             f_MON1.LotEvent.ChLtEvent += new EVENT_SYNC_Mon_SAW.ChangeLotEventHandler(EVENT_LOT_Mon);
             f_MON1.MNT_IS_Event.ChLtEvent += new EVENT_MNT_IsActive.ChangeLotEventHandler(MNT_IS_Event_ChLtEvent);
             f_MON1.Text = f_MON1.Text + " 1";
@@ -2511,7 +2521,7 @@ namespace EvnoLix
             {
             }
 
-            f_MON2 = new FormMonolit();
+            f_MON2 = OnLauncher(() => new FormMonolit());
             f_MON2.LotEvent.ChLtEvent += new EVENT_SYNC_Mon_SAW.ChangeLotEventHandler(EVENT_LOT_Mon);
             f_MON2.MNT_IS_Event.ChLtEvent += new EVENT_MNT_IsActive.ChangeLotEventHandler(MNT_IS_Event_ChLtEvent);
             f_MON2.Text = f_MON2.Text + " 2";
@@ -2586,7 +2596,7 @@ namespace EvnoLix
             {
             }
 
-            FormBlitz f_SHL = new FormBlitz();
+            FormBlitz f_SHL = OnLauncher(() => new FormBlitz());
             f_SHL.Demo = Demo;
 
             SettingsNE SESETTINGS = SettingsNE.Load();
@@ -2648,7 +2658,7 @@ namespace EvnoLix
             {
             }
 
-            f_PRB = new FormSAWmain();
+            f_PRB = OnLauncher(() => new FormSAWmain());
             // This subscription is what lets lot changes in Прибор reach the Монолит windows.
             f_PRB.LotEvent.ChLtEvent += new AllForEvents.ChangeLotEventHandler(EVENT_LOT_Saw);
 
@@ -2740,7 +2750,7 @@ namespace EvnoLix
             {
             }
 
-            f_NUK = new FormNUK();
+            f_NUK = OnLauncher(() => new FormNUK());
             f_NUK.Demo = Demo;
             SettingsNE SESETTINGS = SettingsNE.Load();
             f_NUK.WordKey = SESETTINGS.Funds[0].WordKey;
@@ -2785,7 +2795,7 @@ namespace EvnoLix
             {
             }
 
-            f_ORD = new FormORD();
+            f_ORD = OnLauncher(() => new FormORD());
 
             f_ORD.Demo = Demo;
             f_ORD.AccountMMVB = AccountMMVB;
@@ -2827,7 +2837,7 @@ namespace EvnoLix
             {
             }
 
-            FormUBTmain f_UBT = new FormUBTmain();
+            FormUBTmain f_UBT = OnLauncher(() => new FormUBTmain());
 
             if (RunModule(f_UBT) == DialogResult.OK)
             {
@@ -2867,7 +2877,7 @@ namespace EvnoLix
             {
             }
 
-            f_MAN = new FormMain();
+            f_MAN = OnLauncher(() => new FormMain());
             f_MAN.Demo = Demo;
 
             f_MAN.AccountMMVB = AccountMMVB;

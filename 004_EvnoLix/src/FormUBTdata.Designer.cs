@@ -83,7 +83,7 @@ namespace EvnoLix
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(246, 128);
+            this.ClientSize = new System.Drawing.Size(246, 148);
             this.ControlBox = false;
             this.Controls.Add(this.textBoxDATA_FilePath_SP);
             this.Controls.Add(this.label1);
