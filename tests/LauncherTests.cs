@@ -45,6 +45,29 @@ namespace Tests
       }
     }
     /// <summary>
+    /// Монолит from its launcher button is made and shown on the launcher's thread, so the launcher
+    /// stays usable beside it, and its Меню (a context menu, which mono gives a handle as it is
+    /// made) is served there too.
+    /// </summary>
+    [Fact]
+    public void ModuleAndItsMenuRunOnTheLaunchersThread()
+    {
+      using (var w = new WorkDir())
+      {
+        var f = new FormNEmain();
+        f.Show();
+        var b = Field<Button>(f, "button6");
+        b.PerformClick();
+        Until(() => Field<FormMonolit>(f, "f_MON") != null && Field<FormMonolit>(f, "f_MON").Visible);
+        FormMonolit m = Field<FormMonolit>(f, "f_MON");
+        Assert.False(m.InvokeRequired);
+        Assert.False(m.contextMenuStripSet.InvokeRequired);
+        m.Close();
+        Until(() => b.Enabled);
+        f.Dispose();
+      }
+    }
+    /// <summary>
     /// Глобальные → Accounts/Connection: the mode and the accounts chosen there reach config.xml,
     /// which the trading windows read, and U-bot as Bots → U-bot starts it (FORTS, its default).
     /// </summary>
