@@ -120,14 +120,16 @@ namespace Tests
     }
 
     // The job: the POP3 login, then the mail with the mid price to the address, sent again after
-    // the button is turned off and on.
+    // the button is turned off and at once on, twice, while a pass is held in its POP3 login; the
+    // loops of the earlier starts end after that pass.
     [Fact]
     public void LogsInByPopThenMailsTheMidPrice()
     {
       using (new WorkDir())
       {
         Seed();
-        Peer pop = Pop(), smtp = Smtp();
+        var gate = new ManualResetEvent(true);
+        Peer pop = new Peer("+OK ready", x => { gate.WaitOne(); return x.StartsWith("PASS") && x != "PASS pw" ? "-ERR auth" : "+OK"; }), smtp = Smtp();
         object alarm = Start(pop, smtp, "pw", DateTime.Today, DateTime.Today);
         try
         {
@@ -140,9 +142,20 @@ namespace Tests
           string auth = Encoding.UTF8.GetString(Convert.FromBase64String(got.First(x => x.StartsWith("AUTH PLAIN ")).Substring(11)));
           Assert.Equal("\0desk@alarm.test\0pw", auth);
 
-          Stop(alarm);
+          gate.Reset();
+          int n = pop.Lines().Count;
+          for (int i = 0; i < 100 && pop.Lines().Skip(n).All(x => !x.StartsWith("USER")); i++) Thread.Sleep(100);
+          var loops = new List<Thread>();
+          var field = alarm.GetType().GetField("threadAlarma", BindingFlags.NonPublic | BindingFlags.Instance);
+          for (int i = 0; i < 2; i++)
+          {
+            loops.Add((Thread)field.GetValue(alarm));
+            alarm.GetType().GetMethod("StopAlarma").Invoke(alarm, null);
+            alarm.GetType().GetMethod("StartAlarma").Invoke(alarm, null);
+          }
+          gate.Set();
+          Assert.All(loops, t => Assert.True(t.Join(10000)));
           lock (smtp.Got) smtp.Got.Clear();
-          alarm.GetType().GetMethod("StartAlarma").Invoke(alarm, null);
           Assert.True(Mailed(smtp));
         }
         finally

@@ -75,7 +75,8 @@ namespace EvnoLix
                 // The loop wakes every 400 ms and sends a message on every pass inside the window.
                 // timeReadData and timeSendData are loaded but not used by this loop.
                 timeSleep = 400;
-                while (ExEnadled == true)
+                // A loop that an earlier StartAlarma started ends after its current pass.
+                while (ExEnadled == true && Thread.CurrentThread == threadAlarma)
                 {
                     // The window cannot wrap past midnight: if timeBegin is later than timeEnd, no
                     // time satisfies both tests.
