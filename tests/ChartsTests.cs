@@ -65,6 +65,49 @@ namespace Tests
       }
     }
 
+    // As in the example: a click selects the text label, then a drag on it through the frame's
+    // mouse editor moves it 40 px right and 20 px down.
+    [Fact]
+    public void SelectedTextLabelMovesWithADrag()
+    {
+      using (var form = new Form { ClientSize = new Size(512, 307) })
+      {
+        var ctrl = new ChartsFrameSetCtrl { Dock = DockStyle.Fill };
+        form.Controls.Add(ctrl);
+        IFrameSet set = ctrl.ObjectModel;
+        IPlotter plotter = PlotterCreator.Create(set);
+        set.Frames.Add(0, 1);
+        var t0 = new DateTime(2026, 1, 5, 10, 0, 0);
+        set.XAxis.TimeAxis.MinScrollTime = t0;
+        set.XAxis.TimeAxis.MaxScrollTime = t0.AddMinutes(60);
+        set.Frames[0].YAxis.MinYValue = 90;
+        set.Frames[0].YAxis.MaxYValue = 110;
+        form.Show();
+        var label = new TextLabelDrawing { Text = "Text label", Location = { Point = { Time = t0.AddMinutes(12), Value = 104 } } };
+        var frame = (PlotterFrame)plotter.GetFrame(0);
+        frame.Add(label);
+        Application.DoEvents();
+
+        // The middle of the points that hit the label's body.
+        var o = (IVisibleObject)((IMouseEditorContainer)frame).Objects._GObjects[0];
+        int n = 0, x = 0, y = 0;
+        for (int i = 0; i < ctrl.Width; i++)
+          for (int j = 0; j < ctrl.Height; j++)
+            if (o.HitTest(new Point(i, j)) == HitTestResult.All) { n++; x += i; y += j; }
+        Assert.True(n > 0);
+        var p = new Point(x / n, y / n);
+        Func<int, int, MouseEventArgs> at = (dx, dy) => new MouseEventArgs(MouseButtons.Left, 1, p.X + dx, p.Y + dy, 0);
+        frame.MouseDown(ctrl, at(0, 0));
+        frame.MouseUp(ctrl, at(0, 0));
+        frame.MouseDown(ctrl, at(0, 0));
+        frame.MouseMove(ctrl, at(40, 20));
+        frame.MouseUp(ctrl, at(40, 20));
+
+        Assert.True(label.Location.Point.Time > t0.AddMinutes(12));
+        Assert.True(label.Location.Point.Value < 104);
+      }
+    }
+
     [Fact]
     public void TimeTransformMapsScrollsAndZooms()
     {

@@ -533,8 +533,8 @@ namespace EvnoLix
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             ClientSize = new System.Drawing.Size(513, 306);
-            Controls.Add(chartsFrameSetCtrl1);
             Controls.Add(labelK);
+            Controls.Add(chartsFrameSetCtrl1);
             KeyPreview = true;
             MaximizeBox = false;
             MinimizeBox = false;

@@ -180,7 +180,7 @@ namespace PlotterDrawing
 
 		protected override void OnDrag(Point pt, Size shift)
 		{
-			if(_HitTestResult==HitTestResult.None)
+			if(_HitTestResult==HitTestResult.All)
 			{
 				// A body hit moves the anchor by the mouse shift.
 				Pt=FromScreen(_ScrPoint+shift);
