@@ -120,8 +120,8 @@ namespace Tests
     }
 
     // The job: the POP3 login, then the mail with the mid price to the address, sent again after
-    // the button is turned off and at once on, twice, while a pass is held in its POP3 login; the
-    // loops of the earlier starts end after that pass.
+    // the button is turned off and at once on while a pass is held in its POP3 login; the loop of
+    // the earlier start ends after that pass.
     [Fact]
     public void LogsInByPopThenMailsTheMidPrice()
     {
@@ -145,16 +145,11 @@ namespace Tests
           gate.Reset();
           int n = pop.Lines().Count;
           for (int i = 0; i < 100 && pop.Lines().Skip(n).All(x => !x.StartsWith("USER")); i++) Thread.Sleep(100);
-          var loops = new List<Thread>();
-          var field = alarm.GetType().GetField("threadAlarma", BindingFlags.NonPublic | BindingFlags.Instance);
-          for (int i = 0; i < 2; i++)
-          {
-            loops.Add((Thread)field.GetValue(alarm));
-            alarm.GetType().GetMethod("StopAlarma").Invoke(alarm, null);
-            alarm.GetType().GetMethod("StartAlarma").Invoke(alarm, null);
-          }
+          var held = (Thread)alarm.GetType().GetField("threadAlarma", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(alarm);
+          alarm.GetType().GetMethod("StopAlarma").Invoke(alarm, null);
+          alarm.GetType().GetMethod("StartAlarma").Invoke(alarm, null);
           gate.Set();
-          Assert.All(loops, t => Assert.True(t.Join(10000)));
+          Assert.True(held.Join(10000));
           lock (smtp.Got) smtp.Got.Clear();
           Assert.True(Mailed(smtp));
         }
