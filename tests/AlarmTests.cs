@@ -58,7 +58,8 @@ namespace Tests
       public void Stop() { l.Stop(); }
     }
 
-    static Peer Pop() { return new Peer("+OK ready", x => x.StartsWith("PASS") && x != "PASS pw" ? "-ERR auth" : "+OK"); }
+    // gate: when given, each answer waits until it is set.
+    static Peer Pop(WaitHandle gate = null) { return new Peer("+OK ready", x => (gate == null || gate.WaitOne()) && x.StartsWith("PASS") && x != "PASS pw" ? "-ERR auth" : "+OK"); }
 
     // SMTP: offers AUTH PLAIN; lines between DATA and "." get no answer.
     static Peer Smtp()
@@ -129,7 +130,7 @@ namespace Tests
       {
         Seed();
         var gate = new ManualResetEvent(true);
-        Peer pop = new Peer("+OK ready", x => { gate.WaitOne(); return x.StartsWith("PASS") && x != "PASS pw" ? "-ERR auth" : "+OK"; }), smtp = Smtp();
+        Peer pop = Pop(gate), smtp = Smtp();
         object alarm = Start(pop, smtp, "pw", DateTime.Today, DateTime.Today);
         try
         {
