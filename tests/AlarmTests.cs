@@ -180,10 +180,9 @@ namespace Tests
         try
         {
           b.PerformClick();
+          Boxes.CloseUntilEnd(LauncherTests.AlarmThread(f));
           for (int i = 0; i < 500 && b.Text != "Alarm OFF"; i++)
           {
-            foreach (Form m in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList())
-              m.BeginInvoke(new Action(m.Close));
             Application.DoEvents();
             Thread.Sleep(20);
           }

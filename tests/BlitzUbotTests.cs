@@ -52,13 +52,16 @@ namespace Tests
       EvnoLix.Settings.Save(s);
     }
 
-    /// <summary>Pumps the window's messages and books new transactions until the condition holds.</summary>
+    /// <summary>
+    /// Books new transactions until the condition holds. The window is not pumped meanwhile: its
+    /// worker threads write its controls themselves, and under mono a control painted at the same
+    /// moment frees its back buffer twice in libgdiplus.
+    /// </summary>
     static void Pump(Terminal t, Func<bool> until, int seconds = 20)
     {
       var end = DateTime.Now.AddSeconds(seconds);
       while ((until == null || !until()) && DateTime.Now < end)
       {
-        Application.DoEvents();
         t.Step();
         System.Threading.Thread.Sleep(20);
       }

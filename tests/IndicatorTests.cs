@@ -49,11 +49,29 @@ namespace Tests
           first, second, code, step);
     }
 
-    /// <summary>Creates and shows the window on its own thread, as the launcher's threads do.</summary>
-    static Thread Run(Func<Form> make)
+    /// <summary>
+    /// Creates the window on its own thread, as the launcher makes it, and shows it there. A window
+    /// whose worker threads write its controls themselves is not pumped while it is open (under
+    /// mono a control painted at the same moment frees its back buffer twice in libgdiplus): Close
+    /// closes it on its thread. A window run by its timers (pump) is shown modal.
+    /// </summary>
+    static Thread Run(Func<Form> make, bool pump = false)
     {
       failed = null;
-      var t = new Thread(() => { try { make().ShowDialog(); } catch (Exception e) { failed = e; } });
+      quit = false;
+      modal = pump;
+      var t = new Thread(() =>
+      {
+        try
+        {
+          Form f = make();
+          if (pump) { f.ShowDialog(); return; }
+          f.Show();
+          while (!quit) Thread.Sleep(20);
+          f.Close();
+        }
+        catch (Exception e) { failed = e; }
+      });
       t.SetApartmentState(ApartmentState.STA);
       t.IsBackground = true;
       t.Start();
@@ -61,6 +79,7 @@ namespace Tests
     }
 
     static Exception failed;
+    static volatile bool quit, modal;
 
     static T Wait<T>(int ms = 10000) where T : Form
     {
@@ -88,7 +107,7 @@ namespace Tests
     static T Dialog<T>(Action<T> answer) where T : Form, new()
     {
       T d = null;
-      var t = Run(() => d = new T());
+      var t = Run(() => d = new T(), true);
       Answer(answer);
       Assert.True(t.Join(5000));
       return d;
@@ -101,7 +120,7 @@ namespace Tests
 
     static string Text(Form f, string control)
     {
-      return (string)f.Invoke((Func<string>)(() => ((Control)Get(f, control)).Text));
+      return ((Control)Get(f, control)).Text;
     }
 
     static void Until(Func<bool> cond, int ms = 8000)
@@ -112,10 +131,15 @@ namespace Tests
       Assert.True(cond());
     }
 
+    /// <summary>Closes the window on its thread and waits for that thread and the window's workers to end.</summary>
     static void Close(Form f, Thread t)
     {
-      try { f.Invoke((Action)f.Close); } catch (ObjectDisposedException) { } catch (InvalidOperationException) { }
+      quit = true;
+      if (modal)
+        try { f.Invoke((Action)f.Close); } catch (ObjectDisposedException) { } catch (InvalidOperationException) { }
       Assert.True(t.Join(5000));
+      foreach (var w in f.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Where(x => x.FieldType == typeof(Thread)))
+        Assert.True(((Thread)w.GetValue(f))?.Join(5000) ?? true, w.Name);
     }
 
     static void Launch(Action body)
@@ -251,7 +275,7 @@ namespace Tests
         si.Funds[0].SPRID = d.ID; si.Funds[0].SPROpacity = d.NastOpacity; si.Funds[0].SPRRefresh = d.Refreshing; si.Funds[0].INDSPRD_value = d.INDSPRD_value;
         SettingsInd.Save(si);
         FormSpred w = null;
-        var t = Run(() => w = new FormSpred { Location = new System.Drawing.Point(5, 6) });
+        var t = Run(() => w = new FormSpred { Location = new System.Drawing.Point(5, 6) }, true);
         Wait<FormSpred>();
         Until(() => Text(w, "labelSPRD") == "0.05");
         Assert.Equal(System.Drawing.Color.Red, (System.Drawing.Color)w.Invoke((Func<System.Drawing.Color>)(() => ((Label)Get(w, "labelSPRD")).ForeColor)));
@@ -271,7 +295,7 @@ namespace Tests
         si.Funds[0].WuRefresh = d.Refreshi; si.Funds[0].WuOpacity = d.NastOpacity;
         SettingsInd.Save(si);
         FormIndWu w = null;
-        var t = Run(() => w = new FormIndWu { Location = new System.Drawing.Point(3, 4) });
+        var t = Run(() => w = new FormIndWu { Location = new System.Drawing.Point(3, 4) }, true);
         Wait<FormIndWu>();
         Trade("INDA", "Купля", 1, 100, 100);
         Trade("INDA", "Купля", 1, 100, 100);
@@ -298,7 +322,7 @@ namespace Tests
         var si = SettingsInd.Load();
         si.Funds[0].WuID = "INDN";
         SettingsInd.Save(si);
-        var t = Run(() => w = new FormIndWu());
+        var t = Run(() => w = new FormIndWu(), true);
         Answer<FormNastrTestQues>(q => Assert.Equal("INDN", q.labelNTID.Text));   // OK: look again
         Answer<FormNastrTestQues>(null, DialogResult.Cancel);
         Assert.True(t.Join(5000));
@@ -361,14 +385,21 @@ namespace Tests
         si.FundsCMX[0].ID1 = "INDN"; si.FundsCMX[0].ID2 = "INDA";
         SettingsInd.Save(si);
         var item = (ToolStripMenuItem)typeof(FormNEmain).GetField("slot1ToolStripMenuItem2", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-        typeof(FormNEmain).GetMethod("slot1ToolStripMenuItem2_MouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { item, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0) });
-        Until(() => !item.Enabled);
-        Until(() =>
+        // The window's worker reads эмитенты and then shows its message on its own thread: the
+        // table is held until the window is up, so this thread no longer pumps when the box opens.
+        using (var gate = new OdbcConnection("DSN=privodkurz"))
         {
-          foreach (Form m in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList())
-            m.BeginInvoke(new Action(m.Close));
-          return item.Enabled;
-        });
+          gate.Open();
+          using (var tr = gate.BeginTransaction())
+          {
+            new OdbcCommand("lock table эмитенты", gate, tr).ExecuteNonQuery();
+            typeof(FormNEmain).GetMethod("slot1ToolStripMenuItem2_MouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { item, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0) });
+            Until(() => !item.Enabled && Application.OpenForms.OfType<FormCMX>().Any(x => x.Visible));
+          }
+        }
+        FormCMX cmx = Application.OpenForms.OfType<FormCMX>().First();
+        Boxes.CloseUntilEnd((Thread)Get(cmx, "thread"));
+        Until(() => item.Enabled);
         Thread.Sleep(1000);
         AppDomain.CurrentDomain.UnhandledException -= died;
         Assert.Null(fault);   // outside the tests a fault on the window's worker ends the program

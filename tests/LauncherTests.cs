@@ -15,6 +15,12 @@ namespace Tests
       return (T)typeof(FormNEmain).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
     }
 
+    internal static System.Threading.Thread AlarmThread(FormNEmain f)
+    {
+      ClassAlarma a = Field<ClassAlarma>(f, "clAlam");
+      return (System.Threading.Thread)typeof(ClassAlarma).GetField("threadAlarma", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(a);
+    }
+
     static void Until(Func<bool> done)
     {
       var t = Stopwatch.StartNew();
@@ -123,12 +129,8 @@ namespace Tests
         var b = Field<Button>(f, "button4");
         b.PerformClick();
         Assert.Equal("Alarm ON", b.Text);
-        Until(() =>
-        {
-          foreach (Form m in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList())
-            m.BeginInvoke(new Action(m.Close));
-          return b.Text == "Alarm OFF";
-        });
+        Boxes.CloseUntilEnd(AlarmThread(f));
+        Until(() => b.Text == "Alarm OFF");
         f.Dispose();
       }
     }

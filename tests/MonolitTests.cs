@@ -93,11 +93,15 @@ namespace Tests
       return (T)typeof(FormMonolit).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(f);
     }
 
+    /// <summary>
+    /// Polls without pumping this thread: once started, Монолит's worker threads write to its
+    /// labels and grid themselves, and under mono a control painted here at the same moment frees
+    /// its back buffer twice in libgdiplus.
+    /// </summary>
     static bool Wait(Func<bool> ok, int ms = 8000)
     {
       for (int t = 0; t < ms; t += 50)
       {
-        Application.DoEvents();
         if (ok()) return true;
         Thread.Sleep(50);
       }

@@ -1,6 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Data.Odbc;
 using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -48,6 +52,31 @@ namespace Tests
           cmd.ExecuteNonQuery();
         }
       }
+    }
+  }
+
+  internal static class Boxes
+  {
+    /// <summary>
+    /// Closes the message boxes that a thread of the program shows, until that thread ends, and
+    /// does not pump this thread meanwhile: under mono a dialog's thread disables and enables every
+    /// open window as the dialog opens and closes, and a window of this thread painted at the same
+    /// moment frees its back buffer twice in libgdiplus.
+    /// </summary>
+    internal static void CloseUntilEnd(Thread t)
+    {
+      var closed = new HashSet<Form>();
+      for (var end = DateTime.Now.AddSeconds(15); t.IsAlive && DateTime.Now < end; Thread.Sleep(20))
+        try
+        {
+          foreach (Form m in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm" && x.IsHandleCreated && !closed.Contains(x)).ToList())
+          {
+            m.BeginInvoke(new Action(m.Close));
+            closed.Add(m);
+          }
+        }
+        catch (InvalidOperationException) { }
+      Assert.False(t.IsAlive);
     }
   }
 }

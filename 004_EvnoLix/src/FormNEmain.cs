@@ -2929,7 +2929,8 @@ namespace EvnoLix
 
         /// <summary>
         /// The alarm stopped itself (its instruments could not be read): it is left as Alarm OFF
-        /// leaves it, so the next Alarm ON starts it again, and the button shows it off.
+        /// leaves it, so the next Alarm ON starts it again, and the button shows it off. It is raised
+        /// on the alarm's thread; the button is set on the launcher's.
         /// </summary>
         private void AlarmaStop(object sender, bool stopAlarma)
         {
@@ -2937,8 +2938,11 @@ namespace EvnoLix
             {
                 clAlam.StopAlarma();
                 AlarmaEnabled = false;
-                button4.Text = "Alarm OFF";
-                button4.ForeColor = System.Drawing.Color.Black;
+                BeginInvoke(new MethodInvoker(delegate
+                {
+                    button4.Text = "Alarm OFF";
+                    button4.ForeColor = System.Drawing.Color.Black;
+                }));
             }
             catch
             {

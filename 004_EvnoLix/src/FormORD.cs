@@ -195,13 +195,14 @@ namespace EvnoLix
         }
 
         /// <summary>
-        /// Reads the active orders of the instrument, buys first, into the persisted ORDERS list.
+        /// Reads the active orders of the instrument, buys first, each side by order number, into the
+        /// persisted ORDERS list.
         /// </summary>
         private void ORDERS_SCAN()
         {
             ArrayList OR_B, OR_S;
             bool trouble;
-            using (OdbcCommand qu = new OdbcCommand("select * from " + ORD.TableOrder + " where код_бумаги = ? and состояние = 'Активна'", (OdbcConnection)connection))
+            using (OdbcCommand qu = new OdbcCommand("select * from " + ORD.TableOrder + " where код_бумаги = ? and состояние = 'Активна' order by номер_заявки", (OdbcConnection)connection))
             {
                 qu.Parameters.AddWithValue("код_бумаги", ORD.ID);
                 GD.SYS_OR_SB(qu, out OR_B, out OR_S, out trouble);
