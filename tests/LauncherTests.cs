@@ -64,12 +64,17 @@ namespace Tests
         f.Show();
         var b = Field<Button>(f, "button6");
         b.PerformClick();
+        // The start thread disables and enables the button itself: this thread pumps only while
+        // that thread waits on it, and not after the window closes until it has ended.
+        var start = Field<System.Threading.Thread>(f, "thread");
+        for (int i = 0; i < 500 && (start.ThreadState & System.Threading.ThreadState.WaitSleepJoin) == 0; i++) System.Threading.Thread.Sleep(10);
         Until(() => Field<FormMonolit>(f, "f_MON") != null && Field<FormMonolit>(f, "f_MON").Visible);
         FormMonolit m = Field<FormMonolit>(f, "f_MON");
         Assert.False(m.InvokeRequired);
         Assert.False(m.contextMenuStripSet.InvokeRequired);
         m.Close();
-        Until(() => b.Enabled);
+        Assert.True(start.Join(5000));
+        Assert.True(b.Enabled);
         f.Dispose();
       }
     }

@@ -299,10 +299,12 @@ namespace EvnoLix
         }
 
         /// <summary>
-        /// The engine lowered the lot count after a partly filled order was cancelled.
+        /// The engine lowered the lot count after a partly filled order was cancelled. The engine
+        /// raises its events from its order threads too: they are handed to the window's thread.
         /// </summary>
         private void TG_ChLtEvent(object Sender, int lot, bool BaseLots)
         {
+            if (InvokeRequired) { try { BeginInvoke(new Action<object, int, bool>(TG_ChLtEvent), Sender, lot, BaseLots); } catch { } return; }
             try { numericUpDownLots.Value = lot; }
             catch { }
         }
@@ -313,6 +315,7 @@ namespace EvnoLix
         /// </summary>
         private void TG_SdelkaInfoEvent(object Sender, int lot, double price, string oper, int stat)
         {
+            if (InvokeRequired) { try { BeginInvoke(new Action<object, int, double, string, int>(TG_SdelkaInfoEvent), Sender, lot, price, oper, stat); } catch { } return; }
             string st = "";
             if (stat == 1) { st = oper + " " + price + " VOL " + lot; }
             else if (stat == 2) { st = "iLots: " + oper + " " + price + " VOL " + lot; }
@@ -329,6 +332,7 @@ namespace EvnoLix
 
         private void TG_SMWorkEvent(object Sender, string OrderEnter, Order order)
         {
+            if (InvokeRequired) { try { BeginInvoke(new Action<object, string, Order>(TG_SMWorkEvent), Sender, OrderEnter, order); } catch { } return; }
             try
             {
                 listViewSM.Items.Insert(0, new SMInfoItem(order.Number.ToString(), OrderEnter));

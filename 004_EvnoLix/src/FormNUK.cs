@@ -212,10 +212,12 @@ namespace EvnoLix
         }
 
         /// <summary>
-        /// EV_D comes from the engine's thread with the tab number and the stop price.
+        /// EV_D comes from the engine's thread with the tab number and the stop price; the label is
+        /// set on the window's thread.
         /// </summary>
         private void NUKE_EV_D(object Sender, int tabNum, double value)
         {
+            if (InvokeRequired) { try { BeginInvoke(new EVENT_SEND_DOUBLE.ChangeLotEventHandler(NUKE_EV_D), Sender, tabNum, value); } catch { } return; }
             try { STPRs[tabNum].Text = Convert.ToString(value); }
             catch { }
         }

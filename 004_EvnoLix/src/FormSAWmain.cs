@@ -91,6 +91,8 @@ namespace EvnoLix
         public void IsMNT(bool active)
         {
             MNT_Hold = active;
+            // Монолит raises it from its own threads: the label is set on this window's thread.
+            if (InvokeRequired) { try { BeginInvoke(new Action<bool>(IsMNT), active); } catch { } return; }
             labelMNT.Visible = active;
         }
 
