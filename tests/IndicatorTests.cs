@@ -51,9 +51,10 @@ namespace Tests
 
     /// <summary>
     /// Creates the window on its own thread, as the launcher makes it, and shows it there. A window
-    /// whose worker threads write its controls themselves is not pumped while it is open (under
-    /// mono a control painted at the same moment frees its back buffer twice in libgdiplus): Close
-    /// closes it on its thread. A window run by its timers (pump) is shown modal.
+    /// whose worker threads write its controls themselves is not pumped while it is open, and its
+    /// workers, which read сделки or эмитенты first, wait for those tables until it is shown (under
+    /// mono a control that one thread lays out or paints while another writes it corrupts
+    /// libgdiplus): Close closes it on its thread. A window run by its timers (pump) is shown modal.
     /// </summary>
     static Thread Run(Func<Form> make, bool pump = false)
     {
@@ -64,9 +65,18 @@ namespace Tests
       {
         try
         {
-          Form f = make();
-          if (pump) { f.ShowDialog(); return; }
-          f.Show();
+          Form f;
+          if (pump) { make().ShowDialog(); return; }
+          using (var gate = new OdbcConnection("DSN=privodkurz"))
+          {
+            gate.Open();
+            using (var tr = gate.BeginTransaction())
+            {
+              new OdbcCommand("lock table сделки, эмитенты", gate, tr).ExecuteNonQuery();
+              f = make();
+              f.Show();
+            }
+          }
           while (!quit) Thread.Sleep(20);
           f.Close();
         }
@@ -439,8 +449,11 @@ namespace Tests
           f1.SRC_ALL = d.SRC_ALL; f1.SRC_SDE = d.SRC_SDE; f1.SRC_VOL = d.SRC_VOL;
           SettingsLVL.Save(s);
           FormLVLmain w = null;
-          var t = Run(() => { w = new FormLVLmain { LVL_ENUM = 1 }; Assert.True(w.TEST(1)); w.Start(); return w; });
+          var t = Run(() => w = new FormLVLmain { LVL_ENUM = 1 });
           Wait<FormLVLmain>();
+          // as the launcher's start thread does, here once the window is up
+          Assert.True(w.TEST(1));
+          w.Start();
           var points = (System.Collections.ArrayList)Get(w, "PointsPr");
           Until(() => ((LVLpoint[])points.ToArray(typeof(LVLpoint))).SelectMany(p => new[] { p.Price, p.Value, p.ValueS }).SequenceEqual(src.levels));
           Assert.Equal("INDA  | LVL 2", w.Text);
