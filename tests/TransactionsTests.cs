@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Threading;
 using QuikModule.Logging;
 using QuikModule.Transactions;
 using Xunit;
@@ -39,6 +41,30 @@ namespace Tests
         File.WriteAllText(w.Tri, "ACTION=KILL_ALL_ORDERS; TRANS_ID=990001; \nno id here\nTRANS_ID=990007; SECCODE=X; \n");
         var m = new ClientTransactionManager(false, new Log(), "", w.Tri, "L01", "GAZP", "C7");
         Assert.Equal(990008, m.CreateSellingTransaction(1, 1, "TQBR").TrID);
+      }
+    }
+
+    // A write that fails on a thread that then ends (a TRI path that became a folder) leaves the
+    // transactions of every other manager free to go on.
+    [Fact]
+    public void FailedWriteOnAnEndedThreadLeavesTheNextTransactionFree()
+    {
+      using (var w = new WorkDir())
+      {
+        string gone = Path.Combine(w.Path, "gone.tri");
+        File.WriteAllText(gone, "");
+        var broken = new ClientTransactionManager(false, new Log(), "", gone, "L01", "GAZP", "C7");
+        File.Delete(gone);
+        Directory.CreateDirectory(gone);
+        Exception failed = null;
+        var t = new Thread(() => { try { broken.ExecuteTransactions(broken.CreateBuyingTransaction(1, 1, "TQBR")); } catch (Exception e) { failed = e; } });
+        t.Start();
+        Assert.True(t.Join(5000));
+        Assert.NotNull(failed);
+
+        var m = new ClientTransactionManager(false, new Log(), "", w.Tri, "L01", "GAZP", "C7");
+        m.ExecuteTransactions(m.CreateBuyingTransaction(150.25, 3, "TQBR"));
+        Assert.Single(Lines(w));
       }
     }
 

@@ -356,16 +356,22 @@ namespace QuikModule.Transactions
         }
 
         mut.WaitOne();
-
-        // Append mode with ASCII, the same encoding the constructor reads with, so the next start
-        // finds these TRANS_IDs.
-        using (StreamWriter sw = new StreamWriter(triFileName, true, Encoding.ASCII))
+        // Released in finally: a write that throws, or a sending thread that its window aborts
+        // (Монолит's Unload), would otherwise leave every later transaction of the process waiting
+        // on an abandoned mutex.
+        try
         {
-          sw.Write(text.ToString());
+          // Append mode with ASCII, the same encoding the constructor reads with, so the next start
+          // finds these TRANS_IDs.
+          using (StreamWriter sw = new StreamWriter(triFileName, true, Encoding.ASCII))
+          {
+            sw.Write(text.ToString());
+          }
         }
-
-        // Not in a finally block: if the write throws, the mutex stays held.
-        mut.ReleaseMutex();
+        finally
+        {
+          mut.ReleaseMutex();
+        }
       }
       else
       {
@@ -378,16 +384,20 @@ namespace QuikModule.Transactions
             MarketsOrder.Add(trData[i].TrID);
 
           mut.WaitOne();
-
-          APILIB.SendOrderASync(GenerateTransactionString(trData[i]).ToString(), out ErrorCode);
-
-          // Opens the file in append mode and writes nothing, so orders sent this way leave no
-          // TRANS_ID for the next constructor run to pick up.
-          using (StreamWriter sw = new StreamWriter(triFileName, true, Encoding.ASCII))
+          try
           {
-          }
+            APILIB.SendOrderASync(GenerateTransactionString(trData[i]).ToString(), out ErrorCode);
 
-          mut.ReleaseMutex();
+            // Opens the file in append mode and writes nothing, so orders sent this way leave no
+            // TRANS_ID for the next constructor run to pick up.
+            using (StreamWriter sw = new StreamWriter(triFileName, true, Encoding.ASCII))
+            {
+            }
+          }
+          finally
+          {
+            mut.ReleaseMutex();
+          }
 
         }
       }
