@@ -252,7 +252,8 @@ namespace Tests
           Assert.False(f.numericUpDownLotCountF1.Enabled);
           Assert.Equal(20, Grid(f).Rows.Count);
           Call(f, "buttonStart_Click", f, EventArgs.Empty);
-          Assert.True(Wait(() => Row(f, "100") >= 0));
+          // The ladder's prices stand before its loop runs; a click counts once it is started.
+          Assert.True(Wait(() => Get<bool>(f, "StartStatus") && Row(f, "100") >= 0));
           f.Lots = 5;
           Call(f, "dataGridViewMon_CellClick", Grid(f), Cell(f, 3, "100"));
           Assert.True(Wait(() => Sent(w, "ACTION=NEW_ORDER", "PRICE=100;")), string.Join("\n", Tri(w)));
