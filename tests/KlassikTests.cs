@@ -78,7 +78,7 @@ namespace Tests
         .Invoke(f, new object[] { f, new KeyEventArgs(k) });
     }
 
-    static string[] Lines(WorkDir w) => File.ReadAllLines(w.Tri);
+    static string[] Lines(WorkDir w) => w.TriLines();
 
     static int TrId(string line) => int.Parse(line.Split(';').Select(p => p.Trim()).First(p => p.StartsWith("TRANS_ID=")).Substring(9));
 

@@ -44,11 +44,11 @@ namespace Tests
       for (int i = 0; i < 100; i++)
       {
         Application.DoEvents();
-        string l = File.ReadAllLines(w.Tri).FirstOrDefault(x => parts.All(x.Contains));
+        string l = w.TriLines().FirstOrDefault(x => parts.All(x.Contains));
         if (l != null) return l;
         Thread.Sleep(50);
       }
-      throw new Xunit.Sdk.XunitException("no TRI line with " + string.Join(", ", parts) + " in:\n" + File.ReadAllText(w.Tri));
+      throw new Xunit.Sdk.XunitException("no TRI line with " + string.Join(", ", parts) + " in:\n" + string.Join("\n", w.TriLines()));
     }
 
     static int TransId(string line)
@@ -123,7 +123,7 @@ namespace Tests
           lock (seen) Assert.All(seen, x => Assert.Equal("2:99.9", x));
           Db.Sql("update эмитенты set предложение = 100.25 where id = 9202");
           Assert.True(saw("2:100.15"));
-          Assert.Equal("", File.ReadAllText(w.Tri));
+          Assert.Equal("", string.Join("\n", w.TriLines()));
           Db.Sql("update эмитенты set предложение = 100.10 where id = 9202");
           Assert.Contains("OPERATION=S; PRICE=99.6; QUANTITY=4;", Line(w, "ACTION=NEW_ORDER", "SECCODE=NUKB"));
         }
@@ -177,7 +177,7 @@ namespace Tests
           Assert.Equal("59.85", shows(tab, "59.85"));
           Db.Sql("update эмитенты set предложение = 60.20, спрос = 60.10 where id = 9205");
           Assert.Equal("60.05", shows(tab, "60.05"));
-          Assert.DoesNotContain("SECCODE=NUKE", File.ReadAllText(w.Tri));
+          Assert.DoesNotContain("SECCODE=NUKE", string.Join("\n", w.TriLines()));
         }
         finally { f.Close(); }
         CompanyDataNUK[] saved = SettingsNUK.Load().Funds;
@@ -207,7 +207,7 @@ namespace Tests
           Assert.Contains("OPERATION=B; QUANTITY=1; CLIENT_CODE=C7; STOPPRICE=50.15; PRICE=50.65;", Line(w, "NEW_STOP_ORDER", "SECCODE=NUKC"));
           ((Button)On(tab, "Close")).PerformClick();
           Thread.Sleep(300);
-          Assert.DoesNotContain("ACTION=NEW_ORDER", File.ReadAllText(w.Tri));
+          Assert.DoesNotContain("ACTION=NEW_ORDER", string.Join("\n", w.TriLines()));
         }
         finally { f.Close(); }
         Assert.False(SettingsNUK.Load().Funds[0].STOP_REVERSE);

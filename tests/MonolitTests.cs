@@ -117,7 +117,7 @@ namespace Tests
 
     static int Row(FormMonolit f, string price) { return Array.IndexOf(Ladder(f), price); }
 
-    static string[] Tri(WorkDir w) { return File.ReadAllLines(w.Tri); }
+    static string[] Tri(WorkDir w) { return w.TriLines(); }
 
     static DataGridViewCellEventArgs Cell(FormMonolit f, int col, string price)
     {

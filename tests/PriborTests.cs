@@ -66,7 +66,7 @@ namespace Tests
 
     static string[] Tri(WorkDir w)
     {
-      return File.ReadAllLines(w.Tri);
+      return w.TriLines();
     }
 
     static int TrId(string line)

@@ -31,6 +31,18 @@ namespace Tests
       File.WriteAllText(Tri, "");
     }
 
+    /// <summary>
+    /// The TRI file's lines, read without denying writers: an order thread of a window that opens
+    /// the file while a test reads it would otherwise fail on a sharing violation and lose its order.
+    /// </summary>
+    public string[] TriLines()
+    {
+      var lines = new List<string>();
+      using (var r = new StreamReader(new FileStream(Tri, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+        for (string l; (l = r.ReadLine()) != null; ) lines.Add(l);
+      return lines.ToArray();
+    }
+
     public void Dispose()
     {
       Directory.SetCurrentDirectory(old);
