@@ -108,10 +108,12 @@ namespace ChartsFrameSet
 			// Child order alternates frame, splitter, frame: frame i sits at index 2i and its
 			// splitter at 2i-1.
 			Controls.Clear();
+			_MaximizedFrame = null;
 			if(frameControls.Count != 0)
 			{
 				Control ctrl = frameControls[0] as Control;
 				ctrl.Dock = System.Windows.Forms.DockStyle.Fill;
+				ctrl.Visible = true;
 				Controls.Add(ctrl);
 				Controls.SetChildIndex(ctrl, 0);
 				(ctrl as IFramesContainerItem).index = 0;
@@ -121,6 +123,8 @@ namespace ChartsFrameSet
 					(ctrl as IFramesContainerItem).index = i;
 					Splitter splitter = (ctrl as IFramesContainerItem).Splitter;
 					ctrl.Dock = System.Windows.Forms.DockStyle.Bottom;
+					ctrl.Visible = true;
+					splitter.Visible = true;
 					Controls.Add(splitter);
 					Controls.SetChildIndex(splitter, i*2-1);
 					Controls.Add(ctrl);
