@@ -45,8 +45,9 @@ namespace ChartsFrameSet
 			if (IsLeftDrag)
 			{
 				// A left-side drag keeps MaxX fixed and rescales so the captured value sits at
-				// screenX. This divides by zero when screenX equals the width.
+				// screenX. The distance to the right edge is kept at one pixel or more.
 				int lastScreen = _Parent.Width-screenX;
+				if (lastScreen < 1) lastScreen = 1;
 				double lastRange = _Transform.MaxX - _CapturedPoint;
 				double newRange = _Parent.Width * lastRange / lastScreen;
 				double allowedRange = _Transform.MaxX - _MinDragRange;
@@ -59,8 +60,9 @@ namespace ChartsFrameSet
 			else
 			{
 				int lastScreen = screenX;
+				if (lastScreen < 1) lastScreen = 1;
 				double lastRange = _CapturedPoint - _Transform.MinX;
-				// A right-side drag keeps MinX fixed. Here screenX of zero divides by zero.
+				// A right-side drag keeps MinX fixed. The distance to the left edge is kept at one pixel or more.
 				double newRange = _Parent.Width * lastRange / lastScreen;
 				double allowedRange = _MaxDragRange - _Transform.MinX;
 
