@@ -200,7 +200,7 @@ namespace ChartsFrameSet
 		{
 			get 
 			{
-				return this.Right - TitlePanelBoxWidth; 	
+				return this.Width - TitlePanelBoxWidth; 	
 			}
 		}
 
@@ -213,19 +213,19 @@ namespace ChartsFrameSet
 			Pen blackPen = System.Drawing.Pens.Black;
 			Pen darkPen = new Pen(Color.FromArgb(128,128,128));
 
-			g.DrawLine(blackPen,this.Left,this.Bottom-1,this.Right,this.Bottom-1);
-			g.DrawLine(darkPen,this.Left,this.Bottom-2,this.Right,this.Bottom-2);
+			g.DrawLine(blackPen,0,this.Height-1,this.Width,this.Height-1);
+			g.DrawLine(darkPen,0,this.Height-2,this.Width,this.Height-2);
 
-			g.DrawLine(blackPen,this.Left,this.Top,this.Left,this.Bottom-2);
-			g.DrawLine(darkPen,this.Left+1,this.Top,this.Left+1,this.Bottom-2);
+			g.DrawLine(blackPen,0,0,0,this.Height-2);
+			g.DrawLine(darkPen,1,0,1,this.Height-2);
 
 			int l = TitlePanelBoxLeft;
 
-			g.DrawLine(darkPen,l,this.Top,l,this.Bottom-3);
-			g.DrawLine(Pens.White,l+1,this.Top,l+1,this.Bottom-3);
+			g.DrawLine(darkPen,l,0,l,this.Height-3);
+			g.DrawLine(Pens.White,l+1,0,l+1,this.Height-3);
 
 			Brush filler = new SolidBrush(Color.FromArgb(196,196,196));
-			g.FillRectangle(filler,l+2,this.Top,TitlePanelBoxWidth-2,this.Height-2);
+			g.FillRectangle(filler,l+2,0,TitlePanelBoxWidth-2,this.Height-2);
 		}
 
 		private void titleBarInterior1_VisibleChanged(object sender, EventArgs e)
