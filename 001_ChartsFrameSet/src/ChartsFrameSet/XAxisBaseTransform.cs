@@ -113,7 +113,7 @@ namespace ChartsFrameSet
 			{
 				_Min = value;
 				// The scroll range is widened so it always holds the visible range.
-				if( _Min < _MinScroll )
+				if( _MinScroll == double.MinValue || _Min < _MinScroll )
 					_MinScroll = _Min;
 				Rescale();
 			}
