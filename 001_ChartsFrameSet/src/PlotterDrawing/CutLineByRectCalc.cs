@@ -130,6 +130,8 @@ namespace PlotterDrawing
 				// origin is dropped.
 				if(!ips[j].IsEmpty)			
 				{
+					if(realInterLength == 1 && ips[j] == realInter[0])
+						continue;
 					if(realInterLength <2)
 						realInter[realInterLength++] = ips[j];
 					else
