@@ -33,6 +33,7 @@ namespace PlotterDrawing
 		{
 			if(copy.Image != null)
 				this.Image = copy.Image;
+			this.ImageOrigin = copy.ImageOrigin;
 		
 			this.BackgroundStyle = new GShapeStyle(copy.BackgroundStyle);
 		}
@@ -75,10 +76,22 @@ namespace PlotterDrawing
 		public ArrowDrawing( ArrowDrawing copy) : base( copy )
 		{
 			if (copy.RemapColors != null)
-				this.RemapColors = (ColorMap[])copy.RemapColors.Clone();
+			{
+				this.RemapColors = new ColorMap[copy.RemapColors.Length];
+				for (int i = 0; i < copy.RemapColors.Length; i++)
+				{
+					if (copy.RemapColors[i] == null)
+						continue;
+					this.RemapColors[i] = new ColorMap();
+					this.RemapColors[i].OldColor = copy.RemapColors[i].OldColor;
+					this.RemapColors[i].NewColor = copy.RemapColors[i].NewColor;
+				}
+			}
 
-			this.Direction = ArrowDirectionEnum.Up;
-			this.Color = Color.Blue;
+			this._ArrowSize = copy._ArrowSize;
+			this._Type = copy._Type;
+			this.Direction = copy.Direction;
+			this.Color = copy.Color;
 		}
 		
 		public ArrowDirectionEnum Direction
