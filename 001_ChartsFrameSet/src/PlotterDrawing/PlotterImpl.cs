@@ -167,6 +167,7 @@ namespace PlotterDrawing
 				pf.Cursor=_CommonCursor;
 			_GFrames[Frame]=pf;
 			pf.RefreshSuspended=_RefreshSuspended;
+			pf.MouseHandlingEnabled=_MouseHandlingEnabled;
 		}
 
 		private void Frames_FrameRemoved(IFrame Frame)
