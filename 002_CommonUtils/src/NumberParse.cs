@@ -21,17 +21,17 @@ namespace CommonUtils
 			{
 				char ch = s[index];
 				if (!Char.IsDigit(ch)) break;
-				// Overflow is detected by the result becoming smaller; the whole parse is then
+				// Overflow is detected by the result exceeding int.MaxValue; the whole parse is then
 				// rejected with count 0.
-				int new_val = r*10+ch-'0';
+				long new_val = (long)r*10+ch-'0';
 				//! Check the overflow and cancel it if needed.
-				if (new_val < r)
+				if (new_val > int.MaxValue)
 				{
 					index = start_index;
 					count = 0;
 					return 0;
 				}
-				r=new_val;
+				r=(int)new_val;
 			}
 			count = index - start_index;
 			return r;
@@ -69,7 +69,9 @@ namespace CommonUtils
 					count = 0;
 					return double.NaN;
 				}
-				i_val = ParseIntWithoutSign(s, index, out local_count);
+				double frac = 0;
+				for (local_count = 0; index + local_count < s.Length && Char.IsDigit(s[index + local_count]); local_count++)
+					frac = frac * 10 + (s[index + local_count] - '0');
 				if (local_count == 0)
 				{
 					count = 0;
@@ -77,7 +79,7 @@ namespace CommonUtils
 				}
 				// Fraction digits scale by their count: "1.25" gives 1 + 25*10^-2 = 1.25; leading
 				// zeros keep their place, "1.05" gives 1.05.
-				result += i_val * Math.Pow(10, -local_count);
+				result += frac * Math.Pow(10, -local_count);
 				index += local_count;
 			}
 			
