@@ -28,9 +28,10 @@ namespace Api {
             // The capacity and the size argument must stay equal, so the library never writes past
             // the buffer; both are 256 here.
             StringBuilder ErrorMessage = new StringBuilder(256);
-            // ErrorCode receives the extended error code reported by the library, not the
-            // function's return value.
-            TRANS2QUIK_CONNECT(ConnectionString, out ErrorCode, ErrorMessage, 256);
+            // ErrorCode receives the extended error code reported by the library, or the
+            // function's return value when the call fails without an extended code.
+            int Result = TRANS2QUIK_CONNECT(ConnectionString, out ErrorCode, ErrorMessage, 256);
+            if (Result != 0 && ErrorCode == 0) ErrorCode = Result;
         }
 
         //Отправка ордеров
@@ -42,8 +43,9 @@ namespace Api {
             StringBuilder ErrorMessage = new StringBuilder(256);
             // This call blocks until the terminal answers. The message buffers are marshalled as
             // ANSI strings through the LPStr attributes.
-            TRANS2QUIK_SEND_SYNC_TRANSACTION(TransactionString, out ReplyCode, out TransId, out OrderNum, ResultMessage,
+            int Result = TRANS2QUIK_SEND_SYNC_TRANSACTION(TransactionString, out ReplyCode, out TransId, out OrderNum, ResultMessage,
                 256, out ErrorCode, ErrorMessage, 256);
+            if (Result != 0 && ErrorCode == 0) ErrorCode = Result;
             // The caller reads the terminal's result text from the returned builder with ToString.
             zx = ResultMessage;
         }
@@ -51,9 +53,10 @@ namespace Api {
         public void SendOrderASync(string TransactionString, out int ErrorCode) {
             StringBuilder ResultMessage = new StringBuilder(256);
             StringBuilder ErrorMessage = new StringBuilder(256);
-            // Only the extended error code is passed back. The terminal's later reply is not
-            // returned here.
-            TRANS2QUIK_SEND_ASYNC_TRANSACTION(TransactionString, out ErrorCode, ErrorMessage, 256);
+            // Only the error code is passed back: the extended code, or the function's return value
+            // when the call fails without one. The terminal's later reply is not returned here.
+            int Result = TRANS2QUIK_SEND_ASYNC_TRANSACTION(TransactionString, out ErrorCode, ErrorMessage, 256);
+            if (Result != 0 && ErrorCode == 0) ErrorCode = Result;
         }
     }
 }
