@@ -262,7 +262,7 @@ namespace EvnoLix
                 if (tvl.IdEnab == true)
                 {
                     PerTMP = tvl.Percent;
-                    PerTMP = PerTMP / SumPer * 100;
+                    if (SumPer != 0) { PerTMP = PerTMP / SumPer * 100; }
                     tvl.Percent = Convert.ToInt32(PerTMP);
                 }
                 else
@@ -310,6 +310,11 @@ namespace EvnoLix
         /// </summary>
         private void ChartEv_ChratEventSV(object Sender, LinearChartDrawing lc, LinearChartDrawing lc2, LinearChartDrawing lc3)
         {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new AllforChartSV.ChartSVEventHandler(ChartEv_ChratEventSV), Sender, lc, lc2, lc3);
+                return;
+            }
             
 
             try
@@ -405,7 +410,7 @@ namespace EvnoLix
                             {
                                 FormNastrTestQues ntq = new FormNastrTestQues();
                                 ntq.labelNTID.Text = EmId1.ID;
-                                if (ntq.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                                if (AskRetry(ntq) == System.Windows.Forms.DialogResult.OK)
                                 {
                                     IdRead.Dispose();
                                     IdRead.Close();
@@ -416,7 +421,7 @@ namespace EvnoLix
                                 {
                                     IdRead.Dispose();
                                     IdRead.Close();
-                                    this.Close();
+                                    CloseForm();
                                     exit = true;
                                     connectionIndSV.Close();
                                     thread.Abort();
@@ -453,7 +458,7 @@ namespace EvnoLix
                             {
                                 FormNastrTestQues ntq = new FormNastrTestQues();
                                 ntq.labelNTID.Text = EmId2.ID;
-                                if (ntq.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                                if (AskRetry(ntq) == System.Windows.Forms.DialogResult.OK)
                                 {
                                     IdRead.Dispose();
                                     IdRead.Close();
@@ -464,7 +469,7 @@ namespace EvnoLix
                                 {
                                     IdRead.Dispose();
                                     IdRead.Close();
-                                    this.Close();
+                                    CloseForm();
                                     exit = true;
                                     connectionIndSV.Close();
                                     thread.Abort();
@@ -501,7 +506,7 @@ namespace EvnoLix
                             {
                                 FormNastrTestQues ntq = new FormNastrTestQues();
                                 ntq.labelNTID.Text = EmId3.ID;
-                                if (ntq.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                                if (AskRetry(ntq) == System.Windows.Forms.DialogResult.OK)
                                 {
                                     IdRead.Dispose();
                                     IdRead.Close();
@@ -512,7 +517,7 @@ namespace EvnoLix
                                 {
                                     IdRead.Dispose();
                                     IdRead.Close();
-                                    this.Close();
+                                    CloseForm();
                                     exit = true;
                                     connectionIndSV.Close();
                                     thread.Abort();
@@ -546,7 +551,7 @@ namespace EvnoLix
                             {
                                 FormNastrTestQues ntq = new FormNastrTestQues();
                                 ntq.labelNTID.Text = EmId4.ID;
-                                if (ntq.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                                if (AskRetry(ntq) == System.Windows.Forms.DialogResult.OK)
                                 {
                                     IdRead.Dispose();
                                     IdRead.Close();
@@ -557,7 +562,7 @@ namespace EvnoLix
                                 {
                                     IdRead.Dispose();
                                     IdRead.Close();
-                                    this.Close();
+                                    CloseForm();
                                     exit = true;
                                     connectionIndSV.Close();
                                     thread.Abort();
@@ -592,7 +597,7 @@ namespace EvnoLix
                             {
                                 FormNastrTestQues ntq = new FormNastrTestQues();
                                 ntq.labelNTID.Text = EmId5.ID;
-                                if (ntq.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                                if (AskRetry(ntq) == System.Windows.Forms.DialogResult.OK)
                                 {
                                     IdRead.Dispose();
                                     IdRead.Close();
@@ -603,7 +608,7 @@ namespace EvnoLix
                                 {
                                     IdRead.Dispose();
                                     IdRead.Close();
-                                    this.Close();
+                                    CloseForm();
                                     exit = true;
                                     connectionIndSV.Close();
                                     thread.Abort();
@@ -636,7 +641,7 @@ namespace EvnoLix
                             {
                                 FormNastrTestQues ntq = new FormNastrTestQues();
                                 ntq.labelNTID.Text = EmId6.ID;
-                                if (ntq.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                                if (AskRetry(ntq) == System.Windows.Forms.DialogResult.OK)
                                 {
                                     IdRead.Dispose();
                                     IdRead.Close();
@@ -647,7 +652,7 @@ namespace EvnoLix
                                 {
                                     IdRead.Dispose();
                                     IdRead.Close();
-                                    this.Close();
+                                    CloseForm();
                                     exit = true;
                                     connectionIndSV.Close();
                                     thread.Abort();
@@ -682,7 +687,7 @@ namespace EvnoLix
                             {
                                 FormNastrTestQues ntq = new FormNastrTestQues();
                                 ntq.labelNTID.Text = EmId7.ID;
-                                if (ntq.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                                if (AskRetry(ntq) == System.Windows.Forms.DialogResult.OK)
                                 {
                                     IdRead.Dispose();
                                     IdRead.Close();
@@ -693,7 +698,7 @@ namespace EvnoLix
                                 {
                                     IdRead.Dispose();
                                     IdRead.Close();
-                                    this.Close();
+                                    CloseForm();
                                     exit = true;
                                     connectionIndSV.Close();
                                     thread.Abort();
@@ -729,7 +734,7 @@ namespace EvnoLix
                             {
                                 FormNastrTestQues ntq = new FormNastrTestQues();
                                 ntq.labelNTID.Text = EmId8.ID;
-                                if (ntq.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                                if (AskRetry(ntq) == System.Windows.Forms.DialogResult.OK)
                                 {
                                     IdRead.Dispose();
                                     IdRead.Close();
@@ -740,7 +745,7 @@ namespace EvnoLix
                                 {
                                     IdRead.Dispose();
                                     IdRead.Close();
-                                    this.Close();
+                                    CloseForm();
                                     exit = true;
                                     connectionIndSV.Close();
                                     thread.Abort();
@@ -776,7 +781,7 @@ namespace EvnoLix
                             {
                                 FormNastrTestQues ntq = new FormNastrTestQues();
                                 ntq.labelNTID.Text = EmId9.ID;
-                                if (ntq.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                                if (AskRetry(ntq) == System.Windows.Forms.DialogResult.OK)
                                 {
                                     IdRead.Dispose();
                                     IdRead.Close();
@@ -787,7 +792,7 @@ namespace EvnoLix
                                 {
                                     IdRead.Dispose();
                                     IdRead.Close();
-                                    this.Close();
+                                    CloseForm();
                                     exit = true;
                                     connectionIndSV.Close();
                                     thread.Abort();
@@ -823,7 +828,7 @@ namespace EvnoLix
                             {
                                 FormNastrTestQues ntq = new FormNastrTestQues();
                                 ntq.labelNTID.Text = EmId10.ID;
-                                if (ntq.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                                if (AskRetry(ntq) == System.Windows.Forms.DialogResult.OK)
                                 {
                                     IdRead.Dispose();
                                     IdRead.Close();
@@ -834,7 +839,7 @@ namespace EvnoLix
                                 {
                                     IdRead.Dispose();
                                     IdRead.Close();
-                                    this.Close();
+                                    CloseForm();
                                     exit = true;
                                     connectionIndSV.Close();
                                     thread.Abort();
@@ -874,6 +879,7 @@ namespace EvnoLix
                 }
                 text = text + ")";
                 text2 = text2 + ")";
+                if (Emi == 0) { return; }
 
                 // Rows with id at or below this value are skipped. It is first set to the current
                 // max(id), so only trades arriving after the window opens are charted.
@@ -886,6 +892,8 @@ namespace EvnoLix
                     LotSelWork = 0; LotBuyWork = 0; LotBuyVolWork = 0; LotSelVolWork = 0; i = 0; LotBuyVolSum = 0; LotSelVolSum = 0;
                     
 
+                    try
+                    {
                     if (FirstStart == true)
                     {
                         // This runs only once. Later passes move maxid forward from the rows they
@@ -906,14 +914,18 @@ namespace EvnoLix
 
                     using (command)
                     {
-                        OdbcDataReader DataRead = command.ExecuteReader();
+                        using (OdbcDataReader DataRead = command.ExecuteReader())
+                        {
                         string EM;
 
                         while (DataRead.Read())
                         {
                             Sdelka table = new Sdelka();
                             // The column layout is fixed by position: 0 id, 1 trade time, 2
-                            // quantity, 3 volume, 5 operation, 6 security code.
+                            // quantity, 3 volume, 5 operation, 6 security code. maxid moves to each
+                            // row first, so a row that fails to read is not read again, and the next
+                            // poll starts after the last row read.
+                            maxid = DataRead.GetInt32(0);
                             timeRecive = DataRead.GetDateTime(1);
                             table.kol = DataRead.GetInt32(2);
                             table.vol = DataRead.GetDouble(3);
@@ -925,9 +937,6 @@ namespace EvnoLix
 
 
                             EM = DataRead.GetString(6);
-                            // After the loop, maxid is the id of the last row read. The next poll
-                            // starts after it.
-                            maxid = DataRead.GetInt32(0);
                             //записываем в объект ценной бумаге
 
 
@@ -949,7 +958,10 @@ namespace EvnoLix
                         }
                         DataRead.Dispose();
                         DataRead.Close();
+                        }
                     }
+                    }
+                    catch { }
 
 
 
@@ -1029,7 +1041,7 @@ namespace EvnoLix
                 }
             }
 
-            this.Close();
+            CloseForm();
             connectionIndSV.Close();
             thread.Abort();
         }
@@ -1143,7 +1155,7 @@ namespace EvnoLix
                    lc.Data.TimeArray.SetValue(new DateTime(data1.time.Year, data1.time.Month, data1.time.Day, data1.time.Hour, data1.time.Minute, data1.time.Second), i);
                    lc.Data.ValuesArray.SetValue(data1.value, i);
 
-                   lcZero.Data.ValuesArray.SetValue(data1.value, i);
+                   lcZero.Data.ValuesArray.SetValue(0.0, i);
                    i++;
                }
 
@@ -1215,6 +1227,20 @@ namespace EvnoLix
 
 
 
+
+        private delegate DialogResult AskRetryHandler(FormNastrTestQues ntq);
+
+        private DialogResult AskRetry(FormNastrTestQues ntq)
+        {
+            if (InvokeRequired) { return (DialogResult)Invoke(new AskRetryHandler(AskRetry), ntq); }
+            return ntq.ShowDialog();
+        }
+
+        private void CloseForm()
+        {
+            if (InvokeRequired) { BeginInvoke(new MethodInvoker(Close)); }
+            else { Close(); }
+        }
 
         /// <summary>
         /// Clean up any resources being used.
