@@ -291,18 +291,18 @@ namespace EvnoLix
 
         public void Unload()
         {
+            // Abort is attempted on both threads even if they never started. The empty catch
+            // absorbs a null reference or an already-finished thread.
+            try { thread.Abort(); thread.Join(); }
+            catch { }
+            try { threadO.Abort(); threadO.Join(); }
+            catch { }
             if (BLZ.MODE_EXT)
             {
-                // Exchange-side stops are cancelled before the threads stop, so no orphaned stop
+                // Exchange-side stops are cancelled after the threads stop, so no orphaned stop
                 // remains after Stop or close. The connection is still open at this point.
                 GD.SYS_CANCEL_ALL_STOP(connection, BLZ.TableStopOrder, BLZ.ID, cc, trMng);
             }
-            // Abort is attempted on both threads even if they never started. The empty catch
-            // absorbs a null reference or an already-finished thread.
-            try { thread.Abort(); }
-            catch { }
-            try { threadO.Abort(); }
-            catch { }
 
             FLAG_START = false;
             OR.Clear();
@@ -908,11 +908,11 @@ namespace EvnoLix
         #region Cигналы
         private void OSIG_TH()
         {
-            // This reuses the thread field of the stop monitor. OSIG changes the control's colour
+            // This uses its own thread, separate from the stop monitor. OSIG changes the control's colour
             // from this background thread.
-            thread = new Thread(threadDelegateOSig);
-            thread.IsBackground = true;
-            thread.Start();
+            Thread threadSig = new Thread(threadDelegateOSig);
+            threadSig.IsBackground = true;
+            threadSig.Start();
         }
         private void OSIG()
         {
