@@ -122,9 +122,9 @@ namespace EvnoLix
 			threadDelegate =new ThreadStart(IndIndex);
 			thread = new Thread(threadDelegate);
 			InitializeComponent();
-			// When the settings dialog reports end, the form is only marked for closing and no
-			// connection or thread is started.
-			if(NastroenieForm.end)
+			// When the settings dialog reports end or is cancelled, the form is only marked for
+			// closing and no connection or thread is started.
+			if(NastroenieForm.end || exit)
 			{
 				exit = true;
 				return;
@@ -136,6 +136,9 @@ namespace EvnoLix
 				// As a background thread it does not keep the process alive after the window is
 				// gone.
 				thread.IsBackground = true;
+				// The window handle exists before the worker starts, so the worker can pass calls
+				// to this thread.
+				IntPtr handle = this.Handle;
 				thread.Start();
 			}
 			catch
@@ -172,7 +175,7 @@ namespace EvnoLix
 							{
 								OutDataTableReader.Dispose();
 								OutDataTableReader.Close();
-								this.Close();
+								this.BeginInvoke(new MethodInvoker(this.Close));
 								connectionInd.Close();
 								thread.Abort();
 								exit = true;
@@ -295,7 +298,7 @@ namespace EvnoLix
 					// receive time, in seconds since midnight, is at least timePeriod old. With
 					// timePeriod 60 and timeSys 36000, entries stamped 35940 or earlier are
 					// removed.
-					if (sdel.timeSys <= (timeSys - timePeriod))
+					if ((timeSys - sdel.timeSys + 86400) % 86400 >= timePeriod)
 					{
 						i++;
 					}
@@ -304,12 +307,12 @@ namespace EvnoLix
 				// Times here are in milliseconds since midnight. Output runs only when RefreshI
 				// milliseconds have passed since the last redraw, while trades are still polled on
 				// every pass.
-				if (millisec > timeSysLA + RefreshI - 1)
+				if ((millisec - timeSysLA + 86400000) % 86400000 > RefreshI - 1)
 				{
 					timeSysLA = millisec;
 					try
 					{
-						Output();
+						this.Invoke(new MethodInvoker(Output));
 					}
 					catch
 					{
@@ -322,7 +325,7 @@ namespace EvnoLix
 				else if (RefreshI >= 800) Thread.Sleep(400);
 				}
 			connectionInd.Close();
-			this.Close();
+			this.BeginInvoke(new MethodInvoker(this.Close));
 			thread.Abort();
 		}
 
