@@ -381,6 +381,9 @@ namespace EvnoLix
                 // A background thread does not keep the process alive after the main window
                 // closes.
                 thread.IsBackground = true;
+                // The window handle exists before the worker starts, so the worker can pass calls
+                // to this thread.
+                IntPtr handle = this.Handle;
                 thread.Start();
             }
             catch
@@ -434,7 +437,7 @@ namespace EvnoLix
                                     reader.Close();
                                     // Ends the indicator: the form closes, exit is set and the
                                     // thread stops.
-                                    this.Close();
+                                    this.BeginInvoke(new MethodInvoker(this.Close));
                                     this.exit = true;
                                     this.connectionIndSV.Close();
                                     this.thread.Abort();
@@ -485,7 +488,7 @@ namespace EvnoLix
                                 {
                                     reader.Dispose();
                                     reader.Close();
-                                    this.Close();
+                                    this.BeginInvoke(new MethodInvoker(this.Close));
                                     this.exit = true;
                                     this.connectionIndSV.Close();
                                     this.thread.Abort();
@@ -534,7 +537,7 @@ namespace EvnoLix
                                 {
                                     reader.Dispose();
                                     reader.Close();
-                                    this.Close();
+                                    this.BeginInvoke(new MethodInvoker(this.Close));
                                     this.exit = true;
                                     this.connectionIndSV.Close();
                                     this.thread.Abort();
@@ -583,7 +586,7 @@ namespace EvnoLix
                                 {
                                     reader.Dispose();
                                     reader.Close();
-                                    this.Close();
+                                    this.BeginInvoke(new MethodInvoker(this.Close));
                                     this.exit = true;
                                     this.connectionIndSV.Close();
                                     this.thread.Abort();
@@ -632,7 +635,7 @@ namespace EvnoLix
                                 {
                                     reader.Dispose();
                                     reader.Close();
-                                    this.Close();
+                                    this.BeginInvoke(new MethodInvoker(this.Close));
                                     this.exit = true;
                                     this.connectionIndSV.Close();
                                     this.thread.Abort();
@@ -681,7 +684,7 @@ namespace EvnoLix
                                 {
                                     reader.Dispose();
                                     reader.Close();
-                                    this.Close();
+                                    this.BeginInvoke(new MethodInvoker(this.Close));
                                     this.exit = true;
                                     this.connectionIndSV.Close();
                                     this.thread.Abort();
@@ -730,7 +733,7 @@ namespace EvnoLix
                                 {
                                     reader.Dispose();
                                     reader.Close();
-                                    this.Close();
+                                    this.BeginInvoke(new MethodInvoker(this.Close));
                                     this.exit = true;
                                     this.connectionIndSV.Close();
                                     this.thread.Abort();
@@ -779,7 +782,7 @@ namespace EvnoLix
                                 {
                                     reader.Dispose();
                                     reader.Close();
-                                    this.Close();
+                                    this.BeginInvoke(new MethodInvoker(this.Close));
                                     this.exit = true;
                                     this.connectionIndSV.Close();
                                     this.thread.Abort();
@@ -828,7 +831,7 @@ namespace EvnoLix
                                 {
                                     reader.Dispose();
                                     reader.Close();
-                                    this.Close();
+                                    this.BeginInvoke(new MethodInvoker(this.Close));
                                     this.exit = true;
                                     this.connectionIndSV.Close();
                                     this.thread.Abort();
@@ -877,7 +880,7 @@ namespace EvnoLix
                                 {
                                     reader.Dispose();
                                     reader.Close();
-                                    this.Close();
+                                    this.BeginInvoke(new MethodInvoker(this.Close));
                                     this.exit = true;
                                     this.connectionIndSV.Close();
                                     this.thread.Abort();
@@ -1127,12 +1130,12 @@ namespace EvnoLix
 
                                 // Adding RefreshI - 1 makes the test "at least RefreshI ms since
                                 // the last draw".
-                                if (newSecSys > this.timeSysLA + this.RefreshI - 1)
+                                if (newSecSys > this.timeSysLA + this.RefreshI - 1 || newSecSys < this.timeSysLA)
                                 {
                                     timeSysLA = newSecSys;
                                     try
                                     {
-                                        Output();
+                                        this.Invoke(new MethodInvoker(Output));
                                     }
                                     catch
                                     {
@@ -1175,10 +1178,10 @@ namespace EvnoLix
             }
             #region Действия при закрытии  окна
             // Reached when exit becomes true or when the initial check is skipped. It closes the
-            // connection and the form from this thread.
+            // connection, and has the UI thread close the form.
             this.connectionIndSV.Close();
             // Closes the form once the loop has ended.
-            this.Close();
+            this.BeginInvoke(new MethodInvoker(this.Close));
             // The thread stops itself last.
             thread.Abort();
             #endregion
