@@ -224,6 +224,9 @@ namespace EvnoLix
 
 				// A background thread does not keep the process alive after the form closes.
 				thread.IsBackground = true;
+				// The window handle exists before the worker starts, so the worker can pass calls
+				// to this thread.
+				IntPtr handle = this.Handle;
 				thread.Start();
 			}
 			catch
@@ -287,7 +290,7 @@ namespace EvnoLix
 								sqlreadTR.Dispose();
 								sqlreadTR.Close();
 								connectionIndTR.Close();
-								this.Close();
+								this.BeginInvoke(new MethodInvoker(this.Close));
 								thread.Abort();
 								exit = true;
 							}
@@ -306,13 +309,15 @@ namespace EvnoLix
 					}
 				}
 
-				// These labels are set from the worker thread; any exception is swallowed so the
-				// loop still starts.
+				// These labels are set on the UI thread through Invoke; any exception is swallowed so
+				// the loop still starts.
 				try
 				{
+					this.Invoke((MethodInvoker)delegate {
 					labelTime1.Text = timePeriod.ToString() + " сек";
 					labelTime2.Text = timePeriod2.ToString() + " сек";
 					labelTime3.Text = timePeriod3.ToString() + " сек";
+					});
 				}
 				catch { }
 				// Цикл пока не выключим индикатор
@@ -346,9 +351,10 @@ namespace EvnoLix
 					// numeric and is placed straight into the SQL text.
 					System.Data.Odbc.OdbcCommand sqlcommand = new System.Data.Odbc.OdbcCommand("select * from " + si.TableSdelki + " where id > " + id + " and код_бумаги = ?", (System.Data.Odbc.OdbcConnection)connectionIndTR);
 					sqlcommand.Parameters.AddWithValue("@TrioID", TrioID);
+					IDataReader sqlread = null;
 					try
 					{
-						IDataReader sqlread = sqlcommand.ExecuteReader();
+						sqlread = sqlcommand.ExecuteReader();
 						while (sqlread.Read())
 						{
 							Sdelka Q = new Sdelka();
@@ -444,8 +450,11 @@ namespace EvnoLix
 						}
 						history3.RemoveRange(0, i);
 					}
+					catch
+					{ }
 					finally
 					{
+						if (sqlread != null) sqlread.Dispose();
 						if (sqlcommand != null) ((IDisposable)sqlcommand).Dispose();
 					}
 
@@ -464,9 +473,9 @@ namespace EvnoLix
 						// Вывод на панель
 						try
 						{
-							// Output is called on the worker thread. Any exception it throws is
+							// Output runs on the UI thread through Invoke. Any exception it throws is
 							// swallowed so polling continues.
-							Output();
+							this.Invoke(new MethodInvoker(Output));
 						}
 						catch
 						{ }
@@ -1032,13 +1041,14 @@ namespace EvnoLix
 		// Сохранение координат на закрытии
 		private void FormIndTrio_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
-			// Saves the window position for the next start, then closes the connection and aborts
-			// the worker.
+			// Saves the window position for the next start, then aborts the worker and closes the
+			// connection once the worker has stopped.
 			si.Funds[0].TrioXpoint = this.Location.X;
 			si.Funds[0].TrioYpoint = this.Location.Y;
 			SettingsInd.Save(si);
-			connectionIndTR.Close();
 			thread.Abort();
+			if (thread.IsAlive) thread.Join();
+			connectionIndTR.Close();
 		}
 		#endregion
 
