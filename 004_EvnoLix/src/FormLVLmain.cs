@@ -280,7 +280,7 @@ namespace EvnoLix
 			while (STARTall)
 			{
 				OdbcCommand selectC13 =
-					new OdbcCommand(mystr = "select * from " + si.TableSdelki + " where id > ? and код_бумаги = ? and объем >= ? and объем <= ?", (OdbcConnection)connectionInd);
+					new OdbcCommand(mystr = "select * from " + si.TableSdelki + " where id > ? and код_бумаги = ? and объем >= ? and объем <= ? order by id", (OdbcConnection)connectionInd);
 				selectC13.Parameters.AddWithValue("@id", myID);
 				selectC13.Parameters.AddWithValue("@kod", Base_ID ?? "");
 				selectC13.Parameters.AddWithValue("@volmin", Pred_VolMin);
@@ -305,6 +305,7 @@ namespace EvnoLix
 						price = Math.Round((price * (Pred_RoundPr * PunktVal)), stepPoint);
 						// Every point is checked and none is skipped after a match. A level that
 						// matches twice would be counted twice.
+						lock (PointsPr) {
 						foreach (LVLpoint Cur in PointsPr)
 						{
 							if (Cur.Price == price)
@@ -326,6 +327,7 @@ namespace EvnoLix
 							else
 								NewPoint1.ValueS = -add;
 							PointsPr.Add(NewPoint1);
+						}
 						}
 						// The last id read becomes the lower bound of the next query. Each trade
 						// is therefore counted once, provided the reader returns rows in rising id
@@ -352,9 +354,13 @@ namespace EvnoLix
 				mySecondsNow = myTimeNow.Hour * 3600 + DateTime.Now.Minute * 60 + DateTime.Now.Second;
 				// Redraws once at least Base_TimeRefresh seconds have passed. The count is in
 				// seconds since midnight, so after midnight mySecondsNow is smaller than
-				// mySecondsPre. Redraws then stop until the clock passes the old value again.
-				if (mySecondsNow > mySecondsPre + Base_TimeRefresh - 1) {
-					CreateGraph(this.zg1);
+				// mySecondsPre, and a redraw is then made at once.
+				if (mySecondsNow > mySecondsPre + Base_TimeRefresh - 1 || mySecondsNow < mySecondsPre) {
+					try
+					{
+						this.Invoke((MethodInvoker)delegate { CreateGraph(this.zg1); });
+					}
+					catch { }
 					mySecondsPre = mySecondsNow;
 				}
 				System.Threading.Thread.Sleep(100);
@@ -367,12 +373,13 @@ namespace EvnoLix
 
 			PointPairList B = new PointPairList();
 			PointPairList A = new PointPairList();
-			// PointsPr is filled by the LVLOUT thread while this runs on the chart thread, with no
-			// lock between them.
+			// PointsPr is filled by the LVLOUT thread, so it is read under a lock.
+			lock (PointsPr) {
 			foreach (LVLpoint Cur in PointsPr)
 			{
 				B.Add(Cur.Price, Cur.Value);
 				A.Add(Cur.Price, Cur.ValueS);
+			}
 			}
 			// Lines join the levels in price order.
 			B.Sort(); A.Sort();
