@@ -208,14 +208,16 @@ namespace EvnoLix
 					StartLastKick();
 				}
 				#region Цикл обработки стакана
-				// Any exception in a tick ends the whole loop silently. The form then stops
-				// refreshing until it is started again.
+				// An exception in a tick skips the rest of that tick, and polling goes on
+				// with the next one after the usual sleep.
 				try
 				{
 					while (StartStatus)
 					{
 						// While frozen, no database reads happen, but the loop still sleeps.
 						// Unfreezing resumes on the next tick.
+						try
+						{
 						if (!FLG_FRZ)
 						{
 							GetPrice();
@@ -228,6 +230,8 @@ namespace EvnoLix
 								CreateGlass();
 							}
 						}
+						}
+						catch { }
 						// TimeREF is the poll period in milliseconds. For example, 250 gives about
 						// four refreshes a second plus query time.
 						Thread.Sleep((int)(Msets.TimeREF));
