@@ -29,8 +29,8 @@ namespace EvnoLix
 			bool UPO = false;
 			
 			// Every branch reads cells via e.RowIndex, so a header click (row -1) would throw on
-			// Rows[-1]. The handler assumes clicks land on data rows.
-			if (StartStatus == true) {
+			// Rows[-1]. Header clicks are therefore ignored and only data-row clicks are handled.
+			if (StartStatus == true && e.RowIndex >= 0 && e.ColumnIndex >= 0) {
 				DataGridViewCell cell;
 				
 			
