@@ -652,11 +652,11 @@ namespace EvnoLix
             AXE_CANCELfull();
             try
             {
-                // Only threads in the Running state are aborted. The catch also covers threads
+                // Only threads that are still alive are aborted. The catch also covers threads
                 // that were never created.
-                if (thread.ThreadState == ThreadState.Running) thread.Abort();                
-                if (threadAU.ThreadState == ThreadState.Running) threadAU.Abort();
-                if (threadLK.ThreadState == ThreadState.Running) threadLK.Abort();
+                if (thread.IsAlive) thread.Abort();                
+                if (threadAU.IsAlive) threadAU.Abort();
+                if (threadLK.IsAlive) threadLK.Abort();
             }
             catch { }
             if (connection != null)
