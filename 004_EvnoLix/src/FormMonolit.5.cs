@@ -600,6 +600,22 @@ namespace EvnoLix
             AUnumberLastST = 0;
         }
 
+        private readonly object auExecLock = new object();
+
+        //захват выполнения закрытия только одним потоком, пока его цикл ещё активен
+        private bool AUTryExec(bool stopLoop)
+        {
+            lock (auExecLock)
+            {
+                if (AUexecNow || !(stopLoop ? AUStopEnabled : AUTakeEnabled))
+                    return false;
+                AUStopEnabled = false;
+                AUTakeEnabled = false;
+                AUexecNow = true;
+                return true;
+            }
+        }
+
         //поток авто стопа
         private void AUStartStop()
         {
@@ -726,7 +742,7 @@ namespace EvnoLix
                     }
 
                     //если условия выполнились, 1 запомаем что условие выполнилось 2 если лимитка была на покупку то стоимость условия должна быть выше текущей цены, наоборот и с продажей
-                    if (buySel == 0 && price >= curprice && !AUexecNow)
+                    if (buySel == 0 && price >= curprice && AUTryExec(true))
                     {
                         //остановить циклы
                         AUStopEnabled = false;
@@ -741,7 +757,7 @@ namespace EvnoLix
                         //закрытие потоков и сброс номеров
                         StopAuto();
                     }
-                    else if (buySel == 1 && price <= curprice && !AUexecNow)
+                    else if (buySel == 1 && price <= curprice && AUTryExec(true))
                     {
                         //остановить циклы
                         AUStopEnabled = false;
@@ -924,7 +940,7 @@ namespace EvnoLix
                                 }
 
                                 //если условия выполнились, 1 запомаем что условие выполнилось 2 если лимитка была на покупку то стоимость условия должна быть выше текущей цены, наоборот и с продажей
-                                if (buySel == 0 && price >= curprice && !AUexecNow)
+                                if (buySel == 0 && price >= curprice && AUTryExec(true))
                                 {
                                     //остановить циклы
                                     AUStopEnabled = false;
@@ -939,7 +955,7 @@ namespace EvnoLix
                                     //закрытие потоков и сброс номеров
                                     StopAuto();
                                 }
-                                else if (buySel == 1 && price <= curprice && !AUexecNow)
+                                else if (buySel == 1 && price <= curprice && AUTryExec(true))
                                 {
                                     //остановить циклы
                                     AUStopEnabled = false;
@@ -1058,7 +1074,7 @@ namespace EvnoLix
                             trailSave = curprice;
 
                         //если лучший курс покупателя + пункт >= текущему лучшему, и цена по текущему рынку больше запущенного и позиция по покупке, выходим
-                        if (buySel == 0 && curprice + (Msets.AU_Take_Slide * Msets.Punkt) <= trailSave && curprice > price && !AUexecNow)
+                        if (buySel == 0 && curprice + (Msets.AU_Take_Slide * Msets.Punkt) <= trailSave && curprice > price && AUTryExec(false))
                         {
                             //остановить циклы
                             AUStopEnabled = false;
@@ -1074,7 +1090,7 @@ namespace EvnoLix
                             StopAuto();
                         }
                         //если лучший курс продавца - пункт <= текущему лучшему, и цена по текущему рынку меньше запущенного и позиция по продаже, выходим
-                        else if (buySel == 1 && curprice - (Msets.AU_Take_Slide * Msets.Punkt) >= trailSave && curprice < price && !AUexecNow)
+                        else if (buySel == 1 && curprice - (Msets.AU_Take_Slide * Msets.Punkt) >= trailSave && curprice < price && AUTryExec(false))
                         {
                             //остановить циклы
                             AUStopEnabled = false;
@@ -1094,7 +1110,7 @@ namespace EvnoLix
                     else
                     {
                         //если условия выполнились, 1 запомаем что условие выполнилось 2 если лимитка была на покупку то стоимость условия должна быть выше текущей цены, наоборот и с продажей
-                        if (buySel == 0 && curprice >= price && !AUexecNow)
+                        if (buySel == 0 && curprice >= price && AUTryExec(false))
                         {
                             //остановить циклы
                             AUStopEnabled = false;
@@ -1110,7 +1126,7 @@ namespace EvnoLix
                             //закрытие потоков и сброс номеров
                             StopAuto();
                         }
-                        else if (buySel == 1 && curprice <= price && !AUexecNow)
+                        else if (buySel == 1 && curprice <= price && AUTryExec(false))
                         {
                             //остановить циклы
                             AUStopEnabled = false;
@@ -1260,7 +1276,7 @@ namespace EvnoLix
 
 
                                     //если лучший курс покупателя + пункт >= текущему лучшему, и цена по текущему рынку больше запущенного и позиция по покупке, выходим
-                                    if (buySel == 0 && curprice + (Msets.AU_Take_Slide * Msets.Punkt) <= trailSave && curprice > price && !AUexecNow)
+                                    if (buySel == 0 && curprice + (Msets.AU_Take_Slide * Msets.Punkt) <= trailSave && curprice > price && AUTryExec(false))
                                     {
                                         //остановить циклы
                                         AUStopEnabled = false;
@@ -1277,7 +1293,7 @@ namespace EvnoLix
                                         StopAuto();
                                     }
                                         //если лучший курс продавца - пункт <= текущему лучшему, и цена по текущему рынку меньше запущенного и позиция по продаже, выходим
-                                    else if (buySel == 1 && curprice - (Msets.AU_Take_Slide * Msets.Punkt) >= trailSave && curprice < price && !AUexecNow)
+                                    else if (buySel == 1 && curprice - (Msets.AU_Take_Slide * Msets.Punkt) >= trailSave && curprice < price && AUTryExec(false))
                                     {
                                         //остановить циклы
                                         AUStopEnabled = false;
@@ -1298,7 +1314,7 @@ namespace EvnoLix
                                 else
                                 {
                                     //если условия выполнились, 1 запомаем что условие выполнилось 2 если лимитка была на покупку то стоимость условия должна быть выше текущей цены, наоборот и с продажей
-                                    if (buySel == 0 && curprice >= price && !AUexecNow)
+                                    if (buySel == 0 && curprice >= price && AUTryExec(false))
                                     {
                                         //остановить циклы
                                         AUStopEnabled = false;
@@ -1314,7 +1330,7 @@ namespace EvnoLix
                                         //закрытие потоков и сброс номеров
                                         StopAuto();
                                     }
-                                    else if (buySel == 1 && curprice <= price && !AUexecNow)
+                                    else if (buySel == 1 && curprice <= price && AUTryExec(false))
                                     {
                                         //остановить циклы
                                         AUStopEnabled = false;
