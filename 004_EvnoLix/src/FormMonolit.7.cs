@@ -582,6 +582,9 @@ namespace EvnoLix
             Flag_WESPEM2 = false;
             Flag_WESPEM3 = false;
             FLG_FRZ = false;
+            KM_Otstup1 = false;
+            KM_Otstup2 = false;
+            KM_Otstup3 = false;
         }
 
         //AXE FUNCTION - Cancel
