@@ -343,7 +343,12 @@ namespace EvnoLix
             // The flag must be set before the threads start. Otherwise their while loops would
             // exit at once.
             FL_AN_START = true;
-            this.LoadData(out ok);
+            try { this.LoadData(out ok); }
+            catch
+            {
+                ok = false;
+                if (this.connectionGL != null) this.connectionGL.Close();
+            }
             if (ok)
             {
                 // Background threads do not keep the process alive after the form closes.
@@ -391,10 +396,10 @@ namespace EvnoLix
             // Only threads that are still Running are aborted. A thread in Sleep reports
             // WaitSleepJoin and is left to exit through FL_AN_START.
             if (thread != null)
-                if (thread.ThreadState == ThreadState.Running)
+                if (thread.ThreadState == ThreadState.Running && thread != Thread.CurrentThread)
                     thread.Abort();
             if (threadA != null)
-                if (threadA.ThreadState == ThreadState.Running)
+                if (threadA.ThreadState == ThreadState.Running && threadA != Thread.CurrentThread)
                     threadA.Abort();
 
             // "connectionGL" is not closed here.
@@ -1071,11 +1076,11 @@ namespace EvnoLix
                                 // REAL_OST receives the unfilled rest reported after the cancel.
                                 // An equal rest means nothing was bought.
                                 Order_CANCEL(order.Order_NUM, out order.REAL_OST);
-                                if (order.REAL_LOT == order.REAL_OST) order.Clear();
+                                if (this.UBT.Lots == order.REAL_OST) order.Clear();
                                 else
                                 {
                                     // Example: 5 lots ordered, 3 left after the cancel → hold 2.
-                                    order.REAL_LOT = order.REAL_LOT - order.REAL_OST;
+                                    order.REAL_LOT = this.UBT.Lots - order.REAL_OST;
                                     order.TO_LVL2();
                                     Dox -= (order.prOpen * order.REAL_LOT);
                                 }
@@ -1134,6 +1139,7 @@ namespace EvnoLix
                                 // The resting close is cancelled first. A rest of 0 means it
                                 // filled, so the trade is booked at prSPRAV.
                                 if (order.CPA_IsPassive) Order_CANCEL(order.Order_NUM, out order.REAL_OST);
+                                else order.REAL_OST = order.REAL_LOT;
                                 if (order.REAL_OST == 0)
                                 {
                                     this.LOGS(Convert.ToString(order.nORD) + " Закрыта. P: " + order.prSPRAV + " Правда");
@@ -1913,10 +1919,10 @@ namespace EvnoLix
 
             if ((Dox + UBT.GLB_Prosadka) <= DoxMax)
             {
-                // Called from the GLASS thread, so AN_STOP may abort this same thread. The log
-                // line after it may then not run.
-                this.AN_STOP();
+                // Called from the GLASS thread. AN_STOP does not abort the calling thread, so
+                // this loop ends through FL_AN_START.
                 this.LOGS("Остановлен. Макс. убыток.");
+                this.AN_STOP();
             }
         }
         /// <summary>
