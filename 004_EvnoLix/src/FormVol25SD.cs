@@ -517,7 +517,7 @@ namespace EvnoLix
 				// 0.01 becomes 0.1 and then 1, so stepPoint = 2. A step above 1 keeps 0 decimals.
 				if (stpr <= 1)
 				{
-					while (stpr != 1)
+					while (System.Math.Round(stpr, 10) != System.Math.Floor(System.Math.Round(stpr, 10)))
 					{
 						stpr = stpr * 10;
 						stepPoint++;
@@ -641,7 +641,7 @@ namespace EvnoLix
 					using (System.Data.Odbc.OdbcCommand cmd = new System.Data.Odbc.OdbcCommand("select * from " + si.TableSdelki + " where id > " + id.ToString() + " and код_бумаги = ?", (System.Data.Odbc.OdbcConnection)connectionInd))
 					{
 						cmd.Parameters.AddWithValue("код_бумаги", this.NastroenID);
-						System.Data.Odbc.OdbcDataReader read = cmd.ExecuteReader();
+						using (System.Data.Odbc.OdbcDataReader read = cmd.ExecuteReader())
 						while (read.Read())
 						{
 							Sdelka odelka = new Sdelka();
@@ -656,22 +656,22 @@ namespace EvnoLix
 							timeSys = DateTime.Now.Hour * 3600 + DateTime.Now.Minute * 60 + DateTime.Now.Second; // время по системным часам
 							odelka.timeSys = timeSys;
 							odelka.time = timeRecive.Hour * 3600 + timeRecive.Minute * 60 + timeRecive.Second;	// время по quik-у
-							// From here on, vol holds the lot count, so the OtsRub filter and all
-							// volume sums for the windows use lots.
+							// From here on, vol holds the lot count, so all volume sums for the
+							// windows use lots. The OtsRub filter reads the volume column.
 							odelka.vol = odelka.kol;
 							id = read.GetInt32(0);
 							if (OtsRub == true)
 							{
 								if (OtsekatBigEnab == true)
 								{
-									if (odelka.vol > Otsekat && odelka.vol < OtsekatBig)
+									if (read.GetDouble(3) > Otsekat && read.GetDouble(3) < OtsekatBig)
 									{
 										closeMinute = true;
 									}
 								}
 								else
 								{
-									if (odelka.vol > Otsekat)
+									if (read.GetDouble(3) > Otsekat)
 									{
 										closeMinute = true;
 									}
