@@ -158,7 +158,7 @@ namespace EvnoLix
 		string connectionT7 = "Dsn=T7";
 
 		/// <summary>
-		/// Returns the settings read from the file. If the file is missing, it first writes a file
+		/// Returns the settings read from the file, or defaults if the file cannot be parsed. If the file is missing, it first writes a file
 		/// with default values, so a first run still deserializes a full object.
 		/// </summary>
 		public static SettingsBOT Load()
@@ -185,8 +185,13 @@ namespace EvnoLix
 			stream = File.OpenRead(settingsFileName);
 			// The file name has no folder, so it resolves against the current working directory,
 			// not the program's folder.
-			result = ser.Deserialize(stream) as SettingsBOT;
-			stream.Close();
+			try {
+				result = ser.Deserialize(stream) as SettingsBOT;
+			} catch (InvalidOperationException) {
+				result = new SettingsBOT();
+			} finally {
+				stream.Close();
+			}
 			return result;
 		}
 
