@@ -1190,7 +1190,10 @@ namespace EvnoLix
             // STCountLots is the signed net volume under the shared stop: negative is short,
             // positive is long. A sell subtracts and a buy adds. CountLots here is already the
             // filled part set by GetSTData.
-            STCountLots -= order.CountLots;
+            if (order.Key != 0)
+            {
+                STCountLots -= order.CountLots;
+            }
             // The shared stop price is only replaced when the net position stays on this order's
             // side. A single eSTOP thread serves all stop-only entries; STEnabled keeps a second
             // one from starting.
@@ -1215,7 +1218,10 @@ namespace EvnoLix
             order.Way = "SELL";
             OpenStopOnlyD(ref order);
             GetSTData(order, out order);
-            STCountLots -= order.CountLots;
+            if (order.Key != 0)
+            {
+                STCountLots -= order.CountLots;
+            }
             if ((order.CountLotsCopy != order.Ostatok) && ((order.Key != 0) && (STCountLots != 0)))
             {
                 if (STCountLots < 0)
@@ -1237,7 +1243,10 @@ namespace EvnoLix
             order.Way = "BUY";
             OpenStopOnly(ref order);
             GetSTData(order, out order);
-            STCountLots += order.CountLots;
+            if (order.Key != 0)
+            {
+                STCountLots += order.CountLots;
+            }
             if ((order.CountLotsCopy != order.Ostatok) && ((order.Key != 0) && (STCountLots != 0)))
             {
                 if (STCountLots > 0)
@@ -1259,7 +1268,10 @@ namespace EvnoLix
             order.Way = "BUY";
             OpenStopOnlyD(ref order);
             GetSTData(order, out order);
-            STCountLots += order.CountLots;
+            if (order.Key != 0)
+            {
+                STCountLots += order.CountLots;
+            }
             if ((order.CountLotsCopy != order.Ostatok) && ((order.Key != 0) && (STCountLots != 0)))
             {
                 if (STCountLots > 0)
@@ -1494,7 +1506,7 @@ namespace EvnoLix
             order.SMStopIgnorSpred = ws.SMStopIgnorSpred*PunktVal;
             order.SMStopIgnorEnabled = ws.SMStopIgnorEnabled;
             order.StopPerenos = ws.SMStopPerenos;
-            order.StopPerenosValue = ws.SMStopPerenosValue;
+            order.StopPerenosValue = ws.SMStopPerenosValue*PunktVal;
             order.StopMoveVisible = ws.SMStopMoveVisible;
             order.SMStopToTotalMove = ws.SMStopToTotalMove;
             order.SMStopToTotalMoveValue = ws.SMStopToTotalMoveValue*PunktVal;
@@ -1613,7 +1625,7 @@ namespace EvnoLix
                             {
                                 order.Key = 0;
                             }
-                            else
+                            else if (order.Key != 0)
                             {
                                 // Closed volume is taken off the net position. Reaching zero ends
                                 // the loop on the next pass.
@@ -1655,7 +1667,7 @@ namespace EvnoLix
                             {
                                 order.Key = 0;
                             }
-                            else
+                            else if (order.Key != 0)
                             {
                                 STCountLots -= order.CountLotsCopy;
                                 msg = "Выход - СТОП. PRICE " + firstPrice;
@@ -2069,7 +2081,7 @@ namespace EvnoLix
                 }
                 // Orders are only sent in manual mode. Cancel-all was already sent through
                 // SYS_CANCEL_ALL_TOTAL, so tr is normally null by then.
-                if (ws.ModeHand && (tr != null))
+                if ((ws.ModeHand || (key == ws.KCancel)) && (tr != null))
                 {
                     if ((key != ws.KCancel) && (key != ws.KCanAll))
                     {
