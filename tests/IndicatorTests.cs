@@ -54,7 +54,8 @@ namespace Tests
     /// whose worker threads write its controls themselves is not pumped while it is open, and its
     /// workers, which read сделки or эмитенты first, wait for those tables until it is shown (under
     /// mono a control that one thread lays out or paints while another writes it corrupts
-    /// libgdiplus): Close closes it on its thread. A window run by its timers (pump) is shown modal.
+    /// libgdiplus): Close closes it on its thread. A window run by its timers, or whose workers
+    /// pass their writes to its thread (pump), is shown modal.
     /// </summary>
     static Thread Run(Func<Form> make, bool pump = false)
     {
@@ -170,7 +171,7 @@ namespace Tests
       Launch(() =>
       {
         Trade("INDA", "Купля", 1, 10, 100);  // before the start: not counted
-        var t = Run(() => new FormInd());
+        var t = Run(() => new FormInd(), true);
         Answer<FormNastrSet>(d => { d.ID = "INDA"; d.NastTime = 60; d.RefreshX = 30; d.IOrub = true; d.FilterRUB = true; d.NastOtsekat = 50; });
         var w = Wait<FormInd>();
         Thread.Sleep(500);
@@ -196,7 +197,7 @@ namespace Tests
       Launch(() =>
       {
         Trade("INDA", "Купля", 1, 10, 100);
-        var t = Run(() => new FormIndTrio());
+        var t = Run(() => new FormIndTrio(), true);
         // Demo (fixed on) sets the windows to 30, 20 and 10 s whatever the dialog holds.
         Answer<FormNastrSet>(d => { d.ID = "INDA"; d.TrioTime1 = 300; d.TrioTime2 = 200; d.TrioTime3 = 100; d.RefreshX = 30; d.IOrub = true; d.FilterRUB = true; d.TrioOtsekat = 0; });
         var w = Wait<FormIndTrio>();
@@ -220,7 +221,7 @@ namespace Tests
       {
         Trade("INDA", "Купля", 1, 10, 100);
         Trade("INDB", "Купля", 1, 10, 100);
-        var t = Run(() => new FormIndSvod());
+        var t = Run(() => new FormIndSvod(), true);
         Answer<FormNastSvodSet>(d =>
         {
           d.textBoxID1.Text = "INDA"; d.textBoxID2.Text = "INDB";
@@ -259,7 +260,7 @@ namespace Tests
         v2.Percent1 = (int)d.numericUpDownPer1.Value; v2.Percent2 = (int)d.numericUpDownPer2.Value;
         SettingsInd.Save(si);
         Form2VOLSV w = null;
-        var t = Run(() => w = new Form2VOLSV { Demo = true, V2_ENUM = 1, V2 = SettingsInd.Load().FundsV2[1], Location = new System.Drawing.Point(7, 9) });
+        var t = Run(() => w = new Form2VOLSV { Demo = true, V2_ENUM = 1, V2 = SettingsInd.Load().FundsV2[1], Location = new System.Drawing.Point(7, 9) }, true);
         Wait<Form2VOLSV>();
         Thread.Sleep(1000);
         Trade("INDA", "Купля", 10, 1000, 100);
@@ -449,7 +450,7 @@ namespace Tests
           f1.SRC_ALL = d.SRC_ALL; f1.SRC_SDE = d.SRC_SDE; f1.SRC_VOL = d.SRC_VOL;
           SettingsLVL.Save(s);
           FormLVLmain w = null;
-          var t = Run(() => w = new FormLVLmain { LVL_ENUM = 1 });
+          var t = Run(() => w = new FormLVLmain { LVL_ENUM = 1 }, true);
           Wait<FormLVLmain>();
           // as the launcher's start thread does, here once the window is up
           Assert.True(w.TEST(1));
