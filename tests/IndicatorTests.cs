@@ -268,6 +268,8 @@ namespace Tests
         Trade("INDB", "Продажа", 10, 1000, 100);
         // Each trade adds its instrument's share: 2 * 0.75 - 0.25.
         Until(() => Math.Abs((double)Get(w, "MaxVal") - 1.25) < 1e-9);
+        // the grey line stays at zero under it
+        Assert.All(((PlotterDrawing.LinearChartDrawing)Get(w, "lcZero")).Data.ValuesArray, v => Assert.Equal(0, v));
         Assert.StartsWith("INDA INDB ", w.Text);
         Assert.False(w.TopMost);   // the slot's choice, not the designer's
         Close(w, t);

@@ -158,6 +158,7 @@ namespace Tests
           Assert.True(active);
           Assert.True(Row(f, "100.06") < Row(f, "100.05") && Row(f, "100.05") < Row(f, "100") && Row(f, "100") < Row(f, "99.99"));
 
+          Call(f, "dataGridViewMon_CellClick", grid, new DataGridViewCellEventArgs(3, -1));   // a header: nothing
           Call(f, "dataGridViewMon_CellClick", grid, Cell(f, 3, "99.99"));
           Assert.True(Wait(() => Sent(w, "ACTION=NEW_ORDER", "OPERATION=B", "PRICE=99.99")), string.Join("\n", Tri(w)));
 
