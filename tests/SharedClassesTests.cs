@@ -7,7 +7,7 @@ using Xunit;
 namespace Tests
 {
   /// <summary>
-  /// The shared settings, data and engine classes (issue 5) and GETDATA's reads (issue 4).
+  /// The shared settings, data and engine classes and GETDATA's reads.
   /// Instruments SHTST1/SHTST2, row ids 905001.. belong to this file. A missing instrument makes
   /// TICKER show a message box, so only rows that exist are read through it.
   /// </summary>
