@@ -129,9 +129,11 @@ namespace Tests
       return f.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(f);
     }
 
+    /// <summary>Reads a control's text; on a pumped window through its thread, between two of its refreshes.</summary>
     static string Text(Form f, string control)
     {
-      return ((Control)Get(f, control)).Text;
+      var c = (Control)Get(f, control);
+      return modal ? (string)f.Invoke((Func<string>)(() => c.Text)) : c.Text;
     }
 
     static void Until(Func<bool> cond, int ms = 8000)
@@ -185,9 +187,9 @@ namespace Tests
         Assert.Equal("300", Text(w, "labelBuyVol"));
         Assert.Equal("300", Text(w, "labelSellVol"));
         // 75% of the trades are buys: the buy bar moves by half the lead.
-        Assert.Equal(25, ((ProgressBar.XpProgressBar)Get(w, "progressBarLotBuy")).Position);
+        Assert.Equal(25, (int)w.Invoke((Func<int>)(() => ((ProgressBar.XpProgressBar)Get(w, "progressBarLotBuy")).Position)));
         Assert.Equal("75%", Text(w, "progressBarLotBuy"));
-        Assert.Equal(0, ((ProgressBar.XpProgressBar)Get(w, "progressBarLotBuyVol")).Position);
+        Assert.Equal(0, (int)w.Invoke((Func<int>)(() => ((ProgressBar.XpProgressBar)Get(w, "progressBarLotBuyVol")).Position)));
         Close(w, t);
       });
     }
