@@ -1228,11 +1228,9 @@ namespace EvnoLix
 
 
 
-        private delegate DialogResult AskRetryHandler(FormNastrTestQues ntq);
-
         private DialogResult AskRetry(FormNastrTestQues ntq)
         {
-            if (InvokeRequired) { return (DialogResult)Invoke(new AskRetryHandler(AskRetry), ntq); }
+            if (InvokeRequired) { return (DialogResult)Invoke(new Func<FormNastrTestQues, DialogResult>(AskRetry), ntq); }
             return ntq.ShowDialog();
         }
 
