@@ -133,6 +133,40 @@ namespace Tests
       }
     }
 
+    // Exchange stop with STOP_REVERSE: it covers twice the position and stays while the position
+    // holds; a flip from long 3 to short 3 withdraws it and places the short's stop above the market.
+    [Fact]
+    public void ExternalReverseStopStaysAndFollowsAFlip()
+    {
+      using (var w = new WorkDir())
+      {
+        Instrument(9206, "NUKF", 100.50, 100.40, 3, 0);
+        var uc = new UserControlNUKE { AccountMMVB = "L01", clientCodeMMVB = "C7", NUK = new CompanyDataNUK {
+          ID = "NUKF", STOP_REVERSE = true, ConnectionString = "DSN=privodkurz", TRIFileName = w.Tri } };
+        Func<int> kills = () => w.TriLines().Count(x => x.Contains("KILL_STOP_ORDER"));
+        try
+        {
+          uc.START();
+          string stop = Line(w, "NEW_STOP_ORDER", "OPERATION=S; QUANTITY=6;", "STOPPRICE=100.35;");
+          Db.Sql("insert into стоп_заявки values (9206, 77011, 'Активна', 'NUKF', ?, 6, 'Продажа', 100.35)", TransId(stop));
+          Thread.Sleep(1000);
+          Assert.Equal(0, kills());
+          Db.Sql("update лимиты set количество = -3 where код_бумаги = 'NUKF'");
+          Line(w, "KILL_STOP_ORDER", "STOP_ORDER_KEY=77011");
+          Db.Sql("update стоп_заявки set состояние = 'Снята' where номер_заявки = 77011");
+          stop = Line(w, "NEW_STOP_ORDER", "OPERATION=B; QUANTITY=6;");
+          Assert.Contains("STOPPRICE=100.55; PRICE=101.05;", stop);
+          Db.Sql("insert into стоп_заявки values (9216, 77012, 'Активна', 'NUKF', ?, 6, 'Покупка', 100.55)", TransId(stop));
+          Thread.Sleep(500);
+          int n = kills();
+          Thread.Sleep(1000);
+          Assert.Equal(n, kills());
+        }
+        finally { uc.START(); }
+        Clean("NUKF");
+      }
+    }
+
     // Through the window's menu: a second tab for another instrument, set in its settings dialog to
     // an internal trailing stop. Both tabs show their own stops, the second trails the price, and
     // configNUK.xml keeps both tabs.

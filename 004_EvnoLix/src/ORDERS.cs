@@ -613,17 +613,19 @@ namespace EvnoLix
         /// </summary>
         public void UnLoad()
         {
+            // The loop is stopped first, so it places no stop after the cancel below.
+            try
+            {
+                thread.Abort();
+                thread.Join();
+            }
+            catch
+            {
+            }
             //если включены СТОПЫ
             if (NUK.MODE_EXT)
             {
                 GD.SYS_CANCEL_ALL_STOP(connection, NUK.TableStopOrder, NUK.ID,cc, trMng);//удал€ем все стоп ордера;
-            }
-            try
-            {
-                thread.Abort();
-            }
-            catch
-            {
             }
             FLG_IsStart = false;
 
@@ -692,6 +694,9 @@ namespace EvnoLix
                     else
                     {
                         GD.SYS_CANCEL_ALL_STOP(connection, NUK.TableStopOrder, NUK.ID, cc, trMng);//удал€ем все стоп ордера; 
+                        // A position that turns from long to short or back gets a new stop on its
+                        // own side of the market.
+                        if (RES_WORK_LOTS_OLD * RES_WORK_LOTS < 0) RES_STOP_PRICE = 0;
                     }
                 }
                 RES_WORK_LOTS_OLD = RES_WORK_LOTS;//задаем пред значение
@@ -793,7 +798,7 @@ namespace EvnoLix
                                 STO.price = RES_STOP_PRICE;
                                 EXT_CREATE(ref STO);
                             }
-                            else if ((STO.lots != RES_WORK_LOTS && NUK.STOP_REVERSE == false) || ((2 * STO.lots) != RES_WORK_LOTS && NUK.STOP_REVERSE) || (NUK.STOP_TrailStat && STO.price + NUK.STOP_EXT_RMV * PunktVal < RES_STOP_PRICE) || (!NUK.STOP_TrailStat && RES_STOP_PRICE != STO.price))
+                            else if ((STO.lots != RES_WORK_LOTS && NUK.STOP_REVERSE == false) || (STO.lots != 2 * RES_WORK_LOTS && NUK.STOP_REVERSE) || (NUK.STOP_TrailStat && STO.price + NUK.STOP_EXT_RMV * PunktVal < RES_STOP_PRICE) || (!NUK.STOP_TrailStat && RES_STOP_PRICE != STO.price))
                             {
                                 EXT_CANCEL(ref STO);
                             }
@@ -806,7 +811,7 @@ namespace EvnoLix
                                 STO.price = RES_STOP_PRICE;
                                 EXT_CREATE(ref STO);
                             }
-                            else if (STO.lots != RES_WORK_LOTS || (NUK.STOP_TrailStat && STO.price - NUK.STOP_EXT_RMV * PunktVal > RES_STOP_PRICE) || (!NUK.STOP_TrailStat && RES_STOP_PRICE != STO.price))
+                            else if ((STO.lots != RES_WORK_LOTS && NUK.STOP_REVERSE == false) || (STO.lots != 2 * RES_WORK_LOTS && NUK.STOP_REVERSE) || (NUK.STOP_TrailStat && STO.price - NUK.STOP_EXT_RMV * PunktVal > RES_STOP_PRICE) || (!NUK.STOP_TrailStat && RES_STOP_PRICE != STO.price))
                             {
                                 EXT_CANCEL(ref STO);
                             }
