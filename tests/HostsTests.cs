@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Threading;
 using QuikModule.Logging;
 using QuikModule.Transactions;
 using Xunit;
@@ -30,6 +31,25 @@ namespace Tests
         Assert.Equal("", ctm.ISmark(limit.TrID));
         Assert.Equal("M", ctm.ISmark(market.TrID));
         Environment.SetEnvironmentVariable("TRANS2QUIK_LOG", null);
+      }
+    }
+
+    // ISmark, asked while another thread sends market orders, reads the list without tripping
+    // over the orders added meanwhile.
+    [Fact]
+    public void IsMarkWhileMarketOrdersAreSent()
+    {
+      using (var w = new WorkDir())
+      {
+        Environment.SetEnvironmentVariable("TRANS2QUIK_LOG", Path.Combine(w.Path, "sent.log"));
+        var ctm = new ClientTransactionManager(true, new Log(), w.Path, w.Tri, "ACC1", "HSTZ", "CL1");
+        var sender = new Thread(() => { for (int i = 0; i < 2000; i++) ctm.ExecuteTransactions(ctm.CreateBuyingMarketTransaction(1, 1, "TQBR")); });
+        sender.Start();
+        try
+        {
+          while (sender.IsAlive) ctm.ISmark(-1);
+        }
+        finally { sender.Join(); Environment.SetEnvironmentVariable("TRANS2QUIK_LOG", null); }
       }
     }
   }

@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using QuikModule.Logging;
 using QuikModule.Transactions;
@@ -11,25 +13,52 @@ namespace Tests
   {
     static string[] Lines(WorkDir w) { return File.ReadAllLines(w.Tri); }
 
+    // Prices keep their point under a culture that writes a comma.
     [Fact]
     public void FileModeWritesNewOrderKillAndStopOrder()
     {
+      CultureInfo culture = Thread.CurrentThread.CurrentCulture;
       using (var w = new WorkDir())
+      try
       {
+        Thread.CurrentThread.CurrentCulture = new CultureInfo("ru-RU");
         var m = new ClientTransactionManager(false, new Log(), "", w.Tri, "L01", "GAZP", "C7");
         var buy = m.CreateBuyingTransaction(150.25, 3, "TQBR");
         m.ExecuteTransactions(buy);
         buy.OrderKey = 4711;
         m.ExecuteTransactions(m.CreateKilledTransaction(buy, "TQBR"));
         m.ExecuteTransactions(m.CreateSellingStopTransaction(149, 2, "TQBR", 149.5));
+        m.ExecuteTransactions(m.CreateKilledAllFortsTransaction(buy, "SPBFUT"));
 
         string[] l = Lines(w);
-        Assert.Equal(3, l.Length);
+        Assert.Equal(4, l.Length);
         Assert.Equal("ACCOUNT=L01; CLIENT_CODE=C7; TYPE=L; TRANS_ID=" + buy.TrID + "; CLASSCODE=TQBR; SECCODE=GAZP; "
           + "ACTION=NEW_ORDER; OPERATION=B; PRICE=150.25; QUANTITY=3; ", l[0]);
         Assert.Equal("CLASSCODE=TQBR; SECCODE=GAZP; TRANS_ID=" + (buy.TrID + 1) + "; ACTION=KILL_ORDER; ORDER_KEY=4711; ", l[1]);
         Assert.Equal("ACTION=NEW_STOP_ORDER; ACCOUNT=L01; TRANS_ID=" + (buy.TrID + 2) + "; CLASSCODE=TQBR; SECCODE=GAZP; "
           + "OPERATION=S; QUANTITY=2; CLIENT_CODE=C7; STOPPRICE=149.5; PRICE=149; EXPIRY_DATE=GTC; ", l[2]);
+        Assert.Equal("CLASSCODE=SPBFUT; SECCODE=GAZP; TRANS_ID=" + (buy.TrID + 3) + "; ACTION=KILL_ALL_FUTURES_ORDERS; ", l[3]);
+      }
+      finally { Thread.CurrentThread.CurrentCulture = culture; }
+    }
+
+    // Two managers that create transactions on two threads at once never hand out one TRANS_ID twice.
+    [Fact]
+    public void ManagersOnTwoThreadsTakeEachTransIdOnce()
+    {
+      using (var w = new WorkDir())
+      {
+        var ids = new int[2][];
+        var threads = new Thread[2];
+        for (int t = 0; t < 2; t++)
+        {
+          var m = new ClientTransactionManager(false, new Log(), "", w.Tri, "L01", "GAZP", "C7");
+          int[] mine = ids[t] = new int[100000];
+          threads[t] = new Thread(() => { for (int i = 0; i < mine.Length; i++) mine[i] = m.CreateBuyingTransaction(1, 1, "TQBR").TrID; });
+        }
+        foreach (Thread t in threads) t.Start();
+        foreach (Thread t in threads) t.Join();
+        Assert.Equal(200000, ids[0].Concat(ids[1]).Distinct().Count());
       }
     }
 

@@ -4,6 +4,7 @@ using System.IO;
 using System.Threading;
 using QuikModule.Logging;
 using System.Collections;
+using System.Globalization;
 using Api;
 
 namespace QuikModule.Transactions
@@ -41,7 +42,10 @@ namespace QuikModule.Transactions
     private Log log;
     private string logID;
     private string triFileName;
-    private object thisLock = new object();
+    /// <summary>
+    /// Static like the counter it guards, so managers on different threads take each number once.
+    /// </summary>
+    private static object thisLock = new object();
 
     public string account, clientCode;
     private string classCode;
@@ -91,8 +95,9 @@ namespace QuikModule.Transactions
     {
       string mark = "";
 
-      foreach (int x in MarketsOrder)
-        if (x == TRid) { mark = "M"; break; }
+      lock (MarketsOrder.SyncRoot)
+        foreach (int x in MarketsOrder)
+          if (x == TRid) { mark = "M"; break; }
 
       return mark;
     }
@@ -100,14 +105,13 @@ namespace QuikModule.Transactions
     public TransactionData FortsMove(
       string classCode, int mode, int f_order_number, double f_order_new_price, int f_order_new_countLot)
     {
+      int trID;
       lock (thisLock)
       {
-        // Only the increment is locked; the later read of curTrID is outside the lock, and
-        // thisLock belongs to this instance while the counter is static.
-        curTrID++;
+        trID = ++curTrID;
       }
 
-      TransactionData data = new TransactionData(account, curTrID,
+      TransactionData data = new TransactionData(account, trID,
                                      TransactionData.ActionType.MOVE_ORDERS, secCode);
 
       data.ClassCode = classCode;
@@ -121,12 +125,13 @@ namespace QuikModule.Transactions
 
     public TransactionData CreateBuyingTransaction(double price, int countLot, string classCode)
     {
+      int trID;
       lock (thisLock)
       {
-        curTrID++;
+        trID = ++curTrID;
       }
 
-      TransactionData data = new TransactionData(account, curTrID,
+      TransactionData data = new TransactionData(account, trID,
                                      TransactionData.ActionType.NEW_ORDER, secCode);
 
       data.Price = price;
@@ -139,12 +144,13 @@ namespace QuikModule.Transactions
 
     public TransactionData CreateSellingTransaction(double price, int countLot, string classCode)
     {
+      int trID;
       lock (thisLock)
       {
-        curTrID++;
+        trID = ++curTrID;
       }
 
-      TransactionData data = new TransactionData(account, curTrID,
+      TransactionData data = new TransactionData(account, trID,
                                      TransactionData.ActionType.NEW_ORDER, secCode);
 
       data.Price = price;
@@ -157,12 +163,13 @@ namespace QuikModule.Transactions
 
     public TransactionData CreateBuyingTakeTransaction(double price, int countLot, string classCode, double ost, double spre)
     {
+      int trID;
       lock (thisLock)
       {
-        curTrID++;
+        trID = ++curTrID;
       }
 
-      TransactionData data = new TransactionData(account, curTrID,
+      TransactionData data = new TransactionData(account, trID,
                                      TransactionData.ActionType.NEW_STOP_ORDER, secCode);
 
       data.Price = price;
@@ -177,12 +184,13 @@ namespace QuikModule.Transactions
 
     public TransactionData CreateSellingTakeTransaction(double price, int countLot, string classCode, double ost, double spre)
     {
+      int trID;
       lock (thisLock)
       {
-        curTrID++;
+        trID = ++curTrID;
       }
 
-      TransactionData data = new TransactionData(account, curTrID,
+      TransactionData data = new TransactionData(account, trID,
                                      TransactionData.ActionType.NEW_STOP_ORDER, secCode);
 
       data.Price = price;
@@ -197,12 +205,13 @@ namespace QuikModule.Transactions
 
     public TransactionData CreateBuyingStopTransaction(double price, int countLot, string classCode, double StopPrice)
     {
+      int trID;
       lock (thisLock)
       {
-        curTrID++;
+        trID = ++curTrID;
       }
 
-      TransactionData data = new TransactionData(account, curTrID,
+      TransactionData data = new TransactionData(account, trID,
                                      TransactionData.ActionType.NEW_STOP_ORDER, secCode);
 
       data.Price = price;
@@ -217,12 +226,13 @@ namespace QuikModule.Transactions
 
     public TransactionData CreateSellingStopTransaction(double price, int countLot, string classCode, double StopPrice)
     {
+      int trID;
       lock (thisLock)
       {
-        curTrID++;
+        trID = ++curTrID;
       }
 
-      TransactionData data = new TransactionData(account, curTrID,
+      TransactionData data = new TransactionData(account, trID,
                                      TransactionData.ActionType.NEW_STOP_ORDER, secCode);
 
       data.Price = price;
@@ -236,12 +246,13 @@ namespace QuikModule.Transactions
 
     public TransactionData CreateKilledTransaction(TransactionData oldTr, string classCode)
     {
+      int trID;
       lock (thisLock)
       {
-        curTrID++;
+        trID = ++curTrID;
       }
 
-      TransactionData data = new TransactionData(oldTr.Account, curTrID,
+      TransactionData data = new TransactionData(oldTr.Account, trID,
                                      TransactionData.ActionType.KILL_ORDER, oldTr.SecCode);
 
       data.OrderKey = oldTr.OrderKey;
@@ -252,12 +263,13 @@ namespace QuikModule.Transactions
 
     public TransactionData CreateKilledTakeTransaction(TransactionData oldTr, string classCode)
     {
+      int trID;
       lock (thisLock)
       {
-        curTrID++;
+        trID = ++curTrID;
       }
 
-      TransactionData data = new TransactionData(oldTr.Account, curTrID,
+      TransactionData data = new TransactionData(oldTr.Account, trID,
                                      TransactionData.ActionType.KILL_STOP_ORDER, oldTr.SecCode);
 
       data.OrderKey = oldTr.OrderKey;
@@ -268,12 +280,13 @@ namespace QuikModule.Transactions
 
     public TransactionData CreateBuyingMarketTransaction(double price, int countLot, string classCode)
     {
+      int trID;
       lock (thisLock)
       {
-        curTrID++;
+        trID = ++curTrID;
       }
 
-      TransactionData data = new TransactionData(account, curTrID,
+      TransactionData data = new TransactionData(account, trID,
                                      TransactionData.ActionType.NEW_ORDER, secCode);
 
       data.Price = price;
@@ -287,12 +300,13 @@ namespace QuikModule.Transactions
 
     public TransactionData CreateSellingMarketTransaction(double price, int countLot, string classCode)
     {
+      int trID;
       lock (thisLock)
       {
-        curTrID++;
+        trID = ++curTrID;
       }
 
-      TransactionData data = new TransactionData(account, curTrID,
+      TransactionData data = new TransactionData(account, trID,
                                      TransactionData.ActionType.NEW_ORDER, secCode);
 
       data.Price = price;
@@ -306,13 +320,14 @@ namespace QuikModule.Transactions
 
     public TransactionData CreateKilledAllTransaction(TransactionData oldTr, string classCode)
     {
+      int trID;
       lock (thisLock)
       {
-        curTrID++;
+        trID = ++curTrID;
       }
 
       // Uses this manager's account and security, not those of oldTr, which is ignored.
-      TransactionData data = new TransactionData(account, curTrID,
+      TransactionData data = new TransactionData(account, trID,
                                      TransactionData.ActionType.KILL_ALL_ORDERS, secCode);
 
       data.ClassCode = classCode;
@@ -322,12 +337,13 @@ namespace QuikModule.Transactions
 
     public TransactionData CreateKilledAllFortsTransaction(TransactionData oldTr, string classCode)
     {
+      int trID;
       lock (thisLock)
       {
-        curTrID++;
+        trID = ++curTrID;
       }
 
-      TransactionData data = new TransactionData(account, curTrID,
+      TransactionData data = new TransactionData(account, trID,
                                      TransactionData.ActionType.KILL_ALL_FUTURES_ORDERS, secCode);
 
       data.ClassCode = classCode;
@@ -381,7 +397,8 @@ namespace QuikModule.Transactions
         for (int i = 0; i < trData.Length; i++)
         {
           if (!trData[i].IsLimited)
-            MarketsOrder.Add(trData[i].TrID);
+            lock (MarketsOrder.SyncRoot)
+              MarketsOrder.Add(trData[i].TrID);
 
           mut.WaitOne();
           try
@@ -404,8 +421,8 @@ namespace QuikModule.Transactions
     }
 
     /// <summary>
-    /// Builds a "KEY=value; " line for the action. KILL_ALL_FUTURES_ORDERS matches no branch and
-    /// yields an empty string. SECCODE always comes from this manager, not from trData.
+    /// Builds a "KEY=value; " line for the action; prices are written with a point whatever the
+    /// culture. SECCODE always comes from this manager, not from trData.
     /// </summary>
     private string GenerateTransactionString(TransactionData trData)
     {
@@ -420,7 +437,8 @@ namespace QuikModule.Transactions
         request += "ORDER_KEY=" + trData.OrderKey.ToString() + "; ";
       }
 
-      if (trData.Action == TransactionData.ActionType.KILL_ALL_ORDERS)
+      if (trData.Action == TransactionData.ActionType.KILL_ALL_ORDERS
+        || trData.Action == TransactionData.ActionType.KILL_ALL_FUTURES_ORDERS)
       {
         request += "CLASSCODE=" + trData.ClassCode + "; ";
         request += "SECCODE=" + secCode + "; ";
@@ -448,8 +466,7 @@ namespace QuikModule.Transactions
         request += "SECCODE=" + secCode + "; ";
         request += "ACTION=" + trData.Action.ToString() + "; ";
         request += "OPERATION=" + trData.getOperationString() + "; ";
-        // double.ToString uses the current culture, so the decimal separator can be a comma.
-        request += "PRICE=" + trData.Price.ToString() + "; ";
+        request += "PRICE=" + trData.Price.ToString(CultureInfo.InvariantCulture) + "; ";
         request += "QUANTITY=" + trData.Lot.ToString() + "; ";
       }
 
@@ -463,8 +480,8 @@ namespace QuikModule.Transactions
         request += "OPERATION=" + trData.getOperationString() + "; ";
         request += "QUANTITY=" + trData.Lot.ToString() + "; ";
         request += "CLIENT_CODE=" + clientCode + "; ";
-        request += "STOPPRICE=" + trData.Spred.ToString() + "; ";
-        request += "PRICE=" + trData.Price.ToString() + "; ";
+        request += "STOPPRICE=" + trData.Spred.ToString(CultureInfo.InvariantCulture) + "; ";
+        request += "PRICE=" + trData.Price.ToString(CultureInfo.InvariantCulture) + "; ";
         // GTC: the stop order stays until it is cancelled.
         request += "EXPIRY_DATE=GTC; ";
 
@@ -478,7 +495,7 @@ namespace QuikModule.Transactions
         request += "SECCODE=" + secCode + "; ";
         request += "MODE=" + trData.Mode.ToString() + "; ";
         request += "FIRST_ORDER_NUMBER=" + trData.F_order_number.ToString() + "; ";
-        request += "FIRST_ORDER_NEW_PRICE=" + trData.F_order_new_price.ToString() + "; ";
+        request += "FIRST_ORDER_NEW_PRICE=" + trData.F_order_new_price.ToString(CultureInfo.InvariantCulture) + "; ";
         request += "FIRST_ORDER_NEW_QUANTITY=" + trData.F_order_new_countLot.ToString() + "; ";
 
       }
