@@ -370,12 +370,21 @@ namespace Tests
         c.PR_ID2_ASK = d.PR_ID2_ASK; c.PR_ID2_BID = d.PR_ID2_BID; c.PR_ID2_MID = d.PR_ID2_MID;
         SettingsInd.Save(si);
         FormCMX w = null;
-        var t = Run(() => w = new FormCMX { Location = new System.Drawing.Point(8, 2), Demo = true, CMX_ENUM = 1, CMX = SettingsInd.Load().FundsCMX[1] });
+        bool offThread = false;
+        var t = Run(() =>
+        {
+          w = new FormCMX { Location = new System.Drawing.Point(8, 2), Demo = true, CMX_ENUM = 1, CMX = SettingsInd.Load().FundsCMX[1] };
+          // The worker writes the ratio and draws the chart on the window's thread.
+          ((Label)Get(w, "labelK")).TextChanged += (o, e) => offThread |= w.InvokeRequired;
+          ((AllforChartPr)Get(w, "ChartPr")).ChratPrEvent += (o, lc) => offThread |= w.InvokeRequired;
+          return w;
+        }, true);
         Wait<FormCMX>();
         // INDA at its bid (second quote) 101, INDB at the middle 20.5: 101 - 2 * 20.5.
         Until(() => Text(w, "labelK") == "4.93");
         Assert.Equal(60.0, (double)Get(w, "Pr"));
         Assert.Equal("1 * INDA + -2 * INDB", w.Text);
+        Assert.False(offThread);
         Close(w, t);
         Assert.Equal(8, SettingsInd.Load().FundsCMX[1].CMXXpoint);
       });

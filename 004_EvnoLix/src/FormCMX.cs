@@ -311,7 +311,7 @@ namespace EvnoLix
             {
                 connection.Close();
                 connection = null;
-                Close();
+                this.BeginInvoke(new MethodInvoker(this.Close));
                 return;
             }
             if (Demo == false && ForSale == false)
@@ -402,7 +402,7 @@ namespace EvnoLix
                 Pr = Math.Round(Pr1*Mul1+Pr2*Mul2, stepPointRes);
                 try
                 {
-                    labelK.Text = Convert.ToString(Math.Round(Pr1 / Pr2, 2));
+                    this.Invoke((MethodInvoker)delegate { labelK.Text = Convert.ToString(Math.Round(Pr1 / Pr2, 2)); });
                 }
                 catch { }
                 /////////делаем диаграму(/////////////////////////
@@ -426,7 +426,7 @@ namespace EvnoLix
                     timeToRefresh = (System.DateTime.Now.Hour * 3600) + (System.DateTime.Now.Minute * 60) + (System.DateTime.Now.Second) + refrChart;
                     try
                     {
-                        Output();
+                        this.Invoke(new MethodInvoker(Output));
                     }
                     catch { }
                 }
@@ -436,7 +436,7 @@ namespace EvnoLix
                 System.Threading.Thread.Sleep(150);
             }
             connectionInd.Close();
-            Close();
+            this.BeginInvoke(new MethodInvoker(this.Close));
             thread.Abort();
         }
 
