@@ -168,5 +168,14 @@ namespace Tests
       Assert.Equal("-1.5000", m[5].TxtLabel);
       Assert.Equal("1.9000", m[39].TxtLabel);
     }
+
+    // CommonUtils' vector: a number over a vector is the number divided by each coordinate.
+    [Fact]
+    public void NumberOverAVectorDividesByEachCoordinate()
+    {
+      CommonUtils.Vector v = 2 / new CommonUtils.Vector(4, 0.5);
+      Assert.Equal(0.5, v.X);
+      Assert.Equal(4, v.Y);
+    }
   }
 }

@@ -131,10 +131,10 @@ namespace CommonUtils
 		{
 			return new Vector(v1.X / mul, v1.Y / mul);
 		}
-		//! Division by a number
+		//! A number divided by each coordinate
 		public static Vector operator /(double mul, Vector v1)
 		{
-			return new Vector(v1.X / mul, v1.Y / mul);
+			return new Vector(mul / v1.X, mul / v1.Y);
 		}
 
 	}
