@@ -201,6 +201,28 @@ namespace Tests
       }
     }
 
+    // A database it cannot reach when it starts: the alarm shows its message and stops itself, and
+    // no mail goes out.
+    [Fact]
+    public void UnreachableDatabaseStopsTheAlarm()
+    {
+      using (new WorkDir())
+      {
+        var s = SettingsNE.Load();
+        s.ConnectionString = "Dsn=nosuchdsn";
+        SettingsNE.Save(s);
+        Peer pop = Pop(), smtp = Smtp();
+        object alarm = Start(pop, smtp, "pw", DateTime.Today, DateTime.Today);
+        try
+        {
+          Boxes.CloseUntilEnd((Thread)alarm.GetType().GetField("threadAlarma", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(alarm));
+          Assert.False((bool)alarm.GetType().GetField("ExEnadled").GetValue(alarm));
+          Assert.Empty(smtp.Lines());
+        }
+        finally { pop.Stop(); smtp.Stop(); }
+      }
+    }
+
     // No mail when the POP3 server refuses the login, nor outside ALtimeBegin–ALtimeEnd (then not
     // even the POP3 login).
     [Fact]

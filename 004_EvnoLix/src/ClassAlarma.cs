@@ -126,14 +126,6 @@ namespace EvnoLix
         public void TSTdata()
         {
             SettingsNE s = SettingsNE.Load();
-            // The ODBC connection is opened once and reused for every query, and by later calls to
-            // TSTdata.
-            if (connectionAlarma == null)
-            {
-                connectionAlarma = new OdbcConnection(s.ConnectionString);
-                if (connectionAlarma.State != ConnectionState.Open)
-                    connectionAlarma.Open();
-            }
             
             emit1.ID = s.Funds[0].ALID1;
             emit2.ID = s.Funds[0].ALID2;
@@ -159,6 +151,15 @@ namespace EvnoLix
 
             try
             {
+                // The ODBC connection is made once and reused for every query, and by later calls
+                // to TSTdata, which open it again after a failed open. A failed open stops the
+                // alarm through the catch below.
+                if (connectionAlarma == null)
+                {
+                    connectionAlarma = new OdbcConnection(s.ConnectionString);
+                }
+                if (connectionAlarma.State != ConnectionState.Open)
+                    connectionAlarma.Open();
                 if (emit1.Enadled == true)
                 {
                     TryReadData(emit1, s, out emit1);
